@@ -1,0 +1,204 @@
+using System;
+using UnityEngine;
+using LuaInterface;
+
+public class SpriteMaskWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginClass(typeof(SpriteMask), typeof(UnityEngine.MonoBehaviour), null);
+		L.RegFunction("UpdateClip", UpdateClip);
+		L.RegFunction("__eq", op_Equality);
+		L.RegFunction("__tostring", LuaInterface.ToLua.op_ToString);
+		L.RegVar("maskType", get_maskType, set_maskType);
+		L.RegVar("maskSize", get_maskSize, set_maskSize);
+		L.RegVar("maskMaterials", get_maskMaterials, set_maskMaterials);
+		L.RegVar("updateAlways", get_updateAlways, set_updateAlways);
+		L.EndClass();
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+    static int UpdateClip(IntPtr L)
+    {
+        try
+        {
+            ToLua.CheckArgsCount(L, 1);
+            SpriteMask obj = (SpriteMask)ToLua.CheckObject<SpriteMask>(L, 1);
+            obj.UpdateClip();
+            return 0;
+        }
+        catch(Exception e)
+        {
+            return LuaDLL.toluaL_exception(L, e);
+        }
+    }
+
+    [MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+    static int op_Equality(IntPtr L)
+    {
+        try
+        {
+            ToLua.CheckArgsCount(L, 2);
+            UnityEngine.Object arg0 = (UnityEngine.Object)ToLua.ToObject(L, 1);
+            UnityEngine.Object arg1 = (UnityEngine.Object)ToLua.ToObject(L, 2);
+            bool o = arg0 == arg1;
+            LuaDLL.lua_pushboolean(L, o);
+            return 1;
+        }
+        catch(Exception e)
+        {
+            return LuaDLL.toluaL_exception(L, e);
+        }
+    }
+
+    [MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+    static int get_maskType(IntPtr L)
+    {
+        object o = null;
+
+        try
+        {
+            o = ToLua.ToObject(L, 1);
+            SpriteMask obj = (SpriteMask)o;
+            SpriteMask.MaskType ret = obj.maskType;
+            ToLua.Push(L, ret);
+            return 1;
+        }
+        catch(Exception e)
+        {
+            return LuaDLL.toluaL_exception(L, e, o, "attempt to index maskType on a nil value");
+        }
+    }
+
+    [MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+    static int get_maskSize(IntPtr L)
+    {
+        object o = null;
+
+        try
+        {
+            o = ToLua.ToObject(L, 1);
+            SpriteMask obj = (SpriteMask)o;
+            UnityEngine.Rect ret = obj.maskSize;
+            ToLua.PushValue(L, ret);
+            return 1;
+        }
+        catch(Exception e)
+        {
+            return LuaDLL.toluaL_exception(L, e, o, "attempt to index maskSize on a nil value");
+        }
+    }
+
+    [MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+    static int get_maskMaterials(IntPtr L)
+    {
+        object o = null;
+
+        try
+        {
+            o = ToLua.ToObject(L, 1);
+            SpriteMask obj = (SpriteMask)o;
+            UnityEngine.Material[] ret = obj.maskMaterials;
+            ToLua.Push(L, ret);
+            return 1;
+        }
+        catch(Exception e)
+        {
+            return LuaDLL.toluaL_exception(L, e, o, "attempt to index maskMaterials on a nil value");
+        }
+    }
+
+    [MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+    static int get_updateAlways(IntPtr L)
+    {
+        object o = null;
+
+        try
+        {
+            o = ToLua.ToObject(L, 1);
+            SpriteMask obj = (SpriteMask)o;
+            bool ret = obj.updateAlways;
+            LuaDLL.lua_pushboolean(L, ret);
+            return 1;
+        }
+        catch(Exception e)
+        {
+            return LuaDLL.toluaL_exception(L, e, o, "attempt to index updateAlways on a nil value");
+        }
+    }
+
+    [MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+    static int set_maskType(IntPtr L)
+    {
+        object o = null;
+
+        try
+        {
+            o = ToLua.ToObject(L, 1);
+            SpriteMask obj = (SpriteMask)o;
+            SpriteMask.MaskType arg0 = (SpriteMask.MaskType)ToLua.CheckObject(L, 2, typeof(SpriteMask.MaskType));
+            obj.maskType = arg0;
+            return 0;
+        }
+        catch(Exception e)
+        {
+            return LuaDLL.toluaL_exception(L, e, o, "attempt to index maskType on a nil value");
+        }
+    }
+
+    [MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+    static int set_maskSize(IntPtr L)
+    {
+        object o = null;
+
+        try
+        {
+            o = ToLua.ToObject(L, 1);
+            SpriteMask obj = (SpriteMask)o;
+            UnityEngine.Rect arg0 = StackTraits<UnityEngine.Rect>.Check(L, 2);
+            obj.maskSize = arg0;
+            return 0;
+        }
+        catch(Exception e)
+        {
+            return LuaDLL.toluaL_exception(L, e, o, "attempt to index maskSize on a nil value");
+        }
+    }
+
+    [MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+    static int set_maskMaterials(IntPtr L)
+    {
+        object o = null;
+
+        try
+        {
+            o = ToLua.ToObject(L, 1);
+            SpriteMask obj = (SpriteMask)o;
+            UnityEngine.Material[] arg0 = ToLua.CheckObjectArray<UnityEngine.Material>(L, 2);
+            obj.maskMaterials = arg0;
+            return 0;
+        }
+        catch(Exception e)
+        {
+            return LuaDLL.toluaL_exception(L, e, o, "attempt to index maskMaterials on a nil value");
+        }
+    }
+
+    [MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+    static int set_updateAlways(IntPtr L)
+    {
+        object o = null;
+        try
+        {
+            o = ToLua.ToObject(L, 1);
+            SpriteMask obj = (SpriteMask)o;
+            bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
+            obj.updateAlways = arg0;
+            return 0;
+        }
+        catch(Exception e)
+        {
+            return LuaDLL.toluaL_exception(L, e, o, "attempt to index updateAlways on a nil value");
+        }
+    }
+}
