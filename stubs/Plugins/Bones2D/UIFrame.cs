@@ -1,0 +1,17 @@
+// Stand-in for Bones2D.UIFrame: a UI graphic showing one texture frame.
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace Bones2D
+{
+	public class UIFrame : MaskableGraphic
+	{
+		public TextureFrame frame;
+		public Texture texture;
+
+		public override Texture mainTexture
+		{
+			get { return texture != null ? texture : frame == null ? null : frame.texture; }
+		}
+	}
+}

@@ -1,0 +1,5 @@
+// Stand-in for DG.Tweening.HandlesType: editor handle style of a DOTweenPath.
+namespace DG.Tweening
+{
+	public enum HandlesType { Free, Full }
+}

@@ -1,0 +1,34 @@
+// Stand-in for Spine.Skin: attachments by slot index and name.
+using System.Collections.Generic;
+
+namespace Spine
+{
+	public class Skin
+	{
+		readonly Dictionary<KeyValuePair<int, string>, Attachment> attachments = new Dictionary<KeyValuePair<int, string>, Attachment>();
+
+		public string Name { get; private set; }
+
+		public Skin(string name)
+		{
+			Name = name;
+		}
+
+		public void AddAttachment(int slotIndex, string name, Attachment attachment)
+		{
+			attachments[new KeyValuePair<int, string>(slotIndex, name)] = attachment;
+		}
+
+		public Attachment GetAttachment(int slotIndex, string name)
+		{
+			Attachment a;
+			attachments.TryGetValue(new KeyValuePair<int, string>(slotIndex, name), out a);
+			return a;
+		}
+
+		public override string ToString()
+		{
+			return Name;
+		}
+	}
+}
