@@ -1,0 +1,10 @@
+// Stand-in for UnityEngine.HeaderAttribute: an inspector heading; no effect here.
+namespace UnityEngine
+{
+    public class HeaderAttribute : PropertyAttribute
+    {
+        public readonly string header;
+
+        public HeaderAttribute(string header) { this.header = header; }
+    }
+}

@@ -1,0 +1,46 @@
+// Stand-in for UnityEngine.MonoBehaviour: script component with coroutines and Invoke; PlayerLoop sends its messages.
+using System.Collections;
+
+namespace UnityEngine
+{
+    public class MonoBehaviour : Behaviour
+    {
+        internal bool m_Awoken, m_On, m_Started;
+
+        public static void print(object message) { Debug.Log(message); }
+
+        // Runs the routine up to its first yield at once, like Unity.
+        public Coroutine StartCoroutine(IEnumerator routine)
+        {
+            if (routine == null) return null;
+            if (m_GameObject == null || !m_GameObject.activeInHierarchy)
+            {
+                Debug.LogError("Coroutine couldn't be started because the the game object '" + name + "' is inactive!");
+                return null;
+            }
+            return PlayerLoop.StartCoroutine(this, routine, null);
+        }
+
+        public Coroutine StartCoroutine(string methodName) { return StartCoroutine(methodName, null); }
+
+        // The method may be private; it returns IEnumerator and takes no argument or one.
+        public Coroutine StartCoroutine(string methodName, object value)
+        {
+            IEnumerator routine = PlayerLoop.Call(this, methodName, value) as IEnumerator;
+            if (routine == null) return null;
+            Coroutine c = StartCoroutine(routine);
+            if (c != null) c.m_MethodName = methodName;
+            return c;
+        }
+
+        public void StopCoroutine(Coroutine routine) { PlayerLoop.StopCoroutines(this, c => c == routine); }
+        public void StopCoroutine(IEnumerator routine) { PlayerLoop.StopCoroutines(this, c => c.m_Routine == routine); }
+        public void StopCoroutine(string methodName) { PlayerLoop.StopCoroutines(this, c => c.m_MethodName == methodName); }
+        public void StopAllCoroutines() { PlayerLoop.StopCoroutines(this, c => true); }
+
+        // Calls the named method (any access level) once time seconds have passed.
+        public void Invoke(string methodName, float time) { PlayerLoop.AddInvoke(this, methodName, time); }
+        public void CancelInvoke() { PlayerLoop.CancelInvokes(this, null); }
+        public void CancelInvoke(string methodName) { PlayerLoop.CancelInvokes(this, methodName); }
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for UnityEngine.SceneManagement.Scene: a loaded scene's name and build index.
+namespace UnityEngine.SceneManagement
+{
+    public struct Scene
+    {
+        readonly string m_Name;
+        readonly int m_BuildIndex;
+
+        internal Scene(string name, int buildIndex) { m_Name = name; m_BuildIndex = buildIndex; }
+
+        public string name { get { return m_Name; } }
+        public int buildIndex { get { return m_BuildIndex; } }
+    }
+}

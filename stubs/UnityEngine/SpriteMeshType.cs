@@ -1,0 +1,9 @@
+// Stand-in for UnityEngine.SpriteMeshType.
+namespace UnityEngine
+{
+    public enum SpriteMeshType
+    {
+        FullRect,
+        Tight
+    }
+}
