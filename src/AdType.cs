@@ -1,0 +1,8 @@
+// 广告类型
+public enum AdType
+{
+    AdTypeBannerAds,
+    AdTypeInterstitialAds,
+    AdTypeNativeAds,
+    AdTypeRewardedAds
+}
