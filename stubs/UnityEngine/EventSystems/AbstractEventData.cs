@@ -1,0 +1,20 @@
+// Stand-in for UnityEngine.EventSystems.AbstractEventData: an event that a handler may mark used.
+namespace UnityEngine.EventSystems
+{
+    public abstract class AbstractEventData
+    {
+        protected bool m_Used;
+
+        public virtual bool used { get { return m_Used; } }
+
+        public virtual void Reset()
+        {
+            m_Used = false;
+        }
+
+        public virtual void Use()
+        {
+            m_Used = true;
+        }
+    }
+}

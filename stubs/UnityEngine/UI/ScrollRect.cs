@@ -1,0 +1,156 @@
+// Stand-in for UnityEngine.UI.ScrollRect: dragging moves the content by the pointer's travel, inertia carries it on; movement is unrestricted (no elastic or clamped edges).
+using UnityEngine.Events;
+using UnityEngine.EventSystems;
+
+namespace UnityEngine.UI
+{
+    public class ScrollRect : UIBehaviour, IInitializePotentialDragHandler, IBeginDragHandler, IDragHandler, IEndDragHandler
+    {
+        public class ScrollRectEvent : UnityEvent<Vector2>
+        {
+        }
+
+        public RectTransform content { get; set; }
+        public RectTransform viewport { get; set; }
+        public bool horizontal { get; set; } = true;
+        public bool vertical { get; set; } = true;
+        public bool inertia { get; set; } = true;
+        public float decelerationRate { get; set; } = 0.135f;
+        public Vector2 velocity { get; set; }
+        public ScrollRectEvent onValueChanged { get; set; } = new ScrollRectEvent();
+
+        bool m_Dragging;
+        Vector2 m_PointerStartLocalCursor;
+        Vector2 m_ContentStartPosition;
+        Vector2 m_PrevPosition;
+
+        RectTransform viewRect { get { return viewport != null ? viewport : (RectTransform)transform; } }
+
+        public virtual void Rebuild(CanvasUpdate executing)
+        {
+        }
+
+        public virtual void StopMovement()
+        {
+            velocity = Vector2.zero;
+        }
+
+        public virtual void OnInitializePotentialDrag(PointerEventData eventData)
+        {
+            if (eventData.button == PointerEventData.InputButton.Left)
+                velocity = Vector2.zero;
+        }
+
+        public virtual void OnBeginDrag(PointerEventData eventData)
+        {
+            if (eventData.button != PointerEventData.InputButton.Left || !IsActive() || content == null)
+                return;
+            RectTransformUtility.ScreenPointToLocalPointInRectangle(viewRect, eventData.position, eventData.pressEventCamera, out m_PointerStartLocalCursor);
+            m_ContentStartPosition = content.anchoredPosition;
+            m_Dragging = true;
+        }
+
+        public virtual void OnDrag(PointerEventData eventData)
+        {
+            Vector2 localCursor;
+            if (!m_Dragging || eventData.button != PointerEventData.InputButton.Left || !IsActive()
+                || !RectTransformUtility.ScreenPointToLocalPointInRectangle(viewRect, eventData.position, eventData.pressEventCamera, out localCursor))
+                return;
+            SetContentAnchoredPosition(m_ContentStartPosition + localCursor - m_PointerStartLocalCursor);
+        }
+
+        public virtual void OnEndDrag(PointerEventData eventData)
+        {
+            if (eventData.button == PointerEventData.InputButton.Left)
+                m_Dragging = false;
+        }
+
+        protected virtual void SetContentAnchoredPosition(Vector2 position)
+        {
+            if (!horizontal) position.x = content.anchoredPosition.x;
+            if (!vertical) position.y = content.anchoredPosition.y;
+            content.anchoredPosition = position;
+        }
+
+        // Inertia while released, velocity measured while dragged, onValueChanged when the content moved.
+        protected virtual void LateUpdate()
+        {
+            if (content == null)
+                return;
+            float dt = Time.deltaTime;
+            if (!m_Dragging && velocity != Vector2.zero)
+            {
+                Vector2 v = inertia ? velocity * Mathf.Pow(decelerationRate, dt) : Vector2.zero;
+                if (Mathf.Abs(v.x) < 1f) v.x = 0f;
+                if (Mathf.Abs(v.y) < 1f) v.y = 0f;
+                velocity = v;
+                SetContentAnchoredPosition(content.anchoredPosition + v * dt);
+            }
+            if (m_Dragging && inertia && dt > 0f)
+                velocity = Vector2.Lerp(velocity, (content.anchoredPosition - m_PrevPosition) / dt, dt * 10f);
+            if (content.anchoredPosition != m_PrevPosition)
+            {
+                m_PrevPosition = content.anchoredPosition;
+                onValueChanged.Invoke(normalizedPosition);
+            }
+        }
+
+        public Vector2 normalizedPosition
+        {
+            get { return new Vector2(GetNormalizedPosition(0), GetNormalizedPosition(1)); }
+            set { SetNormalizedPosition(value.x, 0); SetNormalizedPosition(value.y, 1); }
+        }
+
+        public float horizontalNormalizedPosition { get { return GetNormalizedPosition(0); } set { SetNormalizedPosition(value, 0); } }
+        public float verticalNormalizedPosition { get { return GetNormalizedPosition(1); } set { SetNormalizedPosition(value, 1); } }
+
+        // 0 when the content's low edge is at the view's low edge, 1 when its high edge is at the view's high edge.
+        float GetNormalizedPosition(int axis)
+        {
+            float viewMin, viewSize, contentMin, contentSize;
+            GetBounds(axis, out viewMin, out viewSize, out contentMin, out contentSize);
+            if (contentSize <= viewSize)
+                return viewMin > contentMin ? 1f : 0f;
+            return (viewMin - contentMin) / (contentSize - viewSize);
+        }
+
+        void SetNormalizedPosition(float value, int axis)
+        {
+            float viewMin, viewSize, contentMin, contentSize;
+            GetBounds(axis, out viewMin, out viewSize, out contentMin, out contentSize);
+            float hidden = contentSize - viewSize;
+            if (hidden <= 0f)
+                return;
+            Vector3 local = content.localPosition;
+            float move = viewMin - value * hidden - contentMin;
+            if (axis == 0) local.x += move; else local.y += move;
+            content.localPosition = local;
+            Vector2 v = velocity;
+            if (axis == 0) v.x = 0f; else v.y = 0f;
+            velocity = v;
+        }
+
+        // The view's rect and the content's corners, on one axis of the view's local space.
+        void GetBounds(int axis, out float viewMin, out float viewSize, out float contentMin, out float contentSize)
+        {
+            RectTransform view = viewRect;
+            Rect vr = view.rect;
+            viewMin = axis == 0 ? vr.xMin : vr.yMin;
+            viewSize = axis == 0 ? vr.width : vr.height;
+            contentMin = contentSize = 0f;
+            if (content == null)
+                return;
+            Rect cr = content.rect;
+            float min = float.MaxValue, max = float.MinValue;
+            foreach (Vector2 corner in new[] { cr.min, cr.max, new Vector2(cr.xMin, cr.yMax), new Vector2(cr.xMax, cr.yMin) })
+            {
+                Vector3 p = view.InverseTransformPoint(content.TransformPoint(corner));
+                float c = axis == 0 ? p.x : p.y;
+                min = Mathf.Min(min, c);
+                max = Mathf.Max(max, c);
+            }
+            contentMin = min;
+            contentSize = max - min;
+        }
+    }
+}
