@@ -1,0 +1,8 @@
+// Stand-in for ToLua's LuaGCOptions: the lua_gc option LuaManager uses.
+namespace LuaInterface
+{
+    public enum LuaGCOptions
+    {
+        LUA_GCCOLLECT = 2,
+    }
+}
