@@ -67,6 +67,17 @@ namespace UnityEngine
             return Distance(new[] { p }, false, s, closed) <= r + radius;
         }
 
+        // Gap between two colliders' shapes; 0 or less when they touch or overlap (Rigidbody2D's contact queries).
+        internal static float Separation(Collider2D a, Collider2D b)
+        {
+            float ra, rb;
+            bool ca, cb;
+            Vector2[] sa = a.WorldShape(out ra, out ca), sb = b.WorldShape(out rb, out cb);
+            if (sa.Length == 0 || sb.Length == 0) return float.MaxValue;
+            if ((ca && sa.Length > 2 && Inside(sa, sb[0])) || (cb && sb.Length > 2 && Inside(sb, sa[0]))) return 0f;
+            return Distance(sa, ca, sb, cb) - ra - rb;
+        }
+
         static bool Inside(Vector2[] poly, Vector2 p)
         {
             bool inside = false;
