@@ -1,0 +1,7 @@
+// Stand-in for UnityEngine.TrackedReference: the base of AnimationState.
+namespace UnityEngine
+{
+    public abstract class TrackedReference
+    {
+    }
+}

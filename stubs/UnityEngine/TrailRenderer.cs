@@ -1,0 +1,7 @@
+// Stand-in for UnityEngine.TrailRenderer: registered for Lua; nothing is drawn.
+namespace UnityEngine
+{
+    public sealed class TrailRenderer : Renderer
+    {
+    }
+}
