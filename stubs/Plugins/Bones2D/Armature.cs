@@ -137,7 +137,7 @@ namespace Bones2D
 			ResetSlotZOrder();
 		}
 
-		// Sorts the slots by z: ZSpace spaces them zSpace apart in depth, ZOrder gives their renderers rising sorting orders.
+		// Sorts the slots by z: ZSpace spaces them zSpace apart in depth, ZOrder gives the attachments under them rising sorting orders.
 		public void ResetSlotZOrder()
 		{
 			m_SortedSlots.Clear();
@@ -153,7 +153,10 @@ namespace Bones2D
 				}
 				else
 				{
-					foreach (Renderer r in m_SortedSlots[i].GetComponentsInChildren<Renderer>()) r.sortingOrder = m_SortingOrder + i;
+					foreach (Renderer r in attachments ?? new Renderer[0])
+					{
+						if (r != null && r.transform.parent == t) r.sortingOrder = m_SortingOrder + i;
+					}
 				}
 			}
 		}

@@ -51,18 +51,13 @@ namespace Bones2D
 		public void UpdateVertexColor()
 		{
 			if (m_Mesh == null || colors == null) return;
-			Color32[] c = new Color32[colors.Length];
+			Color[] c = new Color[colors.Length];
 			for (int i = 0; i < c.Length; i++)
 			{
-				Color32 o = colors[i];
-				c[i] = new Color32(Scale(o.r), Scale(o.g), Scale(o.b), o.a);
+				Color o = colors[i];
+				c[i] = new Color(o.r * brightness, o.g * brightness, o.b * brightness, o.a);
 			}
-			m_Mesh.colors32 = c;
-		}
-
-		byte Scale(byte v)
-		{
-			return (byte)Mathf.Clamp(v * brightness, 0f, 255f);
+			m_Mesh.colors = c;
 		}
 
 		public void UpdateMesh()

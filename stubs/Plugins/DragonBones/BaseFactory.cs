@@ -41,7 +41,7 @@ namespace DragonBones
 
 				foreach (Dictionary<string, object> b in Items(a, "bone"))
 				{
-					BoneData bd = new BoneData { name = Str(b, "name"), parent = ad.GetBone(Str(b, "parent")) };
+					BoneData bd = new BoneData { name = Str(b, "name") };
 					Dictionary<string, object> t = Obj(b, "transform");
 					bd.transform.x = Num(t, "x", 0f) * scale;
 					bd.transform.y = Num(t, "y", 0f) * scale;
@@ -51,6 +51,8 @@ namespace DragonBones
 					bd.transform.scaleY = Num(t, "scY", 1f);
 					ad.AddBone(bd);
 				}
+				// parents may come after their children
+				foreach (Dictionary<string, object> b in Items(a, "bone")) ad.GetBone(Str(b, "name")).parent = ad.GetBone(Str(b, "parent"));
 				ad.SortBones();
 
 				foreach (Dictionary<string, object> s in Items(a, "slot"))
@@ -60,7 +62,7 @@ namespace DragonBones
 
 				foreach (Dictionary<string, object> k in Items(a, "skin"))
 				{
-					SkinData skin = new SkinData { name = Str(k, "name") ?? "default" };
+					SkinData skin = new SkinData { name = string.IsNullOrEmpty(Str(k, "name")) ? "default" : Str(k, "name") };
 					foreach (Dictionary<string, object> s in Items(k, "slot"))
 					{
 						foreach (Dictionary<string, object> d in Items(s, "display"))
