@@ -95,8 +95,14 @@ namespace UnityEngine
         // Calls the named method, at any access level, on every MonoBehaviour of this object.
         public void SendMessage(string methodName, object value)
         {
+            bool received = false;
             foreach (Component c in m_Components.ToArray())
-                if (c is MonoBehaviour && !c.m_Destroyed) PlayerLoop.Send(c, methodName, value);
+            {
+                if (!(c is MonoBehaviour) || c.m_Destroyed || PlayerLoop.FindMethod(c.GetType(), methodName, value != null) == null) continue;
+                received = true;
+                PlayerLoop.Send(c, methodName, value);
+            }
+            if (!received) Debug.LogError("SendMessage " + methodName + " has no receiver!");
         }
 
         // A plain name finds the first active object so named; "a/b" is a path from a root object.

@@ -87,15 +87,20 @@ namespace UnityEngine
                 if (mb.m_On && mb.m_Started && !mb.m_Dying) Send(mb, message, null);
         }
 
-        // Finds a method by name at any access level, the most derived first (base-class private ones too).
-        internal static MethodInfo FindMethod(Type type, string name)
+        // Finds a method by name at any access level, the most derived first (base-class private ones
+        // too); with an argument a one-parameter method is preferred, without one a parameterless one.
+        internal static MethodInfo FindMethod(Type type, string name, bool withArg)
         {
-            string key = type.AssemblyQualifiedName + ":" + name;
+            string key = type.AssemblyQualifiedName + ":" + name + withArg;
             MethodInfo found;
             if (s_Methods.TryGetValue(key, out found)) return found;
             for (Type t = type; t != null && t != typeof(MonoBehaviour) && found == null; t = t.BaseType)
                 foreach (MethodInfo m in t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                    if (m.Name == name && m.GetParameters().Length <= 1 && !m.IsGenericMethodDefinition) { found = m; break; }
+                {
+                    int n = m.GetParameters().Length;
+                    if (m.Name != name || n > 1 || m.IsGenericMethodDefinition) continue;
+                    if (found == null || n == (withArg ? 1 : 0)) found = m;
+                }
             s_Methods[key] = found;
             return found;
         }
@@ -103,7 +108,7 @@ namespace UnityEngine
         // Calls the named method; exceptions are logged, as Unity does. Returns the method's result.
         internal static object Call(object target, string name, object value)
         {
-            MethodInfo m = FindMethod(target.GetType(), name);
+            MethodInfo m = FindMethod(target.GetType(), name, value != null);
             if (m == null) return null;
             ParameterInfo[] ps = m.GetParameters();
             object[] args = null;
