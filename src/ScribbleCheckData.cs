@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+// Check points of a scribble (grid cell centres, in the checked texture's pixels) for PaintCompleteChecker.
+public class ScribbleCheckData : ScriptableObject
+{
+    public bool twoDOrThreeD = true;
+    public Vector2 gridSize;
+    public List<Vector2> checkPoints = new List<Vector2>();
+}
