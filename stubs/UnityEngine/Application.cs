@@ -1,6 +1,7 @@
 // Stand-in for UnityEngine.Application: settings read from UNITY_* environment variables, settable in code.
 using System;
 using System.IO;
+using System.Runtime.CompilerServices;
 
 namespace UnityEngine
 {
@@ -105,9 +106,11 @@ namespace UnityEngine
             return dir;
         }
 
-        static string FindSrc()
+        // Walks up from the program, the current directory and (for builds kept outside the checkout)
+        // this file's place at build time.
+        static string FindSrc([CallerFilePath] string thisFile = "")
         {
-            foreach (string start in new[] { AppContext.BaseDirectory, Directory.GetCurrentDirectory() })
+            foreach (string start in new[] { AppContext.BaseDirectory, Directory.GetCurrentDirectory(), Path.GetDirectoryName(thisFile) })
                 for (DirectoryInfo d = new DirectoryInfo(start); d != null; d = d.Parent)
                     if (File.Exists(Path.Combine(d.FullName, "src", "Program.csproj")))
                         return Path.Combine(d.FullName, "src").Replace('\\', '/');
