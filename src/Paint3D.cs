@@ -103,7 +103,7 @@ public class Paint3D : MonoBehaviour
     {
         if (!m_drawing)
         {
-            ClickDraw(hitPoint, cam, null, 1f, mat);
+            ClickDraw(hitPoint, cam, m_pen, 1f, mat);
             return;
         }
         if (mat != null)

@@ -96,6 +96,7 @@ public class Painter : MonoBehaviour
 
     // Starts a stroke with one stamp at the canvas point under pos (a screen position seen through
     // camera, Camera.main when none). tex is the pen (else the material's texture), rt the canvas.
+    // The trailing flags here and in Drawing are taken as callers pass them; the painting needs none.
     public void ClickDraw(Vector3 pos, Camera camera = null, Texture tex = null, float scale = 1f, Material mat = null, RenderTexture rt = null, bool flag = false)
     {
         if (!isInited)
@@ -115,7 +116,7 @@ public class Painter : MonoBehaviour
     {
         if (!m_drawing)
         {
-            ClickDraw(pos, camera, null, 1f, null, rt);
+            ClickDraw(pos, camera, m_pen, 1f, null, rt);
             return;
         }
         if (rt != null)

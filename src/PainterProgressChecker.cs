@@ -50,6 +50,7 @@ public class PainterProgressChecker : MonoBehaviour
             checkData = null;
     }
 
+    // The trailing flags here and in CheckPosValid are taken as callers pass them; the measure needs none.
     public void ClickDraw(Vector3 mousePos, Camera camera = null, bool toTriangle = false)
     {
         Mark(mousePos, camera, false);

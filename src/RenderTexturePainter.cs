@@ -99,11 +99,12 @@ public class RenderTexturePainter : MonoBehaviour
     }
 
     // Continues the stroke to position, stamping along the way; starts one if none is going.
+    // flag is taken as callers pass it; the painting needs none.
     public void Drawing(Vector3 position, Camera camera = null, bool flag = false)
     {
         if (!m_drawing)
         {
-            ClickDraw(position, camera);
+            ClickDraw(position, camera, m_pen);
             return;
         }
         Vector2 p = CanvasPoint(position, camera);
