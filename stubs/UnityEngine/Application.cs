@@ -17,7 +17,6 @@ namespace UnityEngine
         static SystemLanguage? s_Language;
 
         public static event LogCallback logMessageReceived;
-        public static event Action quitting;
 
         static string Env(string name)
         {
@@ -87,12 +86,8 @@ namespace UnityEngine
             set { s_Language = value; }
         }
 
-        // Sends OnApplicationQuit to the objects and raises quitting; the host decides when to stop.
-        public static void Quit()
-        {
-            PlayerLoop.Broadcast("OnApplicationQuit", null);
-            if (quitting != null) quitting();
-        }
+        // Sends OnApplicationQuit to the objects; the host decides when to stop.
+        public static void Quit() { PlayerLoop.Broadcast("OnApplicationQuit", null); }
 
         internal static void RaiseLog(string condition, string stackTrace, LogType type)
         {

@@ -10,7 +10,6 @@ namespace UnityEngine
         public float fieldOfView { get; set; } = 60f;
         public float nearClipPlane { get; set; } = 0.3f;
         public float farClipPlane { get; set; } = 1000f;
-        public Color backgroundColor { get; set; }
         public RenderTexture targetTexture { get; set; }
 
         public int pixelWidth { get { return targetTexture != null ? targetTexture.width : Screen.width; } }

@@ -32,15 +32,12 @@ namespace UnityEngine
             return m_Props.TryGetValue(name, out v) && v is T ? (T)v : fallback;
         }
 
-        public bool HasProperty(string name) { return m_Props.ContainsKey(name); }
         public void SetFloat(string name, float value) { m_Props[name] = value; }
         public float GetFloat(string name) { return Get(name, 0f); }
         public void SetInt(string name, int value) { m_Props[name] = (float)value; }
         public int GetInt(string name) { return (int)Get(name, 0f); }
         public void SetColor(string name, Color value) { m_Props[name] = value; }
         public Color GetColor(string name) { return Get(name, Color.white); }
-        public void SetVector(string name, Vector4 value) { m_Props[name] = (Color)value; }
-        public Vector4 GetVector(string name) { return Get(name, Color.white); }
         public void SetTexture(string name, Texture value) { m_Props[name] = value; }
         public Texture GetTexture(string name) { return Get<Texture>(name, null); }
     }

@@ -18,7 +18,7 @@ namespace UnityEngine
                 Debug.LogError("Coroutine couldn't be started because the the game object '" + name + "' is inactive!");
                 return null;
             }
-            return PlayerLoop.StartCoroutine(this, routine, null);
+            return PlayerLoop.StartCoroutine(this, routine);
         }
 
         public Coroutine StartCoroutine(string methodName) { return StartCoroutine(methodName, null); }
@@ -26,17 +26,10 @@ namespace UnityEngine
         // The method may be private; it returns IEnumerator and takes no argument or one.
         public Coroutine StartCoroutine(string methodName, object value)
         {
-            IEnumerator routine = PlayerLoop.Call(this, methodName, value) as IEnumerator;
-            if (routine == null) return null;
-            Coroutine c = StartCoroutine(routine);
-            if (c != null) c.m_MethodName = methodName;
-            return c;
+            return StartCoroutine(PlayerLoop.Call(this, methodName, value) as IEnumerator);
         }
 
         public void StopCoroutine(Coroutine routine) { PlayerLoop.StopCoroutines(this, c => c == routine); }
-        public void StopCoroutine(IEnumerator routine) { PlayerLoop.StopCoroutines(this, c => c.m_Routine == routine); }
-        public void StopCoroutine(string methodName) { PlayerLoop.StopCoroutines(this, c => c.m_MethodName == methodName); }
-        public void StopAllCoroutines() { PlayerLoop.StopCoroutines(this, c => true); }
 
         // Calls the named method (any access level) once time seconds have passed.
         public void Invoke(string methodName, float time) { PlayerLoop.AddInvoke(this, methodName, time); }

@@ -203,10 +203,9 @@ namespace UnityEngine
             foreach (Transform child in go.transform.m_Children) Collect(child.gameObject, into);
         }
 
-        internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine, string methodName)
+        internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine)
         {
             Coroutine c = new Coroutine(owner, routine);
-            c.m_MethodName = methodName;
             c.Step();
             if (!c.m_Done) s_Coroutines.Add(c);
             return c;

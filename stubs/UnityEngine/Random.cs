@@ -5,8 +5,6 @@ namespace UnityEngine
     {
         static System.Random _rng = new System.Random();
 
-        public static void InitState(int seed) { _rng = new System.Random(seed); }
-
         public static float value { get { return (float)_rng.NextDouble(); } }
 
         // Inclusive of both ends, like Unity's float form.

@@ -12,11 +12,6 @@ namespace UnityEngine
 
         public static Rect zero { get { return new Rect(0f, 0f, 0f, 0f); } }
 
-        public static Rect MinMaxRect(float xmin, float ymin, float xmax, float ymax)
-        {
-            return new Rect(xmin, ymin, xmax - xmin, ymax - ymin);
-        }
-
         public float x { get { return m_x; } set { m_x = value; } }
         public float y { get { return m_y; } set { m_y = value; } }
         public float width { get { return m_w; } set { m_w = value; } }
@@ -37,11 +32,6 @@ namespace UnityEngine
         }
 
         public bool Contains(Vector3 p) { return Contains((Vector2)p); }
-
-        public bool Overlaps(Rect o)
-        {
-            return o.xMax > xMin && o.xMin < xMax && o.yMax > yMin && o.yMin < yMax;
-        }
 
         public static bool operator ==(Rect a, Rect b) { return a.Equals(b); }
         public static bool operator !=(Rect a, Rect b) { return !a.Equals(b); }

@@ -23,7 +23,6 @@ namespace UnityEngine
         bool NoAlpha { get { return m_Format == TextureFormat.RGB24 || m_Format == TextureFormat.RGB565; } }
 
         public Color GetPixel(int x, int y) { return Pixel(x, y); }
-        public Color GetPixelBilinear(float u, float v) { return Sample(u, v, true); }
         public Color[] GetPixels() { return (Color[])m_Pixels.Clone(); }
 
         public Color[] GetPixels(int x, int y, int blockWidth, int blockHeight)

@@ -136,9 +136,6 @@ namespace UnityEngine
             all.Insert(at, gameObject);
         }
 
-        public void SetAsFirstSibling() { SetSiblingIndex(0); }
-        public void SetAsLastSibling() { SetSiblingIndex(int.MaxValue); }
-
         public IEnumerator GetEnumerator() { return m_Children.ToArray().GetEnumerator(); }
 
         // Swaps this transform for another kind (AddComponent<RectTransform>), keeping place and values.
