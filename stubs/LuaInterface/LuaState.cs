@@ -53,9 +53,21 @@ local function frompreload(t, k)
   if preload[k] then return require(k) end
 end
 local h = {wrap = wrap}
-h.index = function(o, k) return find(getmetatable(o), k, o) end
+h.index = function(o, k)
+  local c = getmetatable(o)
+  if type(k) == 'number' then
+    local f = find(c, '.item', c)
+    if f then return f(o, k) end
+  end
+  return find(c, k, o)
+end
 h.newindex = function(o, k, v)
-  if not set(getmetatable(o), k, o, v) then error('field or property ' .. tostring(k) .. ' does not exist', 2) end
+  local c = getmetatable(o)
+  if type(k) == 'number' then
+    local f = find(c, '.setitem', c)
+    if f then return f(o, k, v) end
+  end
+  if not set(c, k, o, v) then error('field or property ' .. tostring(k) .. ' does not exist', 2) end
 end
 h.smeta = {
   __index = function(c, k) local v = find(c, k, c) if v == nil then return frompreload(c, k) end return v end,
@@ -164,6 +176,13 @@ return h
             BeginClassCore(typeof(EventObject), null, null);
             RegFunction("__add", EventObject.Add);
             RegFunction("__sub", EventObject.Sub);
+            EndClass();
+            // Arrays: arr[i] from 0 as in C#, arr.Length and #arr.
+            BeginClassCore(typeof(Array), null, null);
+            RegFunction(".item", ArrayGet);
+            RegFunction(".setitem", ArraySet);
+            RegFunction("__len", ArrayLength);
+            RegVar("Length", ArrayLength, null);
             EndClass();
             scopes.Clear();
         }
@@ -569,6 +588,27 @@ return h
             state.objects[oid] = null;
             state.freeIds.Push(oid);
             return 0;
+        }
+
+        static int ArrayGet(IntPtr L)
+        {
+            Array a = (Array)ToLua.ToObject(L, 1);
+            int i = (int)LuaDLL.lua_tonumber(L, 2);
+            ToLua.Push(L, i >= 0 && i < a.Length ? a.GetValue(i) : null);
+            return 1;
+        }
+
+        static int ArraySet(IntPtr L)
+        {
+            Array a = (Array)ToLua.ToObject(L, 1);
+            a.SetValue(ToLua.ToType(L, 3, a.GetType().GetElementType(), true), (int)LuaDLL.lua_tonumber(L, 2));
+            return 0;
+        }
+
+        static int ArrayLength(IntPtr L)
+        {
+            LuaDLL.lua_pushinteger(L, ((Array)ToLua.ToObject(L, 1)).Length);
+            return 1;
         }
 
         // ---- running code ----
