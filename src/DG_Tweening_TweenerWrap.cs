@@ -1,0 +1,13 @@
+using System;
+using UnityEngine;
+using LuaInterface;
+
+public class DG_Tweening_TweenerWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginClass(typeof(DG.Tweening.Tweener), typeof(DG.Tweening.Tween));
+		L.RegFunction("__tostring", new LuaCSFunction(ToLua.op_ToString));
+		L.EndClass();
+	}
+}

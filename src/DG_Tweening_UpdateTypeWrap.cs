@@ -1,0 +1,34 @@
+using System;
+using UnityEngine;
+using LuaInterface;
+
+public class DG_Tweening_UpdateTypeWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginEnum(typeof(DG.Tweening.UpdateType));
+		L.RegFunction("IntToEnum", IntToEnum);
+		L.EndEnum();
+		TypeTraits<DG.Tweening.UpdateType>.Check = CheckType;
+		StackTraits<DG.Tweening.UpdateType>.Push = Push;
+	}
+
+	private static void Push(IntPtr L, DG.Tweening.UpdateType arg)
+	{
+		ToLua.Push(L, (Enum)arg);
+	}
+
+	private static bool CheckType(IntPtr L, int pos)
+	{
+		return TypeChecker.CheckEnumType(typeof(DG.Tweening.UpdateType), L, pos);
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	private static int IntToEnum(IntPtr L)
+	{
+		int i = (int)LuaDLL.lua_tonumber(L, 1);
+		DG.Tweening.UpdateType o = (DG.Tweening.UpdateType)i;
+		ToLua.Push(L, (Enum)o);
+		return 1;
+	}
+}

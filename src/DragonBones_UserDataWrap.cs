@@ -1,0 +1,13 @@
+using System;
+using UnityEngine;
+using LuaInterface;
+
+public class DragonBones_UserDataWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginClass(typeof(global::DragonBones.UserData), typeof(global::DragonBones.BaseObject));
+		L.RegFunction("__tostring", new LuaCSFunction(ToLua.op_ToString));
+		L.EndClass();
+	}
+}

@@ -1,0 +1,13 @@
+using System;
+using UnityEngine;
+using LuaInterface;
+
+public class Spine_AtlasRegionWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginClass(typeof(Spine.AtlasRegion), typeof(System.Object));
+		L.RegFunction("__tostring", new LuaCSFunction(ToLua.op_ToString));
+		L.EndClass();
+	}
+}

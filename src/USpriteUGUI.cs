@@ -1,0 +1,7 @@
+namespace UnityEngine.UI
+{
+    // Registered with Lua by LuaBinder; the first commit uses nothing of it beyond its type.
+    public class USpriteUGUI : MaskableGraphic
+    {
+    }
+}

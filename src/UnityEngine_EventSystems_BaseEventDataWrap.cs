@@ -1,0 +1,13 @@
+using System;
+using UnityEngine;
+using LuaInterface;
+
+public class UnityEngine_EventSystems_BaseEventDataWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginClass(typeof(UnityEngine.EventSystems.BaseEventData), typeof(UnityEngine.EventSystems.AbstractEventData));
+		L.RegFunction("__tostring", new LuaCSFunction(ToLua.op_ToString));
+		L.EndClass();
+	}
+}

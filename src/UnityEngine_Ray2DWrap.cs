@@ -1,0 +1,13 @@
+using System;
+using UnityEngine;
+using LuaInterface;
+
+public class UnityEngine_Ray2DWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginClass(typeof(UnityEngine.Ray2D), typeof(System.Object));
+		L.RegFunction("__tostring", new LuaCSFunction(ToLua.op_ToString));
+		L.EndClass();
+	}
+}
