@@ -1,11 +1,7 @@
-// Stand-in for UnityEngine.Collision2D: what a 2D collision message carries; set by whoever sends it.
+// Stand-in for UnityEngine.Collision2D: what a 2D collision message carries, handed on to Lua.
 namespace UnityEngine
 {
     public class Collision2D
     {
-        public Collider2D collider { get; set; }
-        public Collider2D otherCollider { get; set; }
-
-        public GameObject gameObject { get { return collider != null ? collider.gameObject : null; } }
     }
 }

@@ -1,20 +1,7 @@
-// Stand-in for UnityEngine.EventSystems.AbstractEventData: an event that a handler may mark used.
+// Stand-in for UnityEngine.EventSystems.AbstractEventData: the base of the event data types.
 namespace UnityEngine.EventSystems
 {
     public abstract class AbstractEventData
     {
-        protected bool m_Used;
-
-        public virtual bool used { get { return m_Used; } }
-
-        public virtual void Reset()
-        {
-            m_Used = false;
-        }
-
-        public virtual void Use()
-        {
-            m_Used = true;
-        }
     }
 }

@@ -11,17 +11,6 @@ namespace UnityEngine.UI
         public virtual bool raycastTarget { get; set; } = true;
 
         public RectTransform rectTransform { get { return transform as RectTransform; } }
-        public Canvas canvas { get { return GetComponentInParent<Canvas>(); } }
-
-        // With no renderer there is no mesh or material to mark for rebuilding.
-        public virtual void SetAllDirty()
-        {
-            SetVerticesDirty();
-        }
-
-        public virtual void SetVerticesDirty()
-        {
-        }
 
         public virtual void Rebuild(CanvasUpdate update)
         {

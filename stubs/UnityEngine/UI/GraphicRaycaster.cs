@@ -29,14 +29,7 @@ namespace UnityEngine.UI
                     continue;
                 if (!RectTransformUtility.RectangleContainsScreenPoint(g.rectTransform, eventData.position, cam))
                     continue;
-                resultAppendList.Add(new RaycastResult
-                {
-                    gameObject = g.gameObject,
-                    module = this,
-                    index = resultAppendList.Count,
-                    depth = i,
-                    screenPosition = eventData.position
-                });
+                resultAppendList.Add(new RaycastResult { gameObject = g.gameObject, depth = i });
             }
         }
 

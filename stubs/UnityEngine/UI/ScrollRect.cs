@@ -4,7 +4,7 @@ using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI
 {
-    public class ScrollRect : UIBehaviour, IInitializePotentialDragHandler, IBeginDragHandler, IDragHandler, IEndDragHandler
+    public class ScrollRect : UIBehaviour, IBeginDragHandler, IDragHandler, IEndDragHandler
     {
         public class ScrollRectEvent : UnityEvent<Vector2>
         {
@@ -26,6 +26,9 @@ namespace UnityEngine.UI
 
         RectTransform viewRect { get { return viewport != null ? viewport : (RectTransform)transform; } }
 
+        // The camera of the raycaster that found this view under the pointer.
+        Camera EventCamera { get { GraphicRaycaster r = GetComponentInParent<GraphicRaycaster>(); return r != null ? r.eventCamera : null; } }
+
         public virtual void Rebuild(CanvasUpdate executing)
         {
         }
@@ -35,17 +38,11 @@ namespace UnityEngine.UI
             velocity = Vector2.zero;
         }
 
-        public virtual void OnInitializePotentialDrag(PointerEventData eventData)
-        {
-            if (eventData.button == PointerEventData.InputButton.Left)
-                velocity = Vector2.zero;
-        }
-
         public virtual void OnBeginDrag(PointerEventData eventData)
         {
-            if (eventData.button != PointerEventData.InputButton.Left || !IsActive() || content == null)
+            if (!IsActive() || content == null)
                 return;
-            RectTransformUtility.ScreenPointToLocalPointInRectangle(viewRect, eventData.position, eventData.pressEventCamera, out m_PointerStartLocalCursor);
+            RectTransformUtility.ScreenPointToLocalPointInRectangle(viewRect, eventData.position, EventCamera, out m_PointerStartLocalCursor);
             m_ContentStartPosition = content.anchoredPosition;
             m_Dragging = true;
         }
@@ -53,19 +50,17 @@ namespace UnityEngine.UI
         public virtual void OnDrag(PointerEventData eventData)
         {
             Vector2 localCursor;
-            if (!m_Dragging || eventData.button != PointerEventData.InputButton.Left || !IsActive()
-                || !RectTransformUtility.ScreenPointToLocalPointInRectangle(viewRect, eventData.position, eventData.pressEventCamera, out localCursor))
+            if (!m_Dragging || !IsActive() || !RectTransformUtility.ScreenPointToLocalPointInRectangle(viewRect, eventData.position, EventCamera, out localCursor))
                 return;
             SetContentAnchoredPosition(m_ContentStartPosition + localCursor - m_PointerStartLocalCursor);
         }
 
         public virtual void OnEndDrag(PointerEventData eventData)
         {
-            if (eventData.button == PointerEventData.InputButton.Left)
-                m_Dragging = false;
+            m_Dragging = false;
         }
 
-        protected virtual void SetContentAnchoredPosition(Vector2 position)
+        void SetContentAnchoredPosition(Vector2 position)
         {
             if (!horizontal) position.x = content.anchoredPosition.x;
             if (!vertical) position.y = content.anchoredPosition.y;
@@ -95,14 +90,7 @@ namespace UnityEngine.UI
             }
         }
 
-        public Vector2 normalizedPosition
-        {
-            get { return new Vector2(GetNormalizedPosition(0), GetNormalizedPosition(1)); }
-            set { SetNormalizedPosition(value.x, 0); SetNormalizedPosition(value.y, 1); }
-        }
-
-        public float horizontalNormalizedPosition { get { return GetNormalizedPosition(0); } set { SetNormalizedPosition(value, 0); } }
-        public float verticalNormalizedPosition { get { return GetNormalizedPosition(1); } set { SetNormalizedPosition(value, 1); } }
+        public Vector2 normalizedPosition { get { return new Vector2(GetNormalizedPosition(0), GetNormalizedPosition(1)); } }
 
         // 0 when the content's low edge is at the view's low edge, 1 when its high edge is at the view's high edge.
         float GetNormalizedPosition(int axis)
@@ -112,22 +100,6 @@ namespace UnityEngine.UI
             if (contentSize <= viewSize)
                 return viewMin > contentMin ? 1f : 0f;
             return (viewMin - contentMin) / (contentSize - viewSize);
-        }
-
-        void SetNormalizedPosition(float value, int axis)
-        {
-            float viewMin, viewSize, contentMin, contentSize;
-            GetBounds(axis, out viewMin, out viewSize, out contentMin, out contentSize);
-            float hidden = contentSize - viewSize;
-            if (hidden <= 0f)
-                return;
-            Vector3 local = content.localPosition;
-            float move = viewMin - value * hidden - contentMin;
-            if (axis == 0) local.x += move; else local.y += move;
-            content.localPosition = local;
-            Vector2 v = velocity;
-            if (axis == 0) v.x = 0f; else v.y = 0f;
-            velocity = v;
         }
 
         // The view's rect and the content's corners, on one axis of the view's local space.
