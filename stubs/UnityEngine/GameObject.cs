@@ -93,7 +93,7 @@ namespace UnityEngine
         public void SendMessage(string methodName) { SendMessage(methodName, null); }
 
         // Calls the named method, at any access level, on every MonoBehaviour of this object.
-        public void SendMessage(string methodName, object value)
+        public void SendMessage(string methodName, object value, SendMessageOptions options = SendMessageOptions.RequireReceiver)
         {
             bool received = false;
             foreach (Component c in m_Components.ToArray())
@@ -102,7 +102,7 @@ namespace UnityEngine
                 received = true;
                 PlayerLoop.Send(c, methodName, value);
             }
-            if (!received) Debug.LogError("SendMessage " + methodName + " has no receiver!");
+            if (!received && options == SendMessageOptions.RequireReceiver) Debug.LogError("SendMessage " + methodName + " has no receiver!");
         }
 
         // A plain name finds the first active object so named; "a/b" is a path from a root object.

@@ -38,6 +38,8 @@ namespace UnityEngine
         public int GetInt(string name) { return (int)Get(name, 0f); }
         public void SetColor(string name, Color value) { m_Props[name] = value; }
         public Color GetColor(string name) { return Get(name, Color.white); }
+        public void SetVector(string name, Vector4 value) { m_Props[name] = value; }
+        public Vector4 GetVector(string name) { return Get(name, Vector4.zero); }
         public void SetTexture(string name, Texture value) { m_Props[name] = value; }
         public Texture GetTexture(string name) { return Get<Texture>(name, null); }
     }

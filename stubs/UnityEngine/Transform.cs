@@ -64,6 +64,13 @@ namespace UnityEngine
             get { Transform t = this; while (t.m_Parent != null) t = t.m_Parent; return t; }
         }
 
+        // True for this transform itself and for any transform below it.
+        public bool IsChildOf(Transform parent)
+        {
+            for (Transform t = this; t != null; t = t.m_Parent) if (t == parent) return true;
+            return false;
+        }
+
         public int childCount { get { return m_Children.Count; } }
         public Transform GetChild(int index) { return m_Children[index]; }
 
