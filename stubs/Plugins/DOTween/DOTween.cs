@@ -17,21 +17,6 @@ namespace DG.Tweening
 			return Make<float, float, FloatOptions>(null, getter, setter, endValue, duration, v => v, Lerp);
 		}
 
-		public static TweenerCore<Vector2, Vector2, VectorOptions> To(DOGetter<Vector2> getter, DOSetter<Vector2> setter, Vector2 endValue, float duration)
-		{
-			return Make<Vector2, Vector2, VectorOptions>(null, getter, setter, endValue, duration, v => v, Lerp);
-		}
-
-		public static TweenerCore<Vector3, Vector3, VectorOptions> To(DOGetter<Vector3> getter, DOSetter<Vector3> setter, Vector3 endValue, float duration)
-		{
-			return Make<Vector3, Vector3, VectorOptions>(null, getter, setter, endValue, duration, v => v, Lerp);
-		}
-
-		public static TweenerCore<Color, Color, ColorOptions> To(DOGetter<Color> getter, DOSetter<Color> setter, Color endValue, float duration)
-		{
-			return Make<Color, Color, ColorOptions>(null, getter, setter, endValue, duration, v => v, Lerp);
-		}
-
 		internal static TweenerCore<T1, T2, TO> Make<T1, T2, TO>(object target, DOGetter<T1> getter, DOSetter<T1> setter, T2 endValue, float duration, Func<T1, T2> capture, Func<T2, T2, float, T1> lerp) where TO : struct
 		{
 			return new TweenerCore<T1, T2, TO>(target, getter, setter, endValue, duration, capture, lerp);
@@ -84,11 +69,6 @@ namespace DG.Tweening
 		internal static float Lerp(float a, float b, float t)
 		{
 			return a + (b - a) * t;
-		}
-
-		internal static Vector2 Lerp(Vector2 a, Vector2 b, float t)
-		{
-			return new Vector2(Lerp(a.x, b.x, t), Lerp(a.y, b.y, t));
 		}
 
 		internal static Vector3 Lerp(Vector3 a, Vector3 b, float t)

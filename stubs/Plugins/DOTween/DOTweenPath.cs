@@ -110,7 +110,7 @@ namespace DG.Tweening
 
 		public void DORewind()
 		{
-			GetTween().Rewind();
+			GetTween().Rewind(true);
 		}
 
 		// fromHere makes the path again from where the transform now is
@@ -121,7 +121,7 @@ namespace DG.Tweening
 				tween.Kill();
 				tween = null;
 			}
-			GetTween().Restart();
+			GetTween().Restart(true);
 		}
 
 		public void DOComplete()

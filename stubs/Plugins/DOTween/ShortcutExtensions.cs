@@ -1,4 +1,4 @@
-// Stand-in for DG.Tweening.ShortcutExtensions: DO* tweens started from a component, and control of a component's tweens.
+// Stand-in for DG.Tweening.ShortcutExtensions: DO* tweens of a Rigidbody2D, and control of a component's tweens.
 using System;
 using DG.Tweening.Core;
 using DG.Tweening.Plugins.Options;
@@ -8,36 +8,6 @@ namespace DG.Tweening
 {
 	public static class ShortcutExtensions
 	{
-		public static TweenerCore<Vector3, Vector3, VectorOptions> DOMove(this Transform target, Vector3 endValue, float duration, bool snapping = false)
-		{
-			return DOTween.Make<Vector3, Vector3, VectorOptions>(target, () => target.position, v => target.position = v, endValue, duration, v => v, (a, b, t) => Snap(DOTween.Lerp(a, b, t), snapping));
-		}
-
-		public static TweenerCore<Vector3, Vector3, VectorOptions> DOLocalMove(this Transform target, Vector3 endValue, float duration, bool snapping = false)
-		{
-			return DOTween.Make<Vector3, Vector3, VectorOptions>(target, () => target.localPosition, v => target.localPosition = v, endValue, duration, v => v, (a, b, t) => Snap(DOTween.Lerp(a, b, t), snapping));
-		}
-
-		public static TweenerCore<Vector3, Vector3, VectorOptions> DOScale(this Transform target, Vector3 endValue, float duration)
-		{
-			return DOTween.Make<Vector3, Vector3, VectorOptions>(target, () => target.localScale, v => target.localScale = v, endValue, duration, v => v, DOTween.Lerp);
-		}
-
-		public static TweenerCore<Vector3, Vector3, VectorOptions> DOScale(this Transform target, float endValue, float duration)
-		{
-			return target.DOScale(new Vector3(endValue, endValue, endValue), duration);
-		}
-
-		public static TweenerCore<Color, Color, ColorOptions> DOColor(this SpriteRenderer target, Color endValue, float duration)
-		{
-			return DOTween.Make<Color, Color, ColorOptions>(target, () => target.color, c => target.color = c, endValue, duration, c => c, DOTween.Lerp);
-		}
-
-		public static TweenerCore<Color, Color, ColorOptions> DOFade(this SpriteRenderer target, float endValue, float duration)
-		{
-			return DOTween.Make<Color, Color, ColorOptions>(target, () => target.color, c => target.color = c, new Color(0f, 0f, 0f, endValue), duration, c => c, (a, b, t) => Alpha(target.color, DOTween.Lerp(a.a, b.a, t)));
-		}
-
 		public static TweenerCore<Vector2, Vector2, VectorOptions> DOMove(this Rigidbody2D target, Vector2 endValue, float duration, bool snapping = false)
 		{
 			return DOTween.Make<Vector2, Vector2, VectorOptions>(target, () => target.position, v => target.position = v, endValue, duration, v => v, (a, b, t) => new Vector2(DOTween.Snap(DOTween.Lerp(a.x, b.x, t), snapping), DOTween.Snap(DOTween.Lerp(a.y, b.y, t), snapping)));
@@ -133,11 +103,6 @@ namespace DG.Tweening
 		public static int DOTogglePause(this Component target)
 		{
 			return DOTween.ForTarget(target, t => t.TogglePause());
-		}
-
-		static Vector3 Snap(Vector3 v, bool snapping)
-		{
-			return new Vector3(DOTween.Snap(v.x, snapping), DOTween.Snap(v.y, snapping), DOTween.Snap(v.z, snapping));
 		}
 
 		internal static Color Alpha(Color c, float a)

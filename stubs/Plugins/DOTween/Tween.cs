@@ -6,15 +6,13 @@ namespace DG.Tweening
 {
 	public abstract class Tween : ABSSequentiable
 	{
-		public object target;
-		public float timeScale = 1f;
-		public bool isBackwards;
-		public TweenCallback onUpdate;
-		public TweenCallback onStepComplete;
-		public TweenCallback onComplete;
+		internal object target;
+		internal float timeScale = 1f;
+		internal bool isBackwards;
+		internal TweenCallback onUpdate, onComplete;
 
 		internal float duration, delay, delayLeft, elapsed;
-		internal int loops = 1, completedLoops;
+		internal int loops = 1;
 		internal LoopType loopType;
 		internal Ease easeType = Ease.OutQuad;
 		internal EaseFunction customEase;
@@ -67,17 +65,10 @@ namespace DG.Tweening
 			int loop = duration > 0f ? (int)Math.Min(time / duration, lastLoop) : lastLoop == int.MaxValue ? 0 : lastLoop;
 			float t = duration > 0f ? Math.Min((time - loop * duration) / duration, 1f) : 1f;
 			if (loopType == LoopType.Yoyo && loop % 2 == 1) t = 1f - t;
-			int done = duration > 0f ? (int)Math.Min(time / duration, lastLoop + 1f) : lastLoop + 1;
 			elapsed = time;
 
 			if (apply != null) apply(Evaluate(t));
 			if (onUpdate != null) onUpdate();
-
-			if (isBackwards) completedLoops = done;
-			for (; completedLoops < done; completedLoops++)
-			{
-				if (onStepComplete != null) onStepComplete();
-			}
 
 			if (isBackwards && time <= 0f)
 			{
@@ -136,7 +127,7 @@ namespace DG.Tweening
 			isPlaying = false;
 		}
 
-		public void Complete()
+		internal void Complete()
 		{
 			if (active && loops >= 0 && !isComplete)
 			{
@@ -145,64 +136,63 @@ namespace DG.Tweening
 			}
 		}
 
-		public void Play()
+		internal void Play()
 		{
 			if (active && !isComplete) isPlaying = true;
 		}
 
-		public void Pause()
+		internal void Pause()
 		{
 			isPlaying = false;
 		}
 
-		public void TogglePause()
+		internal void TogglePause()
 		{
 			if (isPlaying) Pause();
 			else Play();
 		}
 
-		public void Flip()
+		internal void Flip()
 		{
 			isBackwards = !isBackwards;
 		}
 
-		public void SmoothRewind()
+		internal void SmoothRewind()
 		{
 			PlayBackwards();
 		}
 
-		public void PlayForward()
+		internal void PlayForward()
 		{
 			isBackwards = false;
 			Play();
 		}
 
-		public void PlayBackwards()
+		internal void PlayBackwards()
 		{
 			isBackwards = true;
 			isComplete = false;
 			if (active) isPlaying = true;
 		}
 
-		public void Restart(bool includeDelay = true)
+		internal void Restart(bool includeDelay)
 		{
 			if (!active) return;
 			Rewind(includeDelay);
 			isPlaying = true;
 		}
 
-		public void Rewind(bool includeDelay = true)
+		internal void Rewind(bool includeDelay)
 		{
 			if (!active) return;
 			isBackwards = false;
 			isComplete = false;
 			isPlaying = false;
-			completedLoops = 0;
 			delayLeft = includeDelay ? delay : 0f;
 			if (started) MoveTo(0f);
 		}
 
-		public void Goto(float to, bool andPlay = false)
+		internal void Goto(float to, bool andPlay)
 		{
 			if (!active) return;
 			isComplete = false;

@@ -27,12 +27,6 @@ namespace DG.Tweening
 			return t;
 		}
 
-		public static T SetDelay<T>(this T t, float delay) where T : Tween
-		{
-			if (!t.started) t.delay = t.delayLeft = delay;
-			return t;
-		}
-
 		public static T OnComplete<T>(this T t, TweenCallback action) where T : Tween
 		{
 			t.onComplete = action;
@@ -42,12 +36,6 @@ namespace DG.Tweening
 		public static T OnUpdate<T>(this T t, TweenCallback action) where T : Tween
 		{
 			t.onUpdate = action;
-			return t;
-		}
-
-		public static T OnStepComplete<T>(this T t, TweenCallback action) where T : Tween
-		{
-			t.onStepComplete = action;
 			return t;
 		}
 	}

@@ -1,15 +1,12 @@
-// Stand-in for Spine.Animation: a named animation of a given length (no timelines).
+// Stand-in for Spine.Animation: a named animation (no timelines).
 namespace Spine
 {
 	public class Animation
 	{
 		public string Name { get; private set; }
-		public float Duration;
-
-		public Animation(string name, float duration)
+		public Animation(string name)
 		{
 			Name = name;
-			Duration = duration;
 		}
 
 		public override string ToString()

@@ -44,19 +44,10 @@ namespace Spine
 				if (region == null)
 				{
 					if (key == "size") { page.width = Int(v, 0); page.height = Int(v, 1); }
-					else if (key == "repeat")
-					{
-						string r = v[0].Trim();
-						page.uWrap = r == "x" || r == "xy" ? TextureWrap.Repeat : TextureWrap.ClampToEdge;
-						page.vWrap = r == "y" || r == "xy" ? TextureWrap.Repeat : TextureWrap.ClampToEdge;
-					}
 				}
 				else if (key == "rotate") region.rotate = v[0].Trim() == "true";
 				else if (key == "xy") { region.x = Int(v, 0); region.y = Int(v, 1); }
 				else if (key == "size") { region.width = Int(v, 0); region.height = Int(v, 1); }
-				else if (key == "orig") { region.originalWidth = Int(v, 0); region.originalHeight = Int(v, 1); }
-				else if (key == "offset") { region.offsetX = Int(v, 0); region.offsetY = Int(v, 1); }
-				else if (key == "index") region.index = Int(v, 0);
 			}
 
 			foreach (AtlasRegion r in Regions)

@@ -5,7 +5,6 @@ namespace Spine
 	{
 		public string name;
 		public int width, height;
-		public TextureWrap uWrap = TextureWrap.ClampToEdge, vWrap = TextureWrap.ClampToEdge;
 		public object rendererObject;
 	}
 }

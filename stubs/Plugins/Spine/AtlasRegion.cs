@@ -5,8 +5,8 @@ namespace Spine
 	{
 		public AtlasPage page;
 		public string name;
-		public int x, y, width, height, originalWidth, originalHeight, index = -1;
-		public float offsetX, offsetY, u, v, u2, v2;
+		public int x, y, width, height;
+		public float u, v, u2, v2;
 		public bool rotate;
 	}
 }

@@ -6,7 +6,6 @@ namespace Spine
 		public BoneData Data;
 		public Skeleton Skeleton;
 		public Bone Parent;
-		public ExposedList<Bone> Children = new ExposedList<Bone>();
 		public float X, Y, WorldX, WorldY;
 
 		public Bone(BoneData data, Skeleton skeleton, Bone parent)

@@ -26,9 +26,7 @@ namespace Spine
 			foreach (BoneData bd in data.Bones)
 			{
 				Bone parent = bd.Parent == null ? null : Bones[bd.Parent.Index];
-				Bone bone = new Bone(bd, this, parent);
-				if (parent != null) parent.Children.Add(bone);
-				Bones.Add(bone);
+				Bones.Add(new Bone(bd, this, parent));
 			}
 			foreach (SlotData sd in data.Slots)
 			{
