@@ -244,7 +244,10 @@ public class SpriteDrag : MonoBehaviour {
 			if (OnTweenBackAction != null) OnTweenBackAction(this);
 			if (destroy) Destroy(dragTarget.gameObject);
 		});
-		m_Back.target = dragTarget;
+	}
+
+	void OnDestroy() {
+		StopBack();
 	}
 
 	private void StopBack() {

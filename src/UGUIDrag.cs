@@ -256,7 +256,10 @@ public class UGUIDrag : MonoBehaviour, IPointerDownHandler, IPointerUpHandler, I
 			if (done != null) done();
 			if (OnTweenOverAction != null) OnTweenOverAction(this);
 		});
-		m_Back.target = dragTarget;
+	}
+
+	void OnDestroy() {
+		StopBack();
 	}
 
 	private void StopBack() {
