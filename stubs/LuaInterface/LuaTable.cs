@@ -1,5 +1,6 @@
 // Stand-in for ToLua's LuaTable: a reference to a Lua table.
 using System;
+using System.Collections.Generic;
 
 namespace LuaInterface
 {
@@ -31,6 +32,24 @@ namespace LuaInterface
             }
             LuaDLL.lua_pop(L, 1);
             return t;
+        }
+
+        // The table's entries as C# values (numbers as double, as ToLua.ToVarObject reads them).
+        public Dictionary<object, object> ToDictTable()
+        {
+            Dictionary<object, object> dict = new Dictionary<object, object>();
+            if (reference <= 0 || L == IntPtr.Zero) return dict;
+            IntPtr l = L;
+            int top = LuaDLL.lua_gettop(l);
+            PushRef(l);
+            LuaDLL.lua_pushnil(l);
+            while (LuaDLL.lua_next(l, top + 1) != 0)
+            {
+                dict[ToLua.ToVarObject(l, -2)] = ToLua.ToVarObject(l, -1);
+                LuaDLL.lua_pop(l, 1);
+            }
+            LuaDLL.lua_settop(l, top);
+            return dict;
         }
 
         // Unique per table, as Lua's tostring shows it.

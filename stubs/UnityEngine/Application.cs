@@ -18,6 +18,9 @@ namespace UnityEngine
 
         public static event LogCallback logMessageReceived;
 
+        // Plain state: the host sets its own frame pace.
+        public static int targetFrameRate { get; set; } = -1;
+
         static string Env(string name)
         {
             string v = Environment.GetEnvironmentVariable(name);

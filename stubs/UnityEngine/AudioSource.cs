@@ -6,6 +6,7 @@ namespace UnityEngine
         public AudioClip clip { get; set; }
         public float volume { get; set; } = 1f;
         public bool loop { get; set; }
+        public float pitch { get; set; } = 1f;
         public bool mute { get; set; }
         public float time { get; set; }
         public bool isPlaying { get; private set; }

@@ -10,6 +10,7 @@ namespace UnityEngine
         static readonly Dictionary<KeyCode, int[]> s_Keys = new Dictionary<KeyCode, int[]>();
 
         public static Vector3 mousePosition { get; set; }
+        public static bool multiTouchEnabled { get; set; } = true;
 
         // Set by the host or tests; touchCount and GetTouch read it.
         public static Touch[] touches { get; set; } = new Touch[0];

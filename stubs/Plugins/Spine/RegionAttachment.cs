@@ -3,6 +3,9 @@ namespace Spine
 {
 	public class RegionAttachment : Attachment
 	{
+		public float Width, Height;
+		public object RendererObject;
+
 		public RegionAttachment(string name) : base(name)
 		{
 		}

@@ -30,6 +30,8 @@ namespace UnityEngine.Networking
         public long responseCode { get; private set; }
         public string error { get; private set; }
         public bool isDone { get { return m_Done; } }
+        // The body arrives whole: 0 until the request is done, then 1.
+        public float downloadProgress { get { return m_Done ? 1f : 0f; } }
         public bool isNetworkError { get { return m_Done && error != null && responseCode == 0; } }
         public bool isHttpError { get { return m_Done && responseCode >= 400; } }
         public bool isError { get { return isNetworkError; } }
