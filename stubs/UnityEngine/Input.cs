@@ -56,6 +56,7 @@ namespace UnityEngine
             s_Keys.Clear();
             mousePosition = Vector3.zero;
             touches = new Touch[0];
+            multiTouchEnabled = true;
         }
     }
 }

@@ -1,0 +1,376 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using LuaFramework;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using Xunit;
+
+// The game services (assets, bundles, sound, downloads, particles, settings) on files in a temp
+// folder, the stand-in's audio and mesh state, and an HTTP server on 127.0.0.1.
+public class GameServicesTests : IDisposable
+{
+    readonly string root = Path.Combine(Path.GetTempPath(), "gs-tests-" + Guid.NewGuid().ToString("N"));
+    readonly string oldData = Application.dataPath, oldPersistent = Application.persistentDataPath;
+    HttpListener server;
+
+    public GameServicesTests()
+    {
+        PlayerLoop.Reset();
+        Application.dataPath = Dir("data");
+        Application.streamingAssetsPath = Dir("data/StreamingAssets");
+        Application.persistentDataPath = Dir("persistent");
+        Application.temporaryCachePath = Dir("cache");
+    }
+
+    public void Dispose()
+    {
+        PlayerLoop.Reset();
+        if (server != null) server.Close();
+        Application.dataPath = oldData;
+        Application.persistentDataPath = oldPersistent;
+        Application.streamingAssetsPath = null;
+        Application.temporaryCachePath = null;
+        Application.targetFrameRate = -1;
+        Directory.Delete(root, true);
+    }
+
+    string Dir(string sub) { return Directory.CreateDirectory(Path.Combine(root, sub)).FullName; }
+
+    static string Streaming(string name) { return Path.Combine(Application.streamingAssetsPath, name); }
+
+    static void Png(string file, int w, int h)
+    {
+        Directory.CreateDirectory(Path.GetDirectoryName(file));
+        File.WriteAllBytes(file, new Texture2D(w, h).EncodeToPNG());
+    }
+
+    static void Zip(string file, string entry, string text)
+    {
+        using (ZipArchive z = ZipFile.Open(file, ZipArchiveMode.Create))
+        using (StreamWriter w = new StreamWriter(z.CreateEntry(entry).Open())) w.Write(text);
+    }
+
+    // Serves the given paths; "/hang" is accepted and never answered, anything else is a 404.
+    string Serve(Dictionary<string, string> files)
+    {
+        TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+        probe.Start();
+        int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+        probe.Stop();
+        string prefix = "http://127.0.0.1:" + port + "/";
+        server = new HttpListener();
+        server.Prefixes.Add(prefix);
+        server.Start();
+        HttpListener l = server;
+        Task.Run(() =>
+        {
+            while (l.IsListening)
+            {
+                HttpListenerContext c;
+                try { c = l.GetContext(); } catch { return; }
+                string path = c.Request.Url.AbsolutePath, body;
+                if (path == "/hang") continue;
+                if (!files.TryGetValue(path, out body)) { c.Response.StatusCode = 404; body = ""; }
+                byte[] bytes = Encoding.UTF8.GetBytes(body.Replace("{prefix}", prefix));
+                c.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                c.Response.Close();
+            }
+        });
+        return prefix;
+    }
+
+    // Ticks (letting the HTTP answers arrive) until done says so.
+    static void Until(Func<bool> done)
+    {
+        for (int i = 0; i < 1000 && !done(); i++) { PlayerLoop.Tick(0.01f); Thread.Sleep(5); }
+        Assert.True(done());
+    }
+
+    // ---- rules the jobs rest on ----
+
+    [Fact]
+    public void ResManagerLoadsAtMostMaxLoadingCountAFrameAndRemembersFailures()
+    {
+        for (int i = 0; i < 3; i++) File.WriteAllText(Streaming("t" + i + ".txt"), "text " + i);
+        ResManager res = ResManager.Instance;
+        res.maxLoadingCount = 2;
+        List<int> frames = new List<int>();
+        for (int i = 0; i < 3; i++) res.LoadAsset(new ResManager.Asset("t" + i + ".txt", ResManager.AssetType.Text), a => frames.Add(Time.frameCount));
+        PlayerLoop.Tick(0.1f);
+        PlayerLoop.Tick(0.1f);
+        Assert.Equal(new[] { 1, 1, 2 }, frames);
+
+        // A missing file fails at once after its first try, until it is taken off the failed list.
+        int failed = 0;
+        ResManager.Asset missing = new ResManager.Asset("late.txt", ResManager.AssetType.Text);
+        res.LoadAsset(missing, null, a => failed++);
+        PlayerLoop.Tick(0.1f);
+        File.WriteAllText(Streaming("late.txt"), "here now");
+        res.LoadAsset(missing, null, a => failed++);
+        Assert.Equal(2, failed);
+        res.RemoveFailedAsset("late.txt", ResManager.AssetPath.StreamingAssets);
+        string text = null;
+        res.LoadAsset(missing, a => text = a.text);
+        PlayerLoop.Tick(0.1f);
+        Assert.Equal("here now", text);
+
+        // Assets not marked cached are not kept.
+        ResManager.Asset once = new ResManager.Asset("t0.txt", ResManager.AssetType.Text, ResManager.AssetPath.StreamingAssets) { cached = false };
+        res.DisposeAsset("t0.txt");
+        res.LoadAsset(once, null);
+        PlayerLoop.Tick(0.1f);
+        Assert.Null(res.GetAsset("t0.txt"));
+        Assert.Equal(new byte[] { 3, 2, 1 }, ResManager.ReverseBytes(new byte[] { 1, 2, 3 }));
+    }
+
+    [Fact]
+    public void ResManagerDisposalRules()
+    {
+        Png(Streaming("a.png"), 4, 2);
+        Png(Streaming("ui/b.png"), 2, 2);
+        Png(Path.Combine(Application.dataPath, "Resources", "r.png"), 2, 2);
+        ResManager res = ResManager.Instance;
+        res.searchPath = "ui";
+        ResManager.Asset[] group =
+        {
+            new ResManager.Asset("a.png", ResManager.AssetType.Texture2D),
+            new ResManager.Asset("b.png", ResManager.AssetType.Sprite, ResManager.AssetPath.StreamingAssets, true),
+            new ResManager.Asset("r", ResManager.AssetType.Texture2D, ResManager.AssetPath.Resources),
+        };
+        res.LoadGroup(group, null);
+        PlayerLoop.Tick(0.1f);
+        Texture2D a = group[0].texture, r = group[2].texture;
+        Sprite b = group[1].sprite;
+        Assert.Equal(2, b.rect.width);
+
+        // By texture or sprite, the asset leaves the cache and its objects are destroyed.
+        res.DisposeAsset((Texture)a);
+        res.DisposeAsset(b);
+        PlayerLoop.Tick(0.1f);
+        Assert.True(a == null && b == null);
+        Assert.Null(res.GetAsset("a.png"));
+
+        // Resources assets are shared: DisposeAll only drops them unless destroyPrefab.
+        res.DisposeAll();
+        PlayerLoop.Tick(0.1f);
+        Assert.True(r != null);
+        Assert.Null(res.GetAsset("r", ResManager.AssetPath.Resources));
+
+        // RemoveAssetDontDispose leaves the objects alive; a scene load disposes the cache only
+        // when asked to.
+        res.LoadAsset(new ResManager.Asset("a.png", ResManager.AssetType.Texture2D), null);
+        PlayerLoop.Tick(0.1f);
+        Texture2D kept = res.GetAsset("a.png").texture;
+        res.RemoveAssetDontDispose("a.png");
+        res.LoadAsset(new ResManager.Asset("a.png", ResManager.AssetType.Texture2D), null);
+        PlayerLoop.Tick(0.1f);
+        SceneManager.LoadScene("next");
+        Assert.NotNull(res.GetAsset("a.png"));
+        res.disposeAssetsOnSceneLoad = true;
+        SceneManager.LoadScene("other");
+        PlayerLoop.Tick(0.1f);
+        Assert.Null(res.GetAsset("a.png"));
+        Assert.True(kept != null);
+    }
+
+    [Fact]
+    public void ResManagerReadsSpriteSheetsAndStreamingSprites()
+    {
+        Png(Streaming("sheet.png"), 8, 8);
+        File.WriteAllText(Streaming("sheet.txt"), "left 0 0 4 8\nright 4 0 4 8\n");
+        ResManager res = ResManager.Instance;
+        ResManager.Asset sheet = null;
+        res.LoadAsset(new ResManager.Asset("sheet.png", ResManager.AssetType.Sprites), a => sheet = a);
+        Sprite shown = null;
+        res.LoadSpriteFromStreamingAsset("sheet.png", s => shown = s, new Vector2(16f, 16f));
+        string missing = null;
+        res.LoadTexture2DFromStreamingAsset("none.png", null, true, true, n => missing = n);
+        PlayerLoop.Tick(0.1f);
+        Assert.Equal(new Rect(4, 0, 4, 8), sheet.sprites["right"].rect);
+        Assert.Equal(50f, shown.pixelsPerUnit);
+        Assert.Equal("none.png", missing);
+        Assert.Equal(new Vector2(0f, 1f), sheet.CreateSprite(new Vector2(0f, 1f)).pivot / 8f);
+    }
+
+    [Fact]
+    public void BundleFailsWithoutItsDependencyAndDisposeAllKeepsNamedBundles()
+    {
+        string data = Application.persistentDataPath;
+        Zip(Path.Combine(data, "manifest"), "AssetBundleManifest.txt", "{\"ui\":[\"atlas\"],\"atlas\":[\"fonts\"],\"fonts\":[]}");
+        Zip(Path.Combine(data, "ui"), "ui.txt", "ui");
+        Zip(Streaming("atlas"), "atlas.txt", "atlas");
+        AssetBundleManager abm = AssetBundleManager.Instance;
+        abm.LoadAssetBundleManifest("manifest", () => { });
+        Assert.Equal(new[] { "fonts", "atlas" }, abm.GetDependBundles("ui"));
+        bool failed = false;
+        abm.LoadAsset("ui", b => { }, () => failed = true);
+        PlayerLoop.Tick(0.1f);
+        Assert.True(failed);
+        Assert.Null(abm.GetAssetBundle("ui"));
+
+        Zip(Path.Combine(data, "fonts"), "fonts.txt", "fonts");
+        abm.LoadAsset("ui", b => { });
+        PlayerLoop.Tick(0.1f);
+        abm.DisposeAll(new[] { "fonts" });
+        Assert.NotNull(abm.GetAssetBundle("fonts"));
+        Assert.Null(abm.GetAssetBundle("atlas"));
+        Assert.Null(abm.GetAssetBundle("ui"));
+    }
+
+    [Fact]
+    public void AudioVolumesFollowPlayingSourcesAndBackgroundMusicKeepsPlaying()
+    {
+        Directory.CreateDirectory(Path.Combine(Application.dataPath, "Resources", "sound"));
+        File.WriteAllBytes(Path.Combine(Application.dataPath, "Resources", "sound", "bg.wav"), new byte[8]);
+        File.WriteAllBytes(Path.Combine(Application.dataPath, "Resources", "sound", "hit.wav"), new byte[8]);
+        AudioManager audio = AudioManager.Instance;
+        audio.searchPath = "sound";
+        audio.PlaySoundEffect("hit.wav", 0.8f);
+        string music = audio.PlayMusic("bg.wav", 0.5f, true);
+        audio.PlayBgMusic("bg.wav");
+        Assert.Null(audio.PlayMusic("none.wav"));
+
+        audio.volume = 0.5f;
+        audio.bgMusicVolume = 0.25f;
+        Assert.Equal(0.25f, audio.GetMusicByGUID(music).volume);
+        Assert.Equal(0.25f, audio.BgmAudioSource.volume);
+
+        // The same background clip goes on; StopAll(false) leaves it playing.
+        audio.BgmAudioSource.time = 3f;
+        audio.PlayBgMusic("bg.wav", true);
+        Assert.Equal(3f, audio.BgmAudioSource.time);
+        audio.StopAll(false);
+        Assert.Null(audio.GetMusicByPath("bg.wav"));
+        Assert.True(audio.BgmAudioSource.isPlaying);
+        audio.StopAll();
+        Assert.False(audio.BgmAudioSource.isPlaying);
+    }
+
+    [Fact]
+    public void DownloaderFailsOnTimeoutSkipsExistingFilesAndUpdatesOnlyToNewerVersions()
+    {
+        string prefix = Serve(new Dictionary<string, string>
+        {
+            { "/version", "{\"version\":5,\"url\":\"{prefix}pack/game.zip\"}" },
+            { "/pack/game.zip", "package" },
+        });
+        AppUpdateAndDownloader dl = AppUpdateAndDownloader.Instance;
+        bool failed = false;
+        dl.DownloadAFile(prefix + "hang", "f", "h.bin", null, null, () => failed = true);
+        PlayerLoop.Tick(1f);
+        Assert.False(failed);
+        PlayerLoop.Tick(15f);
+        PlayerLoop.Tick(0.1f);
+        Assert.True(failed);
+
+        bool complete = false;
+        File.WriteAllText(Path.Combine(Directory.CreateDirectory(Path.Combine(Application.persistentDataPath, "f")).FullName, "x.bin"), "old");
+        dl.DownloadAFile(prefix + "missing", "f", "x.bin", null, () => complete = true, null, true);
+        Assert.True(complete);
+
+        List<string> events = new List<string>();
+        dl.OnNoUpdate = () => events.Add("none");
+        dl.OnComplete = path => events.Add(File.ReadAllText(path));
+        dl.OnFail = e => events.Add("fail");
+        dl.UpdateGame(prefix + "version", 5);
+        Until(() => events.Count == 1);
+        dl.UpdateGame(prefix + "version", 4);
+        Until(() => events.Count == 2);
+        Assert.Equal(new[] { "none", "package" }, events);
+    }
+
+    [Fact]
+    public void LoopingAndRadialEmittersFollowTheirConfig()
+    {
+        Particle2DConfig config = new Particle2DConfig
+        {
+            maxParticles = 50, lifespan = 1f, isLooop = true, emitterType = Particle2D.EmitterType.Radial,
+            maxRadius = 2f, minRadius = 2f, rotatePerSecond = 90f, startSize = 1f, endSize = 1f,
+        };
+        Particle2D ps = new Particle2D();
+        ps.SetParticle2DConfigVO(config);
+        ps.capacity = 5;
+        bool completed = false;
+        ps.OnComplete = () => completed = true;
+        ps.Play();
+        for (int i = 0; i < 30; i++) ps.AdvanceTime(0.1f);
+        Assert.Equal(5, ps.numParticles);
+        Assert.Equal(20, ps.vertices.Length);
+        // Every quad's centre stays on the circle of radius 2 around the emitter.
+        for (int q = 0; q < 5; q++)
+        {
+            Vector3 c = (ps.vertices[q * 4] + ps.vertices[q * 4 + 2]) / 2f;
+            Assert.Equal(2f, Mathf.Sqrt(c.x * c.x + c.y * c.y), 3);
+        }
+
+        // A looping emitter that is stopped ends without OnComplete.
+        ps.Stop();
+        for (int i = 0; i < 20; i++) ps.AdvanceTime(0.1f);
+        Assert.True(ps.isOver);
+        Assert.False(ps.isPlaying);
+        Assert.False(completed);
+
+        // World space: particles stay where they were emitted while the object moves.
+        GameObject go = new GameObject("emitter");
+        ps.simulationSpace = Space.World;
+        ps.Init(go.transform, false);
+        ps.Populate(1);
+        Vector3 before = ps.vertices[0];
+        go.transform.position = new Vector3(10f, 0f, 0f);
+        ps.AdvanceTime(0f);
+        Assert.Equal(before.x - 10f, ps.vertices[0].x, 3);
+    }
+
+    [Fact]
+    public void SettingsHooksAndSmallHelpers()
+    {
+        GlobalManager gm = GlobalManager.Instance;
+        gm.frameRate = 30;
+        gm.multiTouchEnabled = false;
+        Assert.Equal(30, Application.targetFrameRate);
+        Assert.False(Input.multiTouchEnabled);
+        List<string> events = new List<string>();
+        gm.onAppResume.AddListener(() => events.Add("resume"));
+        gm.onInterstitialWillShow.AddListener(() => events.Add("interstitial"));
+        PlayerLoop.Broadcast("OnApplicationPause", true);
+        PlayerLoop.Broadcast("OnApplicationPause", false);
+        string ad = "{\"ad_type\":" + (int)AdType.AdTypeInterstitialAds + "}";
+        GameObject.Find("[PluginManager]").SendMessage("OnAdsExpanded", ad);
+        Assert.Equal(new[] { "resume", "interstitial" }, events);
+
+        Assert.Equal(8388608L, (long)PERMISSION.kWriteExternalStorage);
+        Assert.Equal(1 << 7, (int)PERMISSION.kAccessCoraseLocation);
+        Rect a = new Rect(4, 4, -2, -2), b = new Rect(3, 1, 1, 1);
+        Assert.False(MathUtil.Intersect(ref a, ref b));
+        Assert.Equal(new Rect(2, 2, 2, 2), a);
+        Screen.width = 800;
+        Screen.height = 600;
+        Assert.Equal(new Vector2(800f, 600f), Native2dScreenUtil.GetScreenTopRight());
+        Assert.Equal(new Vector2(0f, 300f), Native2dScreenUtil.GetScreenMiddleLeft());
+        Screen.width = 1920;
+        Screen.height = 1080;
+
+        AppConst.SetConfig("{\"appKey\":\"key\",\"UpdateMode\":true,\"resVersion\":3}");
+        Assert.True(AppConst.UpdateMode && AppConst.resVersion == 3 && AppConst.appKey == "key" && !AppConst.DebugMode);
+        AppConst.SetConfig("{}");
+
+        // ClearEvents empties one event of the target, ClearAllEvents the others too.
+        Particle2D ps = new Particle2D();
+        ps.OnComplete = () => { };
+        AppUpdateAndDownloader dl = AppUpdateAndDownloader.Instance;
+        dl.OnNoUpdate = () => { };
+        dl.OnFail = s => { };
+        Util.ClearEvents(dl, "OnFail");
+        Assert.Null(dl.OnFail);
+        Assert.NotNull(dl.OnNoUpdate);
+        Util.ClearAllEvents(ps);
+        Assert.Null(ps.OnComplete);
+    }
+}
