@@ -155,7 +155,7 @@ public sealed class AppUpdateAndDownloader : MonoBehaviour
 
     public void UpdateGame(string url, int version)
     {
-        Run(Update(url, version));
+        Run(CheckUpdate(url, version));
     }
 
     public void DownloadSonApp(string url, int version)
@@ -190,7 +190,7 @@ public sealed class AppUpdateAndDownloader : MonoBehaviour
         result(!d.isError);
     }
 
-    IEnumerator Update(string url, int version)
+    IEnumerator CheckUpdate(string url, int version)
     {
         string versionFile = Path.Combine(UpdateFolder, "version.json");
         bool ok = false;
