@@ -1,0 +1,7 @@
+namespace LuaFramework
+{
+    // Registered with Lua by LuaBinder; the first commit uses nothing of it beyond its type.
+    public class LuaUGUIDragerComponent : LuaComponent
+    {
+    }
+}
