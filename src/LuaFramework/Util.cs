@@ -89,6 +89,7 @@ namespace LuaFramework
         // Collects the script state's garbage and then the runtime's.
         public static void ClearMemory()
         {
+            if (LuaManager.IsInited) LuaManager.Instance.LuaGC();
             GC.Collect();
         }
 
@@ -156,6 +157,13 @@ namespace LuaFramework
         }
 
         public static bool CheckEnvironment() { return CheckRuntimeFile() == 0; }
+
+        // Calls the Lua function module.func with args and returns its results (null when it
+        // does not exist).
+        public static object[] CallMethod(string module, string func, params object[] args)
+        {
+            return LuaManager.Instance.CallFunction(module + "." + func, args);
+        }
 
         // Removes every handler of target's events and delegate fields.
         public static void ClearAllEvents(object target) { ClearEvents(target, null); }
