@@ -6,11 +6,13 @@ using UnityEngine;
 /// <summary>
 /// A clean world for Lua tests: PlayerLoop reset, a temp folder as Application.dataPath (and
 /// persistentDataPath), Lua files written to &lt;dataPath&gt;/Lua/. Start() brings up
-/// LuaManager.Instance; Dispose destroys every object, closes the manager and removes the folder.
+/// LuaManager.Instance; Dispose destroys every object, closes the manager, restores the paths and
+/// removes the folder.
 /// </summary>
 public sealed class LuaWorld : IDisposable
 {
     public readonly string DataPath;
+    readonly string oldDataPath = Application.dataPath, oldPersistentPath = Application.persistentDataPath;
     LuaManager manager;
 
     public LuaWorld()
@@ -68,6 +70,8 @@ public sealed class LuaWorld : IDisposable
         PlayerLoop.Reset();
         if (manager != null) manager.Close();
         AppConst.LuaBundleMode = false;
+        Application.dataPath = oldDataPath;
+        Application.persistentDataPath = oldPersistentPath;
         Directory.Delete(DataPath, true);
     }
 }
