@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using LuaFramework;
 using UnityEngine;
+using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Xunit;
 
@@ -49,6 +51,175 @@ public class InputAndUITests : IDisposable
         Press(false);
         return dropped;
     }
+
+    // Jobs, from Lua through the wraps; the stand-in's input and frame driver play the user.
+
+    [Fact]
+    public void Lua_drags_a_sprite_onto_a_box_which_gets_the_drop_and_the_sprite_tweens_back()
+    {
+        using (LuaWorld w = new LuaWorld())
+        {
+            w.Write("Drag.lua", @"
+                function Setup(drag)
+                    drag.backEffect = SpriteDrag.DragBackEffect.TweenPosition
+                    drag.backDuring = 0.25
+                    drag.OnDropColliderAction = drag.OnDropColliderAction + function(d, cols) dropped, drops = cols[0], cols.Length end
+                    drag.OnTweenBackAction = drag.OnTweenBackAction + function(d) back = d.isDragging == false end
+                end");
+            LuaManager m = w.Start();
+            m.DoFile("Drag");
+            MainCamera();
+            SpriteDrag drag = Box("sprite", -3f).AddComponent<SpriteDrag>();
+            Collider2D box = Box("box", 3f).GetComponent<Collider2D>();
+            m.CallFunction("Setup", drag);
+            Tick();
+
+            PointAt(-3f, 0f);
+            Press(true);
+            PointAt(3f, 0f);
+            Tick();
+            Press(false);
+            Assert.Same(box, w.Eval("dropped"));
+            Assert.Equal(1.0, w.Eval("drops"));
+            Assert.Null(w.Eval("back"));
+            Tick(20);
+            Assert.Equal(true, w.Eval("back"));
+            Assert.Equal(new Vector3(-3f, 0f, 0f), drag.transform.position);
+        }
+    }
+
+    static RectTransform UI(string name, Transform parent, float x)
+    {
+        RectTransform r = new GameObject(name).AddComponent<RectTransform>();
+        if (parent != null) r.SetParent(parent, false);
+        r.anchoredPosition = new Vector2(x, 0f);
+        return r;
+    }
+
+    [Fact]
+    public void Lua_drags_a_UI_element_which_goes_back_to_its_parent_and_index()
+    {
+        using (LuaWorld w = new LuaWorld())
+        {
+            w.Write("UIDrag.lua", @"
+                function Setup(drag, top)
+                    drag.dragingParentNode = top
+                    drag.backDuring = 0.1
+                    drag.OnTweenOverAction = drag.OnTweenOverAction + function(d) over = true end
+                end
+                function Gesture(drag, from, to)
+                    drag:OnPointerDown(from)
+                    drag:OnBeginDrag(from)
+                    drag:OnDrag(to)
+                    drag:OnPointerUp(to)
+                    drag:OnEndDrag(to)
+                end");
+            LuaManager m = w.Start();
+            m.DoFile("UIDrag");
+            RectTransform canvas = UI("canvas", null, 0f), list = UI("list", canvas, 0f), top = UI("top", canvas, 0f);
+            UI("a", list, -100f);
+            RectTransform b = UI("b", list, 0f);
+            UI("c", list, 100f);
+            UGUIDrag drag = b.gameObject.AddComponent<UGUIDrag>();
+            string whileDragged = null;
+            drag.OnDragAction += (d, e) => whileDragged = b.parent.name + " " + b.GetSiblingIndex();
+            m.CallFunction("Setup", drag, top);
+            Tick();
+
+            m.CallFunction("Gesture", drag, new PointerEventData(null) { position = new Vector2(5f, 5f) }, new PointerEventData(null) { position = new Vector2(405f, 5f) });
+            Assert.Equal("top 0", whileDragged);
+            Tick(10);
+            Assert.Equal(true, w.Eval("over"));
+            Assert.Equal("list 1", b.parent.name + " " + b.GetSiblingIndex());
+            Assert.Equal(Vector2.zero, b.anchoredPosition);
+        }
+    }
+
+    [Fact]
+    public void Lua_hears_a_quick_press_as_a_click_and_UI_pointer_events()
+    {
+        using (LuaWorld w = new LuaWorld())
+        {
+            w.Write("Touch.lua", @"
+                clicks = 0
+                function Setup(input, go)
+                    input.clickDelta = 0.3
+                    input.clickMoveValid = 0.2
+                    input.OnClick = input.OnClick + function(e) clicks = clicks + 1; clicked = e.pressObject end
+                    local listener = EventTriggerListener.Get(go)
+                    listener.OnDown = listener.OnDown + function(o, e) down = o end
+                end");
+            LuaManager m = w.Start();
+            m.DoFile("Touch");
+            MainCamera();
+            GameObject thing = Box("thing", 0f);
+            m.CallFunction("Setup", new GameObject("input").AddComponent<SpriteLayerInputManager>(), thing);
+
+            PointAt(0f, 0f);
+            Press(true);
+            Press(false);
+            Assert.Same(thing, w.Eval("clicked"));
+            Press(true);
+            PointAt(1f, 0f);
+            Tick();
+            Press(false);
+            Assert.Equal(1.0, w.Eval("clicks"));
+
+            thing.GetComponent<EventTriggerListener>().OnPointerDown(new PointerEventData(null));
+            Assert.Same(thing, w.Eval("down"));
+        }
+    }
+
+    [Fact]
+    public void Lua_sets_a_mask_which_writes_its_world_rectangle_into_the_materials()
+    {
+        using (LuaWorld w = new LuaWorld())
+        {
+            w.Write("Mask.lua", @"
+                function Setup(mask, material)
+                    mask.maskSize = {x = -1, y = -0.5, width = 2, height = 1}
+                    mask.maskMaterials = {material}
+                    mask:UpdateClip()
+                end");
+            LuaManager m = w.Start();
+            m.DoFile("Mask");
+            GameObject go = new GameObject("mask");
+            go.transform.position = new Vector3(1f, 2f, 0f);
+            go.transform.localScale = new Vector3(2f, 2f, 1f);
+            Material material = new Material((Shader)null);
+            m.CallFunction("Setup", go.AddComponent<SpriteMask>(), material);
+            Assert.Equal(new Vector4(-1f, 1f, 3f, 3f), material.GetVector("_ClipRect"));
+        }
+    }
+
+    [Fact]
+    public void Lua_sends_a_centre_view_of_five_pages_to_page_three()
+    {
+        using (LuaWorld w = new LuaWorld())
+        {
+            w.Write("Pages.lua", @"
+                function Goto(view)
+                    view:GotoPage(3)
+                    return view.totalPage, view.currentPage
+                end
+                function Report(view)
+                    return view.currentPage, view.CenterItem == view:FindItemByIndex(3), view:HasNextPage()
+                end");
+            LuaManager m = w.Start();
+            m.DoFile("Pages");
+            CenterView view = CenterViewOf(5);
+            view.minScale = 0.5f;
+            Tick();
+            Assert.Equal(new object[] { 5.0, 3.0 }, m.CallFunction("Goto", view));
+            Tick(120);
+            Assert.Equal(new object[] { 3.0, true, true }, m.CallFunction("Report", view));
+            Assert.Equal(-600f, view.content.anchoredPosition.x);
+            Assert.Equal(1f, view.FindItemByIndex(3).localScale.x);
+            Assert.Equal(0.5f, view.FindItemByIndex(4).localScale.x);
+        }
+    }
+
+    // Rules the jobs rest on.
 
     [Fact]
     public void TriggerTypesDecideWhichCollidersTheDropReports()
