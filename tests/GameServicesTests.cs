@@ -93,6 +93,200 @@ public class GameServicesTests : IDisposable
         Assert.True(done());
     }
 
+    // ---- the jobs, from Lua through the wraps ----
+
+    [Fact]
+    public void LuaLoadsAGroupWithProgressAndAMissingFileFails()
+    {
+        Png(Streaming("a.png"), 4, 2);
+        File.WriteAllText(Streaming("b.txt"), "hello");
+        File.WriteAllBytes(Streaming("c.bytes"), new byte[] { 1, 2, 3 });
+        using (LuaWorld w = new LuaWorld())
+        {
+            w.Start();
+            w.Run(@"
+                local R = ResManager
+                progress = {}
+                local group = { R.Asset.New('a.png', R.AssetType.Sprite), R.Asset.New('b.txt', R.AssetType.Text), R.Asset.New('c.bytes', R.AssetType.Bytes) }
+                R.Instance.maxLoadingCount = 2
+                R.Instance:LoadGroup(group, function(list) loaded = list end, function(list, p) progress[#progress + 1] = p end)
+                R.Instance:LoadAsset(R.Asset.New('gone.png', R.AssetType.Texture2D), function(a) end, function(a) failed = a.url end)");
+            PlayerLoop.Tick(0.1f);
+            Assert.Null(w.Eval("loaded"));
+            PlayerLoop.Tick(0.1f);
+            Assert.Equal("0.33,0.67,1.00", w.Eval("string.format('%.2f,%.2f,%.2f', progress[1], progress[2], progress[3])"));
+            Assert.Equal("a", ((Sprite)w.Eval("loaded[0].sprite")).name);
+            Assert.Equal("hello", w.Eval("ResManager.Instance:GetAsset('b.txt').text"));
+            Assert.Equal(new byte[] { 1, 2, 3 }, w.Eval("loaded[2].bytes"));
+            Assert.Equal("gone.png", w.Eval("failed"));
+        }
+    }
+
+    [Fact]
+    public void LuaLoadsABundleAfterItsDependency()
+    {
+        using (LuaWorld w = new LuaWorld())
+        {
+            Zip(Util.DataPath + "manifest", "AssetBundleManifest.txt", "{\"ui\":[\"common\"],\"common\":[]}");
+            Zip(Util.DataPath + "ui", "panel.txt", "panel");
+            Zip(Streaming("common"), "font.txt", "font");
+            w.Start();
+            w.Run(@"
+                local abm = LuaFramework.AssetBundleManager.Instance
+                abm:LoadAssetBundleManifest('manifest', function()
+                    abm:LoadAsset('ui', function(b) ui = b; common = abm:GetAssetBundle('common') end)
+                    abm:LoadAsset('none', function(b) end, function() failed = true end)
+                end)");
+            PlayerLoop.Tick(0.1f);
+            Assert.Equal("panel", ((AssetBundle)w.Eval("ui")).LoadAsset<TextAsset>("panel").text);
+            Assert.Equal("font", ((AssetBundle)w.Eval("common")).LoadAsset<TextAsset>("font").text);
+            Assert.Equal(true, w.Eval("failed"));
+        }
+    }
+
+    [Fact]
+    public void LuaHelpersHashCallLuaAndSendAnalytics()
+    {
+        List<string> log = new List<string>();
+        Application.LogCallback onLog = (c, st, t) => log.Add(c);
+        Application.logMessageReceived += onLog;
+        Application.platform = RuntimePlatform.Android;
+        try
+        {
+            using (LuaWorld w = new LuaWorld())
+            {
+                w.Start();
+                w.Run("Calc = { Sum = function(a, b) return a + b, a * b end }");
+                Assert.Equal("900150983cd24fb0d6963f7d28e17f72", w.Eval("LuaFramework.Util.md5('abc')"));
+                Assert.Equal(new object[] { 5.0, 6.0 }, w.Eval("LuaFramework.Util.CallMethod('Calc', 'Sum', 2, 3)"));
+                Assert.Equal(Application.persistentDataPath + "/", w.Eval("LuaFramework.Util.DataPath"));
+                w.Run("LuaFramework.Util.SendEventMap('level_end', { level = 3, win = true })");
+            }
+        }
+        finally
+        {
+            Application.logMessageReceived -= onLog;
+            Application.platform = RuntimePlatform.LinuxEditor;
+        }
+        string sent = log.Find(l => l.StartsWith("AnalyticsManager.sendEventByMap(level_end, {"));
+        Assert.Contains("level=3", sent);
+        Assert.Contains("win=true", sent);
+    }
+
+    [Fact]
+    public void LuaStopsAMusicByItsGuid()
+    {
+        using (LuaWorld w = new LuaWorld())
+        {
+            File.WriteAllBytes(Path.Combine(Directory.CreateDirectory(Path.Combine(Application.dataPath, "Resources")).FullName, "theme.wav"), new byte[8]);
+            w.Start();
+            w.Run(@"
+                local audio = AudioManager.Instance
+                id = audio:PlayMusic('theme.wav', 0.5, true)
+                other = audio:PlayMusic('theme.wav')
+                source = audio:GetMusicByGUID(id)
+                audio:StopMusicByGUID(id)");
+            AudioSource source = (AudioSource)w.Eval("source");
+            Assert.False(source.isPlaying);
+            Assert.Null(w.Eval("AudioManager.Instance:GetMusicByGUID(id)"));
+            Assert.True(((AudioSource)w.Eval("AudioManager.Instance:GetMusicByGUID(other)")).isPlaying);
+            Assert.True(Guid.TryParse((string)w.Eval("id"), out _));
+        }
+    }
+
+    [Fact]
+    public void LuaDownloadWritesTheServedBytesAndAMissingUrlFails()
+    {
+        string prefix = Serve(new Dictionary<string, string> { { "/file.bin", "served bytes" } });
+        using (LuaWorld w = new LuaWorld())
+        {
+            w.Start();
+            w.Run("URL = '" + prefix + @"'
+                local dl = AppUpdateAndDownloader.Instance
+                dl:DownloadAFile(URL .. 'file.bin', 'dl', 'f.bin', function(p) progress = p end, function() done = true end, function() done = false end)
+                dl:DownloadAFile(URL .. 'missing', 'dl', 'm.bin', function(p) end, function() missing = 'written' end, function() missing = 'failed' end)");
+            Until(() => w.Eval("done") != null && w.Eval("missing") != null);
+            Assert.Equal(true, w.Eval("done"));
+            Assert.Equal(1.0, w.Eval("progress"));
+            Assert.Equal("served bytes", File.ReadAllText(Path.Combine(Application.persistentDataPath, "dl", "f.bin")));
+            Assert.Equal("failed", w.Eval("missing"));
+            Assert.False(File.Exists(Path.Combine(Application.persistentDataPath, "dl", "m.bin")));
+        }
+    }
+
+    [Fact]
+    public void LuaEmitterReachesItsMaxAndCompletes()
+    {
+        using (LuaWorld w = new LuaWorld())
+        {
+            w.Start();
+            w.Run(@"
+                local cfg = require('Particle2DConfig').New()
+                cfg.maxParticles = 10; cfg.lifespan = 1; cfg.isLooop = false; cfg.defaultDuration = 1
+                cfg.speed = 2; cfg.gravityY = -1; cfg.startSize = 1; cfg.endSize = 0
+                ps = Particle2D.New()
+                ps:SetParticle2DConfigVO(cfg)
+                ps.OnComplete = function() completed = ps.isOver end
+                ps:Play()
+                most = 0
+                for i = 1, 40 do
+                    ps:AdvanceTime(0.1)
+                    if ps.numParticles > most then most = ps.numParticles; verts = ps.vertices.Length end
+                end");
+            Assert.Equal(10.0, w.Eval("most"));
+            Assert.Equal(40.0, w.Eval("verts"));
+            Assert.Equal(true, w.Eval("completed"));
+            Assert.Empty(((Particle2D)w.Eval("ps")).mesh.vertices);
+        }
+    }
+
+    [Fact]
+    public void LuaSetsAppAndScreenSettings()
+    {
+        using (LuaWorld w = new LuaWorld())
+        {
+            w.Start();
+            w.Run(@"
+                GlobalManager.Instance.frameRate = 30
+                GlobalManager.Instance.multiTouchEnabled = false
+                center = Native2dScreenUtil.GetScreenCenter()
+                hit, a, b = MathUtil.Intersect({ x = 2, y = 2, width = -2, height = -2 }, { x = 1, y = 1, width = 2, height = 2 })
+                perm = PERMISSION.kWriteExternalStorage");
+            Assert.Equal(30, Application.targetFrameRate);
+            Assert.False(Input.multiTouchEnabled);
+            Assert.Equal(960.0, w.Eval("center.x"));
+            Assert.Equal(true, w.Eval("hit"));
+            Assert.Equal(2.0, w.Eval("a.width"));
+            Assert.Equal(1L << 23, (long)(PERMISSION)w.Eval("perm"));
+        }
+    }
+
+    [Fact]
+    public void SpineAttachmentsAreBuiltFromATexture()
+    {
+        Spine.BoneData bone = new Spine.BoneData(0, "root", null);
+        Spine.SkeletonData data = new Spine.SkeletonData();
+        data.Bones.Add(bone);
+        data.Slots.Add(new Spine.SlotData(0, "hat", bone));
+        Spine.Slot slot = new Spine.Skeleton(data).FindSlot("hat");
+        Texture2D tex = new Texture2D(4, 2) { name = "cap" };
+        Material mat = new Material((Shader)null);
+
+        Spine.MeshAttachment mesh = Spine.SpineUtil.CreateMeshAttachmentByTexture(slot, tex, mat);
+        Assert.Same(mesh, slot.Attachment);
+        float[] world = new float[8];
+        mesh.ComputeWorldVertices(slot, world);
+        Assert.Equal(new float[] { -2, -1, 2, -1, 2, 1, -2, 1 }, world);
+        Assert.Equal(new float[] { 0, 1, 1, 1, 1, 0, 0, 0 }, mesh.UVs);
+        Spine.AtlasRegion region = (Spine.AtlasRegion)mesh.RendererObject;
+        Assert.Same(tex, ((Material)region.page.rendererObject).mainTexture);
+
+        Spine.RegionAttachment att = Spine.SpineUtil.CreateRegionAttachmentByTexture(slot, tex, mat, false);
+        Assert.Same(mesh, slot.Attachment);
+        Assert.Equal(4f, att.Width);
+        Assert.Equal(2, Spine.SpineUtil.CreateRegion(tex).height);
+    }
+
     // ---- rules the jobs rest on ----
 
     [Fact]
