@@ -10,7 +10,7 @@ using Xunit;
 public class LuaFrameworkTests
 {
     [Fact]
-    public void Manager_starts_main_with_cjson_and_runs_the_script_loop()
+    public void Manager_starts_main_with_cjson_and_runs_the_script_loop_and_coroutine_waits()
     {
         using (LuaWorld w = new LuaWorld())
         {
@@ -20,13 +20,16 @@ public class LuaFrameworkTests
                 updates, lates, fixed, dt = 0, 0, 0, 0
                 function Update(d) updates = updates + 1; dt = d end
                 function LateUpdate() lates = lates + 1 end
-                function FixedUpdate(d) fixed = fixed + 1 end");
+                function FixedUpdate(d) fixed = fixed + 1 end
+                coroutine.wrap(function() WaitForSeconds(0.7) waited = true end)()");
             w.Start();
             Assert.Equal(7.0, w.Eval("started"));
             Assert.Equal(true, w.Eval("require('cjson.safe').decode('{') == nil"));
 
             PlayerLoop.Tick(0.5f);
+            Assert.Null(w.Eval("waited"));
             PlayerLoop.Tick(0.5f);
+            Assert.Equal(true, w.Eval("waited"));
             Assert.Equal(2.0, w.Eval("updates"));
             Assert.Equal(2.0, w.Eval("lates"));
             Assert.Equal(2.0, w.Eval("fixed"));
