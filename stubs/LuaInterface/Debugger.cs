@@ -8,11 +8,6 @@ namespace LuaInterface
             UnityEngine.Debug.Log(args.Length == 0 ? format : string.Format(format, args));
         }
 
-        public static void LogWarning(string format, params object[] args)
-        {
-            UnityEngine.Debug.LogWarning(args.Length == 0 ? format : string.Format(format, args));
-        }
-
         public static void LogError(string format, params object[] args)
         {
             UnityEngine.Debug.LogError(args.Length == 0 ? format : string.Format(format, args));

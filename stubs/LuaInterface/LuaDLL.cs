@@ -37,7 +37,6 @@ namespace LuaInterface
         [DllImport(LIB)] public static extern int lua_type(IntPtr L, int idx);
         [DllImport(LIB)] public static extern int lua_isnumber(IntPtr L, int idx);
         [DllImport(LIB)] public static extern int lua_isuserdata(IntPtr L, int idx);
-        [DllImport(LIB)] public static extern int lua_rawequal(IntPtr L, int a, int b);
         [DllImport(LIB)] public static extern double lua_tonumber(IntPtr L, int idx);
         [DllImport(LIB, EntryPoint = "lua_toboolean")] static extern int toboolean(IntPtr L, int idx);
         [DllImport(LIB)] public static extern IntPtr lua_tolstring(IntPtr L, int idx, out IntPtr len);
