@@ -32,7 +32,6 @@ namespace LuaInterface
         // fileName is relative ("Comm/Main.lua"); null when no search path or bundle has it.
         public virtual byte[] ReadFile(string fileName)
         {
-            if (Path.IsPathRooted(fileName) && File.Exists(fileName)) return File.ReadAllBytes(fileName);
             foreach (string dir in searchPaths)
             {
                 string path = Path.Combine(dir, fileName);

@@ -736,7 +736,7 @@ return h
             }
         }
 
-        public LuaFunction GetFunction(string name, bool beLogMiss = true)
+        public LuaFunction GetFunction(string name)
         {
             if (L == IntPtr.Zero) return null;
             PushPath(name);
@@ -745,7 +745,7 @@ return h
             return f;
         }
 
-        public LuaTable GetTable(string name, bool beLogMiss = true)
+        public LuaTable GetTable(string name)
         {
             if (L == IntPtr.Zero) return null;
             PushPath(name);
