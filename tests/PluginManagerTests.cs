@@ -424,4 +424,216 @@ public class PluginManagerTests : IDisposable
         Assert.Empty(screen.alerts);
         Assert.Empty(log);
     }
+
+    // ---- the jobs from Lua, through PluginManagerWrap ----
+
+    // LuaManager on a temp data folder that holds the plugin texts; the script gathers what it sees with add(...).
+    static LuaWorld StartLua()
+    {
+        string texts = Path.Combine(Application.dataPath, "Resources");
+        LuaWorld w = new LuaWorld();
+        Directory.CreateDirectory(Path.Combine(w.DataPath, "Resources"));
+        foreach (string f in Directory.GetFiles(texts, "pluginmanager_*.txt"))
+            File.Copy(f, Path.Combine(w.DataPath, "Resources", Path.GetFileName(f)));
+        // Off the phone the scripts load from <dataPath>/Lua; the SDK calls then run as on the phone.
+        Application.platform = RuntimePlatform.LinuxEditor;
+        w.Start();
+        Application.platform = RuntimePlatform.Android;
+        w.Run(@"pm = PluginManager.Instance
+            r = {}
+            function add(...)
+                local t = {}
+                for i = 1, select('#', ...) do t[i] = tostring((select(i, ...))) end
+                r[#r + 1] = table.concat(t, ',')
+            end");
+        return w;
+    }
+
+    static string Gathered(LuaWorld w) { return (string)w.Eval("table.concat(r, ' ')"); }
+
+    [Fact]
+    public void Lua_RewardAd()
+    {
+        using (LuaWorld w = StartLua())
+        {
+            w.Run(@"pm.OnAdsShowHandler = pm.OnAdsShowHandler + function(t) add('shown', t) end
+                pm.OnAdsRemoveHandler = pm.OnAdsRemoveHandler + function(t) add('removed', t) end
+                add(pm:ShowRewardAdOrShowCrossIfRewardNotReady(function(item, amount, skipped) add(item, amount, skipped) end))
+                add(pm:ShowRewardAdOrShowCrossIfRewardNotReady())");
+            Phone("OnAdsExpanded", Ad(AdType.AdTypeRewardedAds));
+            Assert.True(AudioListener.pause);
+            Phone("OnRewarded", "{\"item_name\":\"coins\",\"amount\":5,\"isskipped\":0}");
+            Phone("OnAdsCollapsed", Ad(AdType.AdTypeRewardedAds));
+            Assert.False(AudioListener.pause);
+            Assert.Equal("false false shown,AdTypeRewardedAds coins,5,false removed,AdTypeRewardedAds", Gathered(w));
+            Assert.Equal(new[] { Text("en", "Ads_loading_problem") }, screen.alerts);
+        }
+    }
+
+    [Fact]
+    public void Lua_InterstitialReward()
+    {
+        using (LuaWorld w = StartLua())
+        {
+            w.Run("pm:ShowInterstitialRewardAd(function(ok) add('interstitial', ok) end)");
+            Frames(4.5f);
+            Assert.Equal("", Gathered(w));
+            Frames(1f);
+            Assert.Equal("interstitial,false", Gathered(w));
+            Assert.Equal(new[] { Text("en", "Ads_loading_problem") }, screen.alerts);
+        }
+    }
+
+    [Fact]
+    public void Lua_BannerAndRemoval()
+    {
+        using (LuaWorld w = StartLua())
+        {
+            w.Run("pm.showBannerSceneIdx = 2");
+            SceneManager.LoadScene("Level1");
+            Frames(1f);
+            Assert.DoesNotContain("AdsManager.showAd(0): no ad ready", log);
+            SceneManager.LoadScene("Level2");
+            Frames(1f);
+            Assert.Contains("AdsManager.showAd(0): no ad ready", log);
+
+            w.Run(@"pm.IsAdRemovedByIAP = true
+                add(pm.IsAdRemovedByIAP)
+                local ads = pm.adsPlugin
+                ads:SetPosition(0, 2)
+                local size = ads:GetBannerSize()
+                add(size.x, size.y)
+                ads:StopAdsRequests()
+                ads:StartAdsRequests()");
+            Assert.Equal("true 0,0", Gathered(w));
+            Assert.Equal(1, PlayerPrefs.GetInt("IsAdRemovedByIAP", 0));
+            Assert.Contains("AdsManager.removeAd(3)", log);
+            Assert.Contains("AdsManager.setBannerPosition(0, 2)", log);
+            Assert.Equal(new[] { "AdsManager.interruptAds", "AdsManager.recoveryAds" }, log.Where(l => l.EndsWith("Ads")));
+        }
+    }
+
+    [Fact]
+    public void Lua_Purchases()
+    {
+        using (LuaWorld w = StartLua())
+        {
+            w.Run(@"pm.OnPurchaseFailEvent = pm.OnPurchaseFailEvent + function(m) add('failed', m) end
+                pm.OnStartIapEvent = pm.OnStartIapEvent + function() add('start') end
+                pm.OnEndIapEvent = pm.OnEndIapEvent + function() add('end') end
+                pm.OnRestoreQuerySuccessEvent = pm.OnRestoreQuerySuccessEvent + function(ids) add('restored', ids and ids[0]) end
+                pm.OnIapInfosActions = function(infos) add('infos', infos) end
+                pm.OnSubscriptionSuccessAction = function(ok) add('subscribed', ok) end
+                pm:PurchaseById('no_ads')
+                add(pm.isIap, pm:IsPurchased('no_ads'))
+                pm:RestoreAllPurchases()
+                pm:GetIAPInfos({'hat'})
+                pm:UpdateSubscriptionInfo('vip')");
+            Phone("OnRestoreQuerySuccess", "{\"product_ids\":[\"cap\"]}");
+            Assert.Equal(true, w.Eval("pm:IsPurchased('cap')"));
+            Assert.Equal("start failed,{\"product_id\":\"no_ads\",\"response_index\":3} end true,false restored,nil " +
+                "infos,[{\"product_id\":\"hat\"}] subscribed,false restored,cap", Gathered(w));
+            Assert.Equal(new[] { Text("en", "Purchase_Fail"), Text("en", "No_Restore"), Text("en", "Restore_Success") }, screen.alerts);
+        }
+    }
+
+    [Fact]
+    public void Lua_Analytics()
+    {
+        using (LuaWorld w = StartLua())
+        {
+            w.Run(@"local a = pm.analyticsPlugin
+                a:StartSession(1)
+                a:StartAllSessions()
+                a:EndSession()
+                a:SendEvent('level_end', '3')
+                a:SendEvent('game', 'level_end', '3', 42)
+                a:SendScreenEvent('menu')
+                a:SendSubAppName('paint')
+                a:SetUserProperty('age', '7')
+                a:SetDebugMode(true)
+                add(a:GetDebugMode())");
+            Assert.Equal("true", Gathered(w));
+            Assert.Equal(new[] {
+                "AnalyticsManager.startSession(1)", "AnalyticsManager.startAllSessions", "AnalyticsManager.endSession",
+                "AnalyticsManager.sendEvent(level_end, 3)", "AnalyticsManager.sendEvent(game, level_end, 3, 42)",
+                "AnalyticsManager.sendScreenEvent(menu)", "AnalyticsManager.setSubAppName(paint)",
+                "AnalyticsManager.setUserProperties(age, 7)", "AnalyticsManager.setDebugMode(True)" }, log.Where(l => l.StartsWith("AnalyticsManager.")));
+        }
+    }
+
+    [Fact]
+    public void Lua_Permission()
+    {
+        using (LuaWorld w = StartLua())
+        {
+            w.Run("pm.OnPermissionAction = function(granted, code) add(granted, code) end pm:RequestPermission()");
+            Assert.Equal("false,100", Gathered(w));
+        }
+    }
+
+    [Fact]
+    public void Lua_MoreGamesNewsRateShareAndDialogs()
+    {
+        using (LuaWorld w = StartLua())
+        {
+            w.Run(@"add(pm.moreGame ~= nil)
+                pm.newsBlast:StartNews()
+                add(pm.newsblastIsShow, pm:HasRated())
+                pm:RateUs()
+                add(pm:HasRated())
+                pm.OnShareDidSuccessed = pm.OnShareDidSuccessed + function() add('shared') end
+                pm.OnImageSaveFailed = pm.OnImageSaveFailed + function() add('save failed') end
+                pm.OnPickTextureFromAlbum = function(t) add('picked') picked = t end
+                pm.internalSDk:showLoadingView()
+                pm.internalSDk:popAlertDialog('hello')");
+            Assert.True(screen.loadingViewShown);
+            Phone("NBViewDidShow");
+            Assert.Equal(true, w.Eval("pm.newsblastIsShow"));
+            Phone("OnShareSuccessed");
+            Phone("OnSaveImageFailed");
+            File.WriteAllBytes(Path.Combine(w.DataPath, "pic.png"), new Texture2D(3, 2).EncodeToPNG());
+            Phone("OnPickImageFinished", JsonSerializer.Serialize(new Dictionary<string, string> { { "path", Path.Combine(w.DataPath, "pic.png") } }));
+            Assert.Equal("true false,false true shared save failed picked", Gathered(w));
+            Texture2D picked = (Texture2D)w.Eval("picked");
+            Assert.Equal(3, picked.width);
+            Assert.Equal(2, picked.height);
+            Assert.Equal(new[] { "hello" }, screen.alerts);
+        }
+    }
+
+    [Fact]
+    public void Lua_Language()
+    {
+        using (LuaWorld w = StartLua())
+        {
+            Application.internetReachability = NetworkReachability.NotReachable;
+            w.Run("pm:SetLanguage('ChineseSimplified') pm:PurchaseById('x')");
+            Assert.Equal("zh", screen.language);
+            w.Run("pm:SetLanguage('French') pm:PurchaseById('x')");
+            Assert.Equal("en", screen.language);
+            Assert.Equal(new[] { Text("zh", "Purchase_No_Network"), Text("en", "Purchase_No_Network") }, screen.alerts);
+        }
+    }
+
+    [Fact]
+    public void Lua_NetworkUserDataRestoreUpgradeAndQuit()
+    {
+        using (LuaWorld w = StartLua())
+        {
+            w.Run(@"pm:AddNetworkCheckCallBack(function(m) add('network') end)
+                pm:AddUserDataCallBack(function(m) add('user', m) end)
+                pm.OnRestoreUserSuccess = function(m) add('restored', m) end
+                pm.OnRestoreUserFail = function(m) add('restore failed', m) end
+                pm.OnUpgradeAction = function(b) add('upgrade', b) end");
+            Phone("OnNetworkIsReady");
+            Phone("OnUserDataIsReady", "u1");
+            Phone("OnRestoreUserDataSuccessfully", "d");
+            Phone("OnRestoreUserDataFailed", "e");
+            Phone("OnNeedUpgradeVersion", "true");
+            Assert.Equal("network user,u1 restored,d restore failed,e upgrade,true", Gathered(w));
+            w.Run("pm:QuitGame()");
+            Assert.True(UnityPlayer.currentActivity.isFinishing());
+        }
+    }
 }
