@@ -185,6 +185,19 @@ return h
             RegVar("Length", ArrayLength, null);
             EndClass();
             scopes.Clear();
+
+            // print goes to the engine's log, as the game's console shows it.
+            byte[] print = Encoding.UTF8.GetBytes("local log = ... print = function(...) local t = {} for i = 1, select('#', ...) do t[i] = tostring((select(i, ...))) end log(table.concat(t, '\\t')) end");
+            LuaDLL.luaL_loadbuffer(L, print, (UIntPtr)print.Length, "=print");
+            PushFunction(Log, "print");
+            LuaDLL.lua_pcall(L, 1, 0, 0);
+        }
+
+        [MonoPInvokeCallback(typeof(LuaCSFunction))]
+        static int Log(IntPtr L)
+        {
+            UnityEngine.Debug.Log(LuaDLL.lua_tostring(L, 1));
+            return 0;
         }
 
         int HelperRef(string name)
