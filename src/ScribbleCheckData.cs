@@ -1,10 +1,4 @@
-using System.Collections.Generic;
-using UnityEngine;
-
-// Check points of a scribble (grid cell centres, in the checked texture's pixels) for PaintCompleteChecker.
-public class ScribbleCheckData : ScriptableObject
+// Check points of a scribble for PaintCompleteChecker; it holds what PainterCheckData holds.
+public class ScribbleCheckData : PainterCheckData
 {
-    public bool twoDOrThreeD = true;
-    public Vector2 gridSize;
-    public List<Vector2> checkPoints = new List<Vector2>();
 }
