@@ -49,19 +49,12 @@ namespace UnityEngine
             }
         }
 
-        // Loads at once; the request is done when returned.
-        public static AssetBundleCreateRequest LoadFromFileAsync(string path)
-        {
-            return new AssetBundleCreateRequest(LoadFromFile(path));
-        }
-
         public string[] GetAllAssetNames() { return new List<string>(m_Entries.Keys).ToArray(); }
 
-        public Object LoadAsset(string name) { return LoadAsset(name, typeof(Object)); }
         public T LoadAsset<T>(string name) where T : Object { return (T)LoadAsset(name, typeof(T)); }
 
         // name is an entry's path, its file name, or its file name without extension (any case).
-        public Object LoadAsset(string name, Type type)
+        Object LoadAsset(string name, Type type)
         {
             string n = name.ToLowerInvariant();
             foreach (KeyValuePair<string, byte[]> e in m_Entries)
@@ -74,14 +67,12 @@ namespace UnityEngine
             return null;
         }
 
-        public Object[] LoadAllAssets() { return LoadAllAssets(typeof(Object)); }
-
-        public Object[] LoadAllAssets(Type type)
+        public Object[] LoadAllAssets()
         {
             List<Object> all = new List<Object>();
             foreach (KeyValuePair<string, byte[]> e in m_Entries)
             {
-                Object asset = Resources.MakeAsset(Path.GetFileNameWithoutExtension(e.Key), Path.GetExtension(e.Key), e.Value, type);
+                Object asset = Resources.MakeAsset(Path.GetFileNameWithoutExtension(e.Key), Path.GetExtension(e.Key), e.Value, typeof(Object));
                 if (asset != null) all.Add(asset);
             }
             return all.ToArray();

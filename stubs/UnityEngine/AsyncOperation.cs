@@ -9,7 +9,7 @@ namespace UnityEngine
 
         internal AsyncOperation(Func<float> progress) { m_Progress = progress; }
 
-        public float progress { get { return m_Progress != null ? m_Progress() : 1f; } }
+        float progress { get { return m_Progress != null ? m_Progress() : 1f; } }
         public bool isDone { get { return progress >= 1f; } }
     }
 }

@@ -7,12 +7,10 @@ namespace UnityEngine
         public float volume { get; set; } = 1f;
         public bool loop { get; set; }
         public float pitch { get; set; } = 1f;
-        public bool mute { get; set; }
         public float time { get; set; }
         public bool isPlaying { get; private set; }
 
         public void Play() { time = 0f; isPlaying = true; }
-        public void Pause() { isPlaying = false; }
         public void Stop() { time = 0f; isPlaying = false; }
     }
 }

@@ -1,6 +1,4 @@
-// Stand-in for UnityEngine.Component: a part of a game object; name and tag are the object's.
-using System;
-
+// Stand-in for UnityEngine.Component: a part of a game object; its name is the object's.
 namespace UnityEngine
 {
     public class Component : Object
@@ -10,12 +8,6 @@ namespace UnityEngine
         public GameObject gameObject { get { return m_GameObject; } }
         public Transform transform { get { return m_GameObject != null ? m_GameObject.transform : null; } }
 
-        public string tag
-        {
-            get { return m_GameObject.tag; }
-            set { m_GameObject.tag = value; }
-        }
-
         internal override string GetName() { return m_GameObject != null ? m_GameObject.name : base.GetName(); }
 
         internal override void SetName(string value)
@@ -23,11 +15,8 @@ namespace UnityEngine
             if (m_GameObject != null) m_GameObject.name = value; else base.SetName(value);
         }
 
-        public bool CompareTag(string tag) { return m_GameObject.CompareTag(tag); }
         public T GetComponent<T>() { return m_GameObject.GetComponent<T>(); }
-        public Component GetComponent(Type type) { return m_GameObject.GetComponent(type); }
         public T[] GetComponents<T>() { return m_GameObject.GetComponents<T>(); }
-        public Component[] GetComponents(Type type) { return m_GameObject.GetComponents(type); }
 
         // This object's component, else the nearest parent's.
         public T GetComponentInParent<T>()
@@ -39,8 +28,5 @@ namespace UnityEngine
             }
             return default(T);
         }
-
-        public void SendMessage(string methodName) { m_GameObject.SendMessage(methodName); }
-        public void SendMessage(string methodName, object value) { m_GameObject.SendMessage(methodName, value); }
     }
 }

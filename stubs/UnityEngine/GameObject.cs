@@ -24,7 +24,6 @@ namespace UnityEngine
         }
 
         public Transform transform { get { return m_Transform; } }
-        public GameObject gameObject { get { return this; } }
         public int layer { get; set; }
         public string tag { get; set; } = "Untagged";
         public bool activeSelf { get { return m_Active; } }
@@ -47,7 +46,7 @@ namespace UnityEngine
         public T AddComponent<T>() where T : Component { return (T)AddComponent(typeof(T)); }
 
         // Awake (and OnEnable when active and enabled) run before this returns.
-        public Component AddComponent(Type componentType)
+        Component AddComponent(Type componentType)
         {
             if (typeof(Transform).IsAssignableFrom(componentType))
             {
@@ -64,7 +63,7 @@ namespace UnityEngine
 
         public T GetComponent<T>() { return (T)(object)GetComponent(typeof(T)); }
 
-        public Component GetComponent(Type type)
+        Component GetComponent(Type type)
         {
             foreach (Component c in m_Components)
                 if (!c.m_Destroyed && type.IsInstanceOfType(c)) return c;
@@ -89,8 +88,6 @@ namespace UnityEngine
                 if (!c.m_Destroyed && c is T) found.Add((T)(object)c);
             return found.ToArray();
         }
-
-        public void SendMessage(string methodName) { SendMessage(methodName, null); }
 
         // Calls the named method, at any access level, on every MonoBehaviour of this object.
         public void SendMessage(string methodName, object value, SendMessageOptions options = SendMessageOptions.RequireReceiver)

@@ -14,7 +14,7 @@ namespace UnityEngine
     {
         public static T FromJson<T>(string json) { return (T)FromJson(json, typeof(T)); }
 
-        public static object FromJson(string json, Type type)
+        static object FromJson(string json, Type type)
         {
             if (string.IsNullOrEmpty(json)) return null;
             using (JsonDocument doc = JsonDocument.Parse(json))
@@ -25,13 +25,11 @@ namespace UnityEngine
             }
         }
 
-        public static string ToJson(object obj) { return ToJson(obj, false); }
-
-        public static string ToJson(object obj, bool prettyPrint)
+        public static string ToJson(object obj)
         {
             if (obj == null) return "";
             MemoryStream ms = new MemoryStream();
-            using (Utf8JsonWriter w = new Utf8JsonWriter(ms, new JsonWriterOptions { Indented = prettyPrint }))
+            using (Utf8JsonWriter w = new Utf8JsonWriter(ms))
                 Write(w, obj, obj.GetType());
             return Encoding.UTF8.GetString(ms.ToArray());
         }

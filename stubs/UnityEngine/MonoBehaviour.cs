@@ -21,19 +21,16 @@ namespace UnityEngine
             return PlayerLoop.StartCoroutine(this, routine);
         }
 
-        public Coroutine StartCoroutine(string methodName) { return StartCoroutine(methodName, null); }
-
-        // The method may be private; it returns IEnumerator and takes no argument or one.
-        public Coroutine StartCoroutine(string methodName, object value)
+        // The method may be private; it returns IEnumerator and takes no argument.
+        public Coroutine StartCoroutine(string methodName)
         {
-            return StartCoroutine(PlayerLoop.Call(this, methodName, value) as IEnumerator);
+            return StartCoroutine(PlayerLoop.Call(this, methodName, null) as IEnumerator);
         }
 
         public void StopCoroutine(Coroutine routine) { PlayerLoop.StopCoroutines(this, c => c == routine); }
 
         // Calls the named method (any access level) once time seconds have passed.
         public void Invoke(string methodName, float time) { PlayerLoop.AddInvoke(this, methodName, time); }
-        public void CancelInvoke() { PlayerLoop.CancelInvokes(this, null); }
         public void CancelInvoke(string methodName) { PlayerLoop.CancelInvokes(this, methodName); }
     }
 }

@@ -5,8 +5,6 @@ namespace UnityEngine
 {
     public class Physics2D
     {
-        public const int IgnoreRaycastLayer = 4;
-        public const int DefaultRaycastLayers = -5;
         public const int AllLayers = -1;
 
         static List<Collider2D> Colliders(int layerMask)
@@ -21,19 +19,14 @@ namespace UnityEngine
             return list;
         }
 
-        static Collider2D First(List<Collider2D> all) { return all.Count > 0 ? all[0] : null; }
+        public static Collider2D OverlapPoint(Vector2 point, int layerMask)
+        {
+            List<Collider2D> all = Circle(point, 0f, layerMask);
+            return all.Count > 0 ? all[0] : null;
+        }
 
-        public static Collider2D OverlapPoint(Vector2 point) { return OverlapPoint(point, DefaultRaycastLayers); }
-        public static Collider2D OverlapPoint(Vector2 point, int layerMask) { return First(Circle(point, 0f, layerMask)); }
-        public static Collider2D[] OverlapPointAll(Vector2 point) { return OverlapPointAll(point, DefaultRaycastLayers); }
         public static Collider2D[] OverlapPointAll(Vector2 point, int layerMask) { return Circle(point, 0f, layerMask).ToArray(); }
-        public static Collider2D OverlapCircle(Vector2 point, float radius) { return OverlapCircle(point, radius, DefaultRaycastLayers); }
-        public static Collider2D OverlapCircle(Vector2 point, float radius, int layerMask) { return First(Circle(point, radius, layerMask)); }
-        public static Collider2D[] OverlapCircleAll(Vector2 point, float radius) { return OverlapCircleAll(point, radius, DefaultRaycastLayers); }
         public static Collider2D[] OverlapCircleAll(Vector2 point, float radius, int layerMask) { return Circle(point, radius, layerMask).ToArray(); }
-        public static Collider2D OverlapArea(Vector2 pointA, Vector2 pointB) { return OverlapArea(pointA, pointB, DefaultRaycastLayers); }
-        public static Collider2D OverlapArea(Vector2 pointA, Vector2 pointB, int layerMask) { return First(Area(pointA, pointB, layerMask)); }
-        public static Collider2D[] OverlapAreaAll(Vector2 pointA, Vector2 pointB) { return OverlapAreaAll(pointA, pointB, DefaultRaycastLayers); }
         public static Collider2D[] OverlapAreaAll(Vector2 pointA, Vector2 pointB, int layerMask) { return Area(pointA, pointB, layerMask).ToArray(); }
 
         static List<Collider2D> Circle(Vector2 p, float radius, int layerMask)
@@ -126,17 +119,11 @@ namespace UnityEngine
             return best;
         }
 
-        public static RaycastHit2D Raycast(Vector2 origin, Vector2 direction) { return Raycast(origin, direction, Mathf.Infinity); }
-        public static RaycastHit2D Raycast(Vector2 origin, Vector2 direction, float distance) { return Raycast(origin, direction, distance, DefaultRaycastLayers); }
-
         public static RaycastHit2D Raycast(Vector2 origin, Vector2 direction, float distance, int layerMask)
         {
             RaycastHit2D[] all = RaycastAll(origin, direction, distance, layerMask);
             return all.Length > 0 ? all[0] : new RaycastHit2D();
         }
-
-        public static RaycastHit2D[] RaycastAll(Vector2 origin, Vector2 direction) { return RaycastAll(origin, direction, Mathf.Infinity); }
-        public static RaycastHit2D[] RaycastAll(Vector2 origin, Vector2 direction, float distance) { return RaycastAll(origin, direction, distance, DefaultRaycastLayers); }
 
         // Hits sorted by distance; a ray starting inside a shape hits it at its origin.
         public static RaycastHit2D[] RaycastAll(Vector2 origin, Vector2 direction, float distance, int layerMask)
@@ -187,34 +174,6 @@ namespace UnityEngine
                 if (t >= 0f && u >= 0f && u <= 1f && t < best) { best = t; normal = nrm; }
             }
             return best < float.MaxValue;
-        }
-
-        public static RaycastHit2D GetRayIntersection(Ray ray) { return GetRayIntersection(ray, Mathf.Infinity); }
-        public static RaycastHit2D GetRayIntersection(Ray ray, float distance) { return GetRayIntersection(ray, distance, DefaultRaycastLayers); }
-
-        public static RaycastHit2D GetRayIntersection(Ray ray, float distance, int layerMask)
-        {
-            RaycastHit2D[] all = GetRayIntersectionAll(ray, distance, layerMask);
-            return all.Length > 0 ? all[0] : new RaycastHit2D();
-        }
-
-        public static RaycastHit2D[] GetRayIntersectionAll(Ray ray) { return GetRayIntersectionAll(ray, Mathf.Infinity); }
-        public static RaycastHit2D[] GetRayIntersectionAll(Ray ray, float distance) { return GetRayIntersectionAll(ray, distance, DefaultRaycastLayers); }
-
-        // A 3D ray against the colliders, each lying in the z plane of its transform; nearest first.
-        public static RaycastHit2D[] GetRayIntersectionAll(Ray ray, float distance, int layerMask)
-        {
-            List<RaycastHit2D> hits = new List<RaycastHit2D>();
-            if (ray.direction.z != 0f)
-                foreach (Collider2D c in Colliders(layerMask))
-                {
-                    float t = (c.transform.position.z - ray.origin.z) / ray.direction.z;
-                    Vector3 p = ray.GetPoint(t);
-                    if (t < 0f || t > distance || !Overlaps(c, p, 0f)) continue;
-                    hits.Add(new RaycastHit2D { collider = c, point = p, normal = -(Vector2)ray.direction, distance = t });
-                }
-            hits.Sort((x, y) => x.distance.CompareTo(y.distance));
-            return hits.ToArray();
         }
     }
 }

@@ -224,7 +224,7 @@ namespace UnityEngine
 
         internal static void CancelInvokes(MonoBehaviour owner, string method)
         {
-            s_Invokes.RemoveAll(i => i.owner == owner && (method == null || i.method == method));
+            s_Invokes.RemoveAll(i => i.owner == owner && i.method == method);
         }
     }
 }

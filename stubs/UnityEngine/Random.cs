@@ -5,8 +5,6 @@ namespace UnityEngine
     {
         static System.Random _rng = new System.Random();
 
-        public static float value { get { return (float)_rng.NextDouble(); } }
-
         // Inclusive of both ends, like Unity's float form.
         public static float Range(float min, float max) { return min + (float)_rng.NextDouble() * (max - min); }
 

@@ -1,15 +1,7 @@
-// Stand-in for UnityEngine.Ray2D: a 2D ray with a normalised direction.
+// Stand-in for UnityEngine.Ray2D: registered for Lua.
 namespace UnityEngine
 {
     public struct Ray2D
     {
-        Vector2 m_Origin, m_Direction;
-
-        public Ray2D(Vector2 origin, Vector2 direction) { m_Origin = origin; m_Direction = direction.normalized; }
-
-        public Vector2 origin { get { return m_Origin; } set { m_Origin = value; } }
-        public Vector2 direction { get { return m_Direction; } set { m_Direction = value.normalized; } }
-
-        public Vector2 GetPoint(float distance) { return m_Origin + m_Direction * distance; }
     }
 }

@@ -1,8 +1,7 @@
-// Stand-in for UnityEngine.RectOffset: four plain edge values.
+// Stand-in for UnityEngine.RectOffset: a type that tween getters and setters name; nothing reads its edges.
 namespace UnityEngine
 {
     public class RectOffset
     {
-        public int left, right, top, bottom;
     }
 }

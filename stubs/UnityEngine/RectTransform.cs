@@ -1,16 +1,13 @@
-// Stand-in for UnityEngine.RectTransform: a UI rectangle placed by anchors, pivot and size in its parent's rect.
+// Stand-in for UnityEngine.RectTransform: a UI rectangle placed by pivot and size, anchored at its parent's centre.
 namespace UnityEngine
 {
     public sealed class RectTransform : Transform
     {
         public delegate void ReapplyDrivenProperties(RectTransform driven);
 
-        Vector2 m_AnchorMin = new Vector2(0.5f, 0.5f), m_AnchorMax = new Vector2(0.5f, 0.5f);
         Vector2 m_Pivot = new Vector2(0.5f, 0.5f), m_SizeDelta = new Vector2(100f, 100f);
         Vector2 m_AnchoredPosition;
 
-        public Vector2 anchorMin { get { return m_AnchorMin; } set { m_AnchorMin = value; } }
-        public Vector2 anchorMax { get { return m_AnchorMax; } set { m_AnchorMax = value; } }
         public Vector2 pivot { get { return m_Pivot; } set { m_Pivot = value; } }
         public Vector2 sizeDelta { get { return m_SizeDelta; } set { m_SizeDelta = value; } }
         public Vector2 anchoredPosition { get { return m_AnchoredPosition; } set { m_AnchoredPosition = value; } }
@@ -25,20 +22,13 @@ namespace UnityEngine
         {
             get
             {
-                Vector2 s = Vector2.Scale(ParentRect.size, m_AnchorMax - m_AnchorMin) + m_SizeDelta;
+                Vector2 s = m_SizeDelta;
                 return new Rect(-m_Pivot.x * s.x, -m_Pivot.y * s.y, s.x, s.y);
             }
         }
 
-        // The point in the parent's rect from which anchoredPosition places the pivot.
-        Vector2 AnchorReference
-        {
-            get
-            {
-                Rect pr = ParentRect;
-                return pr.position + Vector2.Scale(pr.size, m_AnchorMin + Vector2.Scale(m_AnchorMax - m_AnchorMin, m_Pivot));
-            }
-        }
+        // The point in the parent's rect from which anchoredPosition places the pivot: its centre (anchors at 0.5).
+        Vector2 AnchorReference { get { return ParentRect.center; } }
 
         internal override Vector3 LocalPos
         {

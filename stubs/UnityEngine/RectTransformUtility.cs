@@ -19,7 +19,7 @@ namespace UnityEngine
 
         // Where the ray through the screen point (straight into the screen without a camera)
         // meets the rectangle's plane.
-        public static bool ScreenPointToWorldPointInRectangle(RectTransform rect, Vector2 screenPoint, Camera cam, out Vector3 worldPoint)
+        static bool ScreenPointToWorldPointInRectangle(RectTransform rect, Vector2 screenPoint, Camera cam, out Vector3 worldPoint)
         {
             Ray ray = cam == null ? new Ray(new Vector3(screenPoint.x, screenPoint.y, -100f), Vector3.forward) : cam.ScreenPointToRay(screenPoint);
             Vector3 normal = rect.rotation * -Vector3.forward;

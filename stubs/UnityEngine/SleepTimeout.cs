@@ -1,9 +1,7 @@
-// Stand-in for UnityEngine.SleepTimeout: the screen sleep constants.
+// Stand-in for UnityEngine.SleepTimeout: registered for Lua.
 namespace UnityEngine
 {
     public sealed class SleepTimeout
     {
-        public const int NeverSleep = -1;
-        public const int SystemSetting = -2;
     }
 }

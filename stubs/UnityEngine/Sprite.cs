@@ -10,17 +10,6 @@ namespace UnityEngine
         public Vector2 pivot { get; private set; }
         public float pixelsPerUnit { get; private set; }
 
-        // Local-space bounds: the rect in units, placed around the pivot.
-        public Bounds bounds
-        {
-            get
-            {
-                Vector2 size = rect.size / pixelsPerUnit;
-                Vector2 centre = (rect.size * 0.5f - pivot) / pixelsPerUnit;
-                return new Bounds(centre, new Vector3(size.x, size.y, 0f));
-            }
-        }
-
         // pivot is relative to the rect (0..1), as in Unity.
         public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot, float pixelsPerUnit)
         {

@@ -18,20 +18,10 @@ namespace UnityEngine
             m_Format = format;
         }
 
-        public TextureFormat format { get { return m_Format; } }
-
         bool NoAlpha { get { return m_Format == TextureFormat.RGB24 || m_Format == TextureFormat.RGB565; } }
 
         public Color GetPixel(int x, int y) { return Pixel(x, y); }
         public Color[] GetPixels() { return (Color[])m_Pixels.Clone(); }
-
-        public Color[] GetPixels(int x, int y, int blockWidth, int blockHeight)
-        {
-            Color[] block = new Color[blockWidth * blockHeight];
-            for (int j = 0; j < blockHeight; j++)
-                for (int i = 0; i < blockWidth; i++) block[j * blockWidth + i] = Pixel(x + i, y + j);
-            return block;
-        }
 
         public void SetPixel(int x, int y, Color color)
         {
@@ -41,7 +31,7 @@ namespace UnityEngine
 
         public void SetPixels(Color[] colors) { SetPixels(0, 0, m_Width, m_Height, colors); }
 
-        public void SetPixels(int x, int y, int blockWidth, int blockHeight, Color[] colors)
+        void SetPixels(int x, int y, int blockWidth, int blockHeight, Color[] colors)
         {
             for (int j = 0; j < blockHeight; j++)
                 for (int i = 0; i < blockWidth; i++) SetPixel(x + i, y + j, colors[j * blockWidth + i]);
@@ -49,13 +39,10 @@ namespace UnityEngine
 
         // Pixels are used as set; there is no GPU copy to update.
         public void Apply() { }
-        public void Apply(bool updateMipmaps) { }
         public void Apply(bool updateMipmaps, bool makeNoLongerReadable) { }
 
         // Copies from RenderTexture.active; source is in its pixels, y up from the bottom.
-        public void ReadPixels(Rect source, int destX, int destY) { ReadPixels(source, destX, destY, true); }
-
-        public void ReadPixels(Rect source, int destX, int destY, bool recalculateMipMaps)
+        public void ReadPixels(Rect source, int destX, int destY)
         {
             RenderTexture rt = RenderTexture.active;
             if (rt == null) { Debug.LogError("ReadPixels: no active render texture"); return; }
@@ -70,9 +57,7 @@ namespace UnityEngine
         }
 
         // PNG only; the texture takes the image's size, as RGBA32. False when the data is no PNG this reads.
-        public bool LoadImage(byte[] data) { return LoadImage(data, false); }
-
-        public bool LoadImage(byte[] data, bool markNonReadable)
+        public bool LoadImage(byte[] data)
         {
             int w, h;
             Color[] px = DecodePng(data, out w, out h);

@@ -7,7 +7,5 @@ namespace UnityEngine.Events
     public abstract class UnityEventBase
     {
         internal readonly List<Delegate> m_Calls = new List<Delegate>();
-
-        public void RemoveAllListeners() { m_Calls.Clear(); }
     }
 }

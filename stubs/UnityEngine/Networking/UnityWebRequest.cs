@@ -14,27 +14,25 @@ namespace UnityEngine.Networking
         Task m_Task;
         volatile bool m_Done;
 
-        public UnityWebRequest(string url, string method)
+        UnityWebRequest(string url, string method)
         {
             this.url = url;
-            this.method = method;
             m_Message = new HttpRequestMessage(new HttpMethod(method), url);
         }
 
         public static UnityWebRequest Get(string uri) { return new UnityWebRequest(uri, "GET") { downloadHandler = new DownloadHandlerBuffer() }; }
 
         public string url { get; private set; }
-        public string method { get; private set; }
         public DownloadHandler downloadHandler { get; set; }
         public bool disposeDownloadHandlerOnDispose { get; set; } = true;
-        public long responseCode { get; private set; }
+        long responseCode;
         public string error { get; private set; }
         public bool isDone { get { return m_Done; } }
         // The body arrives whole: 0 until the request is done, then 1.
         public float downloadProgress { get { return m_Done ? 1f : 0f; } }
-        public bool isNetworkError { get { return m_Done && error != null && responseCode == 0; } }
         public bool isHttpError { get { return m_Done && responseCode >= 400; } }
-        public bool isError { get { return isNetworkError; } }
+        // A network error: no response came.
+        public bool isError { get { return m_Done && error != null && responseCode == 0; } }
 
         public void SetRequestHeader(string name, string value)
         {

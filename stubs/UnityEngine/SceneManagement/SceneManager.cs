@@ -15,7 +15,6 @@ namespace UnityEngine.SceneManagement
         public static Scene GetActiveScene() { return s_Active; }
 
         public static void LoadScene(string sceneName) { LoadScene(sceneName, LoadSceneMode.Single); }
-        public static void LoadScene(int sceneBuildIndex) { LoadScene(sceneBuildIndex, LoadSceneMode.Single); }
 
         public static void LoadScene(int sceneBuildIndex, LoadSceneMode mode)
         {

@@ -14,9 +14,9 @@ namespace UnityEngine.UI
         public RectTransform viewport { get; set; }
         public bool horizontal { get; set; } = true;
         public bool vertical { get; set; } = true;
-        public bool inertia { get; set; } = true;
-        public float decelerationRate { get; set; } = 0.135f;
-        public Vector2 velocity { get; set; }
+        bool inertia { get; set; } = true;
+        float decelerationRate { get; set; } = 0.135f;
+        Vector2 velocity { get; set; }
         public ScrollRectEvent onValueChanged { get; set; } = new ScrollRectEvent();
 
         bool m_Dragging;
@@ -90,7 +90,7 @@ namespace UnityEngine.UI
             }
         }
 
-        public Vector2 normalizedPosition { get { return new Vector2(GetNormalizedPosition(0), GetNormalizedPosition(1)); } }
+        Vector2 normalizedPosition { get { return new Vector2(GetNormalizedPosition(0), GetNormalizedPosition(1)); } }
 
         // 0 when the content's low edge is at the view's low edge, 1 when its high edge is at the view's high edge.
         float GetNormalizedPosition(int axis)
