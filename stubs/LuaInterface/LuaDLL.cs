@@ -9,7 +9,7 @@ namespace LuaInterface
     {
         const string LIB = "liblua5.1.so.0";
         public const int LUA_MULTRET = -1;
-        public const int LUA_TNONE = -1, LUA_TNIL = 0, LUA_TBOOLEAN = 1, LUA_TLIGHTUSERDATA = 2, LUA_TNUMBER = 3,
+        public const int LUA_TNONE = -1, LUA_TNIL = 0, LUA_TBOOLEAN = 1, LUA_TNUMBER = 3,
             LUA_TSTRING = 4, LUA_TTABLE = 5, LUA_TFUNCTION = 6, LUA_TUSERDATA = 7, LUA_TTHREAD = 8;
 
         // The message a wrapped C# function leaves for its Lua trampoline; read by LuaState's dispatcher.
@@ -35,18 +35,18 @@ namespace LuaInterface
         [DllImport(LIB)] public static extern void lua_insert(IntPtr L, int idx);
         [DllImport(LIB)] public static extern int lua_checkstack(IntPtr L, int n);
         [DllImport(LIB)] public static extern int lua_type(IntPtr L, int idx);
-        [DllImport(LIB)] public static extern int lua_isnumber(IntPtr L, int idx);
+        [DllImport(LIB)] static extern int lua_isnumber(IntPtr L, int idx);
         [DllImport(LIB)] public static extern int lua_isuserdata(IntPtr L, int idx);
         [DllImport(LIB)] public static extern double lua_tonumber(IntPtr L, int idx);
         [DllImport(LIB, EntryPoint = "lua_toboolean")] static extern int toboolean(IntPtr L, int idx);
-        [DllImport(LIB)] public static extern IntPtr lua_tolstring(IntPtr L, int idx, out IntPtr len);
+        [DllImport(LIB)] static extern IntPtr lua_tolstring(IntPtr L, int idx, out IntPtr len);
         [DllImport(LIB)] public static extern IntPtr lua_objlen(IntPtr L, int idx);
         [DllImport(LIB)] public static extern IntPtr lua_touserdata(IntPtr L, int idx);
         [DllImport(LIB)] public static extern IntPtr lua_topointer(IntPtr L, int idx);
         [DllImport(LIB)] public static extern void lua_pushnil(IntPtr L);
         [DllImport(LIB)] public static extern void lua_pushnumber(IntPtr L, double n);
         [DllImport(LIB)] public static extern void lua_pushinteger(IntPtr L, long n);
-        [DllImport(LIB)] public static extern void lua_pushlstring(IntPtr L, byte[] s, UIntPtr len);
+        [DllImport(LIB)] static extern void lua_pushlstring(IntPtr L, byte[] s, UIntPtr len);
         [DllImport(LIB, EntryPoint = "lua_pushboolean")] static extern void pushboolean(IntPtr L, int b);
         [DllImport(LIB)] public static extern void lua_pushlightuserdata(IntPtr L, IntPtr p);
         [DllImport(LIB)] public static extern unsafe void lua_pushcclosure(IntPtr L, delegate* unmanaged[Cdecl]<IntPtr, int> fn, int n);
@@ -99,7 +99,7 @@ namespace LuaInterface
             return p == IntPtr.Zero ? null : Marshal.PtrToStringUTF8(p, (int)len);
         }
 
-        public static string luaL_typename(IntPtr L, int idx)
+        static string luaL_typename(IntPtr L, int idx)
         {
             switch (lua_type(L, idx))
             {

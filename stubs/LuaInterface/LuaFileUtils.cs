@@ -7,7 +7,7 @@ namespace LuaInterface
     public class LuaFileUtils
     {
         static LuaFileUtils instance;
-        protected readonly List<string> searchPaths = new List<string>();
+        readonly List<string> searchPaths = new List<string>();
 
         // The newest one constructed serves every LuaState.
         public LuaFileUtils()

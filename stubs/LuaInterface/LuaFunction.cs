@@ -85,18 +85,14 @@ namespace LuaInterface
         public void Push(Rect r) { ToLua.Push(L, r); }
         public void Push(UnityEngine.Object o) { ToLua.Push(L, o); }
         public void Push(Array a) { ToLua.Push(L, a); }
-        public void Push(object o) { ToLua.Push(L, o); }
         public void PushObject(object o) { ToLua.PushObject(L, o); }
         public void PushSealed<T>(T o) { ToLua.Push(L, (object)o); }
-        public void PushValue<T>(T v) where T : struct { ToLua.Push(L, (object)v); }
         public void PushGeneric<T>(T o) { ToLua.Push(L, (object)o); }
 
         // Result readers, each taking the next result.
         public bool CheckBoolean() { return LuaDLL.luaL_checkboolean(L, ret++); }
         public double CheckNumber() { return LuaDLL.luaL_checknumber(L, ret++); }
-        public string CheckString() { return ToLua.CheckString(L, ret++); }
         public T CheckValue<T>() { return (T)ToLua.ToType(L, ret++, typeof(T), true); }
-        public T CheckObject<T>() { return (T)ToLua.ToType(L, ret++, typeof(T), true); }
 
         public override string ToString()
         {

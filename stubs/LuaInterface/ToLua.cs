@@ -62,7 +62,6 @@ namespace LuaInterface
         public static void Push(IntPtr L, Quaternion q) { Push(L, (object)q); }
         public static void Push(IntPtr L, Color c) { Push(L, (object)c); }
         public static void Push(IntPtr L, Rect r) { Push(L, (object)r); }
-        public static void Push(IntPtr L, Bounds b) { Push(L, (object)b); }
         public static void PushLayerMask(IntPtr L, LayerMask m) { Push(L, (object)m); }
         public static void PushObject(IntPtr L, object o) { Push(L, o); }
         public static void PushSealed<T>(IntPtr L, T o) { Push(L, (object)o); }
@@ -104,10 +103,10 @@ namespace LuaInterface
 
         public static Vector2 ToVector2(IntPtr L, int pos) { return IsTable(L, pos) ? new Vector2(Field(L, pos, "x"), Field(L, pos, "y")) : Vector2.zero; }
         public static Vector3 ToVector3(IntPtr L, int pos) { return IsTable(L, pos) ? new Vector3(Field(L, pos, "x"), Field(L, pos, "y"), Field(L, pos, "z")) : Vector3.zero; }
-        public static Vector4 ToVector4(IntPtr L, int pos) { return IsTable(L, pos) ? new Vector4(Field(L, pos, "x"), Field(L, pos, "y"), Field(L, pos, "z"), Field(L, pos, "w")) : Vector4.zero; }
+        static Vector4 ToVector4(IntPtr L, int pos) { return IsTable(L, pos) ? new Vector4(Field(L, pos, "x"), Field(L, pos, "y"), Field(L, pos, "z"), Field(L, pos, "w")) : Vector4.zero; }
         public static Quaternion ToQuaternion(IntPtr L, int pos) { return IsTable(L, pos) ? new Quaternion(Field(L, pos, "x"), Field(L, pos, "y"), Field(L, pos, "z"), Field(L, pos, "w")) : Quaternion.identity; }
         public static Color ToColor(IntPtr L, int pos) { return IsTable(L, pos) ? new Color(Field(L, pos, "r"), Field(L, pos, "g"), Field(L, pos, "b"), Field(L, pos, "a")) : new Color(); }
-        public static Rect ToRect(IntPtr L, int pos) { return IsTable(L, pos) ? new Rect(Field(L, pos, "x"), Field(L, pos, "y"), Field(L, pos, "width"), Field(L, pos, "height")) : new Rect(); }
+        static Rect ToRect(IntPtr L, int pos) { return IsTable(L, pos) ? new Rect(Field(L, pos, "x"), Field(L, pos, "y"), Field(L, pos, "width"), Field(L, pos, "height")) : new Rect(); }
 
         public static LayerMask ToLayerMask(IntPtr L, int pos)
         {
