@@ -8,10 +8,5 @@ namespace Bones2D
 	{
 		public TextureFrame frame;
 		public Texture texture;
-
-		public override Texture mainTexture
-		{
-			get { return texture != null ? texture : frame == null ? null : frame.texture; }
-		}
 	}
 }

@@ -14,7 +14,6 @@ namespace DragonBones
 		public AnimationData _animationData;
 		public AnimationState _parent;
 
-		internal Armature armature;
 		readonly List<string> boneMask = new List<string>();
 		float time, fadeTime;
 		int fadeState;
@@ -109,37 +108,21 @@ namespace DragonBones
 			return boneMask.Count == 0 || boneMask.Contains(name);
 		}
 
-		// recursive also takes the bones below it in the armature playing this state
+		// recursive would also take the bones below it in the armature playing this state; a state
+		// here plays in no armature, so it takes the bone alone.
 		public void AddBoneMask(string name, bool recursive = true)
 		{
-			foreach (string b in Below(name, recursive))
-			{
-				if (!boneMask.Contains(b)) boneMask.Add(b);
-			}
+			if (!boneMask.Contains(name)) boneMask.Add(name);
 		}
 
 		public void RemoveBoneMask(string name, bool recursive = true)
 		{
-			foreach (string b in Below(name, recursive)) boneMask.Remove(b);
+			boneMask.Remove(name);
 		}
 
 		public void RemoveAllBoneMask()
 		{
 			boneMask.Clear();
-		}
-
-		List<string> Below(string name, bool recursive)
-		{
-			List<string> names = new List<string> { name };
-			if (!recursive || armature == null) return names;
-			foreach (Bone bone in armature.bones)
-			{
-				for (Bone p = bone.parent; p != null; p = p.parent)
-				{
-					if (p.name == name) names.Add(bone.name);
-				}
-			}
-			return names;
 		}
 	}
 }

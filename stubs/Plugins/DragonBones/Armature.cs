@@ -1,4 +1,4 @@
-// Stand-in for DragonBones.Armature: an armature built by a factory, with its bones, slots and animation; a clock advances it.
+// Stand-in for DragonBones.Armature: an armature built by a factory, with its bones, slots and animations; a clock advances its child armatures.
 using System.Collections.Generic;
 
 namespace DragonBones
@@ -13,11 +13,6 @@ namespace DragonBones
 
 		public WorldClock clock { get; set; }
 
-		public Armature()
-		{
-			animation.armature = this;
-		}
-
 		public Bone GetBone(string name)
 		{
 			return bones.Find(b => b.name == name);
@@ -30,7 +25,6 @@ namespace DragonBones
 
 		public void AdvanceTime(float passedTime)
 		{
-			animation.AdvanceTime(passedTime);
 			foreach (Slot s in slots)
 			{
 				if (s.childArmature != null) s.childArmature.AdvanceTime(passedTime);

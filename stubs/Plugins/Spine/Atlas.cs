@@ -7,7 +7,7 @@ namespace Spine
 	public class Atlas
 	{
 		public List<AtlasPage> Pages = new List<AtlasPage>();
-		public List<AtlasRegion> Regions = new List<AtlasRegion>();
+		List<AtlasRegion> Regions = new List<AtlasRegion>();
 
 		public Atlas(string atlasText)
 		{

@@ -3,7 +3,7 @@ namespace Spine
 {
 	public abstract class Attachment
 	{
-		public string Name { get; private set; }
+		string Name { get; set; }
 
 		protected Attachment(string name)
 		{

@@ -5,8 +5,9 @@ namespace Spine
 	{
 		public BoneData Data;
 		public Skeleton Skeleton;
-		public Bone Parent;
-		public float X, Y, WorldX, WorldY;
+		public float WorldX, WorldY;
+		Bone Parent;
+		float X, Y;
 
 		public Bone(BoneData data, Skeleton skeleton, Bone parent)
 		{

@@ -3,21 +3,15 @@ namespace Spine
 {
 	public class SkeletonData
 	{
-		public string Name;
 		public ExposedList<BoneData> Bones = new ExposedList<BoneData>();
 		public ExposedList<SlotData> Slots = new ExposedList<SlotData>();
 		public ExposedList<Skin> Skins = new ExposedList<Skin>();
 		public Skin DefaultSkin;
-		public ExposedList<Animation> Animations = new ExposedList<Animation>();
+		ExposedList<Animation> Animations = new ExposedList<Animation>();
 
 		public BoneData FindBone(string boneName)
 		{
 			return Bones.Find(b => b.Name == boneName);
-		}
-
-		public SlotData FindSlot(string slotName)
-		{
-			return Slots.Find(s => s.Name == slotName);
 		}
 
 		public int FindSlotIndex(string slotName)

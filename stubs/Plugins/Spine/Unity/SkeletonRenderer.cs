@@ -1,11 +1,10 @@
-// Stand-in for Spine.Unity.SkeletonRenderer: the component holding a skeleton and its data asset (nothing is drawn).
+// Stand-in for Spine.Unity.SkeletonRenderer: the component holding a skeleton (nothing is drawn).
 using UnityEngine;
 
 namespace Spine.Unity
 {
 	public class SkeletonRenderer : MonoBehaviour
 	{
-		public SkeletonDataAsset skeletonDataAsset;
 		public Skeleton skeleton;
 
 		public delegate void SkeletonRendererDelegate(SkeletonRenderer skeletonRenderer);

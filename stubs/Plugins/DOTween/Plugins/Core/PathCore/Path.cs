@@ -7,19 +7,13 @@ namespace DG.Tweening.Plugins.Core.PathCore
 {
 	public class Path
 	{
-		public PathType type;
-		public int subdivisionsXSegment;
-		public Vector3[] wps;
-		public float length;
+		float length;
 
 		readonly List<Vector3> points = new List<Vector3>();
 		readonly List<float> lengths = new List<float>();
 
-		public Path(PathType type, Vector3[] waypoints, int subdivisionsXSegment)
+		public Path(PathType type, Vector3[] wps, int subdivisionsXSegment)
 		{
-			this.type = type;
-			this.subdivisionsXSegment = subdivisionsXSegment;
-			wps = waypoints;
 			int steps = type == PathType.Linear ? 1 : Math.Max(subdivisionsXSegment, 1);
 			points.Add(wps[0]);
 
