@@ -80,7 +80,7 @@ public sealed class AppUpdateAndDownloader : MonoBehaviour
     public Action<string> OnComplete;
     public Action<string> OnFail;
     public Action OnNoUpdate;
-    public float timeout = 15f;
+    private float timeout = 15f;
 
     private readonly List<FileDownloader> m_downloads = new List<FileDownloader>();
     private readonly List<Coroutine> m_routines = new List<Coroutine>();

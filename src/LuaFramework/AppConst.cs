@@ -21,8 +21,6 @@ namespace LuaFramework
             public int resVersion;
         }
 
-        public const bool LuaByteMode = false;
-
         /// <summary>
         /// True when scripts load from the lua/*.unity3d bundles under Util.DataPath instead of source folders.
         /// </summary>
