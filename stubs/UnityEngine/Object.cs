@@ -11,13 +11,11 @@ namespace UnityEngine
         internal virtual string GetName() { return m_Name; }
         internal virtual void SetName(string value) { m_Name = value; }
 
-        // Done at the end of the current frame (or once t seconds have passed).
-        public static void Destroy(Object obj, float t)
+        // Done at the end of the current frame.
+        public static void Destroy(Object obj)
         {
-            if (obj != null) PlayerLoop.QueueDestroy(obj, t);
+            if (obj != null) PlayerLoop.QueueDestroy(obj);
         }
-
-        public static void Destroy(Object obj) { Destroy(obj, 0f); }
 
         public static void DestroyImmediate(Object obj)
         {

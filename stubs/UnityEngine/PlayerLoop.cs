@@ -11,7 +11,7 @@ namespace UnityEngine
         internal static readonly List<GameObject> s_Objects = new List<GameObject>();
         static readonly List<Coroutine> s_Coroutines = new List<Coroutine>();
         static readonly List<Invocation> s_Invokes = new List<Invocation>();
-        static readonly List<KeyValuePair<Object, float>> s_Destroys = new List<KeyValuePair<Object, float>>();
+        static readonly List<Object> s_Destroys = new List<Object>();
         static readonly Dictionary<string, MethodInfo> s_Methods = new Dictionary<string, MethodInfo>();
 
         class Invocation
@@ -41,12 +41,9 @@ namespace UnityEngine
             }
             s_Coroutines.RemoveAll(c => c.m_Done);
             Each("LateUpdate");
-            foreach (KeyValuePair<Object, float> d in s_Destroys.ToArray())
-            {
-                if (d.Value > Time.time) continue;
-                s_Destroys.Remove(d);
-                DestroyNow(d.Key);
-            }
+            Object[] due = s_Destroys.ToArray();
+            s_Destroys.Clear();
+            foreach (Object d in due) DestroyNow(d);
         }
 
         // Destroys every object (OnDisable/OnDestroy run) and resets time, scene, input and pending work.
@@ -148,11 +145,11 @@ namespace UnityEngine
                 SyncTree(child.gameObject);
         }
 
-        internal static void QueueDestroy(Object obj, float delay)
+        internal static void QueueDestroy(Object obj)
         {
-            foreach (KeyValuePair<Object, float> d in s_Destroys)
-                if (ReferenceEquals(d.Key, obj)) return;
-            s_Destroys.Add(new KeyValuePair<Object, float>(obj, Time.time + delay));
+            foreach (Object d in s_Destroys)
+                if (ReferenceEquals(d, obj)) return;
+            s_Destroys.Add(obj);
         }
 
         // OnDisable then OnDestroy, then the object is gone (== null).
