@@ -1,7 +1,10 @@
 // The start: does what Unity does with the game's first scene, and no more.
-// Usage: dotnet run --project example [luaPath]
+// Usage: dotnet run --project example [luaPath] [seconds]
 using System;
+using System.Diagnostics;
+using System.Globalization;
 using System.IO;
+using System.Threading;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using LuaFramework;
@@ -33,11 +36,20 @@ public static class Program
             Console.WriteLine("created " + go.name + " with a LuaComponent for " + args[0]);
         }
 
-        for (int i = 0; i < 5; i++)
+        // With seconds, frames run at 30 a second, each once its real time has passed; else five frames.
+        bool realTime = args.Length > 1;
+        int frames = realTime ? (int)(float.Parse(args[1], CultureInfo.InvariantCulture) * 30) : 5;
+        Stopwatch clock = Stopwatch.StartNew();
+        for (int i = 0; i < frames; i++)
         {
+            if (realTime)
+            {
+                int wait = (int)((i + 1) * 1000 / 30 - clock.ElapsedMilliseconds);
+                if (wait > 0) Thread.Sleep(wait);
+            }
             PlayerLoop.Tick(1f / 30f);
         }
-        Console.WriteLine("ran 5 frames, " + Time.time.ToString("0.000") + " s");
+        Console.WriteLine("ran " + frames + " frames, " + Time.time.ToString("0.000") + " s");
 
         lua.Close();
         Console.WriteLine("closed the script state");
