@@ -42,7 +42,13 @@ namespace UnityEngine.SceneManagement
                     if (go.transform.parent == null && !go.m_DontDestroy) Object.DestroyImmediate(go);
                 s_Active = scene;
             }
-            if (sceneLoaded != null) sceneLoaded(scene, mode);
+            // As Unity does, a handler's exception is logged and the other handlers still run.
+            if (sceneLoaded != null)
+                foreach (UnityAction<Scene, LoadSceneMode> handler in sceneLoaded.GetInvocationList())
+                {
+                    try { handler(scene, mode); }
+                    catch (System.Exception e) { Debug.LogException(e); }
+                }
         }
 
         internal static void Reset()
