@@ -7,7 +7,7 @@ namespace Spine
 		public ExposedList<SlotData> Slots = new ExposedList<SlotData>();
 		public ExposedList<Skin> Skins = new ExposedList<Skin>();
 		public Skin DefaultSkin;
-		ExposedList<Animation> Animations = new ExposedList<Animation>();
+		public ExposedList<Animation> Animations = new ExposedList<Animation>();
 
 		public BoneData FindBone(string boneName)
 		{
