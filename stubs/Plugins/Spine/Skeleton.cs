@@ -115,7 +115,7 @@ namespace Spine
 					string name = slot.Data.AttachmentName;
 					if (name == null) continue;
 					Attachment a = newSkin.GetAttachment(slot.Data.Index, name);
-					if (a != null) slot.Attachment = a;
+					if (a != null && slot.Attachment == GetAttachment(slot.Data.Index, name)) slot.Attachment = a;
 				}
 			}
 			skin = newSkin;
