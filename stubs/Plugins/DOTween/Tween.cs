@@ -17,7 +17,8 @@ namespace DG.Tweening
 		internal Ease easeType = Ease.OutQuad;
 		internal EaseFunction customEase;
 		internal bool active = true, isPlaying = true, autoKill = true, started, isComplete;
-		// startup reads the start value when the tween first moves; apply sets the value for an eased 0..1 progress
+		// startup reads the start value when the tween first moves; apply sets the value for an eased 0..1 progress,
+		// plus the loops done when Incremental (each loop goes on from where the last ended)
 		internal Action startup;
 		internal Action<float> apply;
 
@@ -67,7 +68,7 @@ namespace DG.Tweening
 			if (loopType == LoopType.Yoyo && loop % 2 == 1) t = 1f - t;
 			elapsed = time;
 
-			if (apply != null) apply(Evaluate(t));
+			if (apply != null) apply(Evaluate(t) + (loopType == LoopType.Incremental ? loop : 0));
 			if (onUpdate != null) onUpdate();
 
 			if (isBackwards && time <= 0f)
