@@ -7,6 +7,10 @@ public class DG_Tweening_UpdateTypeWrap
 	public static void Register(LuaState L)
 	{
 		L.BeginEnum(typeof(DG.Tweening.UpdateType));
+		L.RegVar("Normal", get_Normal, null);
+		L.RegVar("Late", get_Late, null);
+		L.RegVar("Fixed", get_Fixed, null);
+		L.RegVar("Manual", get_Manual, null);
 		L.RegFunction("IntToEnum", IntToEnum);
 		L.EndEnum();
 		TypeTraits<DG.Tweening.UpdateType>.Check = CheckType;
@@ -21,6 +25,34 @@ public class DG_Tweening_UpdateTypeWrap
 	private static bool CheckType(IntPtr L, int pos)
 	{
 		return TypeChecker.CheckEnumType(typeof(DG.Tweening.UpdateType), L, pos);
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	private static int get_Normal(IntPtr L)
+	{
+		ToLua.Push(L, (Enum)DG.Tweening.UpdateType.Normal);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	private static int get_Late(IntPtr L)
+	{
+		ToLua.Push(L, (Enum)DG.Tweening.UpdateType.Late);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	private static int get_Fixed(IntPtr L)
+	{
+		ToLua.Push(L, (Enum)DG.Tweening.UpdateType.Fixed);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	private static int get_Manual(IntPtr L)
+	{
+		ToLua.Push(L, (Enum)DG.Tweening.UpdateType.Manual);
+		return 1;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
