@@ -13,6 +13,7 @@ namespace UnityEngine.Networking
         readonly HttpRequestMessage m_Message;
         Task m_Task;
         volatile bool m_Done;
+        long m_Received, m_Length;
 
         UnityWebRequest(string url, string method)
         {
@@ -28,8 +29,8 @@ namespace UnityEngine.Networking
         long responseCode;
         public string error { get; private set; }
         public bool isDone { get { return m_Done; } }
-        // The body arrives whole: 0 until the request is done, then 1.
-        public float downloadProgress { get { return m_Done ? 1f : 0f; } }
+        // The share of the body received so far (0 while its length is unknown), 1 when done.
+        public float downloadProgress { get { return m_Done ? 1f : m_Length > 0 ? (float)m_Received / m_Length : 0f; } }
         public bool isHttpError { get { return m_Done && responseCode >= 400; } }
         // A network error: no response came.
         public bool isError { get { return m_Done && error != null && responseCode == 0; } }
@@ -61,9 +62,16 @@ namespace UnityEngine.Networking
                 }
                 else
                 {
-                    using (HttpResponseMessage resp = await s_Client.SendAsync(m_Message))
+                    using (HttpResponseMessage resp = await s_Client.SendAsync(m_Message, HttpCompletionOption.ResponseHeadersRead))
+                    using (Stream stream = await resp.Content.ReadAsStreamAsync())
                     {
-                        body = await resp.Content.ReadAsByteArrayAsync();
+                        // Read in chunks, so downloadProgress follows the body as it arrives.
+                        m_Length = resp.Content.Headers.ContentLength ?? 0;
+                        MemoryStream received = new MemoryStream();
+                        byte[] chunk = new byte[16384];
+                        int n;
+                        while ((n = await stream.ReadAsync(chunk, 0, chunk.Length)) > 0) { received.Write(chunk, 0, n); m_Received += n; }
+                        body = received.ToArray();
                         responseCode = (long)resp.StatusCode;
                         if (responseCode >= 400) error = "HTTP/1.1 " + responseCode + " " + resp.ReasonPhrase;
                     }
