@@ -2,9 +2,10 @@
  * Loads game assets by name from the folder their AssetPath names (under searchPath when the
  * asset asks for it) as their AssetType says: an image as a sprite, texture or sprite sheet, a
  * sound as an audio clip, a file as text or bytes. Requests wait in a queue and at most
- * maxLoadingCount of them load per frame. Loaded assets marked cached are kept by path and name
- * until disposed; a name that failed to load fails again at once until it is removed from the
- * failed list. With disposeAssetsOnSceneLoad, a single-mode scene load disposes the cache.
+ * maxLoadingCount of them load per frame. Loaded assets marked cached are kept by path, name and
+ * type until disposed; a name that failed to load as a type fails again at once as that type until
+ * it is removed from the failed list. With disposeAssetsOnSceneLoad, a single-mode scene load
+ * disposes the cache.
  */
 using System;
 using System.Collections.Generic;
@@ -133,7 +134,13 @@ public class ResManager : MonoBehaviour
         if (disposeAssetsOnSceneLoad && mode == LoadSceneMode.Single) DisposeAll(false);
     }
 
-    static string Key(string name, AssetPath path) { return (int)path + "|" + name; }
+    static string Key(string name, AssetPath path, AssetType type) { return (int)path + "|" + (int)type + "|" + name; }
+
+    // The keys of a name in each type.
+    static IEnumerable<string> Keys(string name, AssetPath path)
+    {
+        foreach (AssetType type in Enum.GetValues(typeof(AssetType))) yield return Key(name, path, type);
+    }
 
     // onLoading gets the share of the group done after each asset; onFinish gets the group when
     // every asset has loaded or failed. A cached asset takes the place of the one asked for.
@@ -157,7 +164,7 @@ public class ResManager : MonoBehaviour
 
     public void LoadAsset(Asset asset, Action<Asset> onFinish, Action<Asset> onFailed = null)
     {
-        string key = Key(asset.url, asset.path);
+        string key = Key(asset.url, asset.path, asset.type);
         Asset loaded;
         if (m_assets.TryGetValue(key, out loaded))
         {
@@ -298,7 +305,9 @@ public class ResManager : MonoBehaviour
     public Asset GetAsset(string name, AssetPath path = AssetPath.StreamingAssets)
     {
         Asset asset;
-        return m_assets.TryGetValue(Key(name, path), out asset) ? asset : null;
+        foreach (string key in Keys(name, path))
+            if (m_assets.TryGetValue(key, out asset)) return asset;
+        return null;
     }
 
     public void DisposeAsset(Asset asset)
@@ -322,18 +331,17 @@ public class ResManager : MonoBehaviour
 
     public void DisposeAsset(string name, AssetPath path = AssetPath.StreamingAssets)
     {
-        Asset asset = GetAsset(name, path);
-        if (asset != null) DisposeAsset(asset);
+        for (Asset asset = GetAsset(name, path); asset != null; asset = GetAsset(name, path)) DisposeAsset(asset);
     }
 
     public void RemoveAssetDontDispose(string name, AssetPath path = AssetPath.StreamingAssets)
     {
-        m_assets.Remove(Key(name, path));
+        foreach (string key in Keys(name, path)) m_assets.Remove(key);
     }
 
     public void RemoveFailedAsset(string name, AssetPath path)
     {
-        m_failed.Remove(Key(name, path));
+        foreach (string key in Keys(name, path)) m_failed.Remove(key);
     }
 
     public void ClearFailedAssets()
