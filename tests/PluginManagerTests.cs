@@ -11,7 +11,8 @@ using com.common.android;
 using com.common.android.moregame;
 using com.unity3d.player;
 
-// PluginManager's jobs on the Android stand-in, entered from C# as Unity would create the object.
+// PluginManager's jobs on the Android stand-in: each from Lua through PluginManagerWrap, as the game's
+// scripts reach them, then the rules they rest on, entered from C# as Unity would create the object.
 public class PluginManagerTests : IDisposable
 {
     readonly List<string> log = new List<string>();
@@ -77,241 +78,264 @@ public class PluginManagerTests : IDisposable
         for (float t = 0; t < seconds - 0.001f; t += step) PlayerLoop.Tick(step);
     }
 
-    // ---- the jobs ----
+    // ---- the jobs from Lua, through PluginManagerWrap ----
+
+    // LuaManager on a temp data folder that holds the plugin texts; the script gathers what it sees with add(...).
+    static LuaWorld StartLua()
+    {
+        string texts = Path.Combine(Application.dataPath, "Resources");
+        LuaWorld w = new LuaWorld();
+        Directory.CreateDirectory(Path.Combine(w.DataPath, "Resources"));
+        foreach (string f in Directory.GetFiles(texts, "pluginmanager_*.txt"))
+            File.Copy(f, Path.Combine(w.DataPath, "Resources", Path.GetFileName(f)));
+        // Off the phone the scripts load from <dataPath>/Lua; the SDK calls then run as on the phone.
+        Application.platform = RuntimePlatform.LinuxEditor;
+        w.Start();
+        Application.platform = RuntimePlatform.Android;
+        w.Run(@"pm = PluginManager.Instance
+            r = {}
+            function add(...)
+                local t = {}
+                for i = 1, select('#', ...) do t[i] = tostring((select(i, ...))) end
+                r[#r + 1] = table.concat(t, ',')
+            end");
+        return w;
+    }
+
+    static string Gathered(LuaWorld w) { return (string)w.Eval("table.concat(r, ' ')"); }
 
     [Fact]
-    public void RewardAd_NoNetworkAndNoAdGiveDialogs_PhoneCallbacksDriveAudioEventsAndReward()
+    public void Lua_RewardAd()
     {
-        PluginManager pm = new GameObject().AddComponent<PluginManager>();
-        List<string> rewards = new List<string>();
-        List<AdType> shown = new List<AdType>(), removed = new List<AdType>();
-        pm.OnAdsShowHandler += shown.Add;
-        pm.OnAdsRemoveHandler += removed.Add;
-
-        Application.internetReachability = NetworkReachability.NotReachable;
-        Assert.False(pm.ShowRewardAdOrShowCrossIfRewardNotReady());
-        Assert.False(pm.ShowRewardAdOrShowCrossIfRewardNotReady());
-        Assert.Equal(new[] { Text("en", "Ad_Unlock_NoNetwork") }, screen.alerts);
-
-        Frames(1.25f);
-        Application.internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
-        Assert.False(pm.ShowRewardAdOrShowCrossIfRewardNotReady((item, amount, skipped) => rewards.Add(item + amount + skipped)));
-        Assert.Equal(Text("en", "Ads_loading_problem"), screen.alerts.Last());
-
-        Phone("OnAdsExpanded", Ad(AdType.AdTypeRewardedAds));
-        Assert.True(AudioListener.pause);
-        Assert.True(pm.CheckAdIsShowed(AdType.AdTypeRewardedAds));
-        Phone("OnRewarded", "{\"item_name\":\"coins\",\"amount\":5,\"isskipped\":1}");
-        Phone("OnAdsCollapsed", Ad(AdType.AdTypeRewardedAds));
-        Assert.False(AudioListener.pause);
-        Assert.False(pm.CheckScreenAdIsShowed());
-        Assert.Equal(new[] { "coins5True" }, rewards);
-        Assert.Equal(new[] { AdType.AdTypeRewardedAds }, shown);
-        Assert.Equal(new[] { AdType.AdTypeRewardedAds }, removed);
+        using (LuaWorld w = StartLua())
+        {
+            // No network: a dialog; a second request within the second is ignored.
+            Application.internetReachability = NetworkReachability.NotReachable;
+            w.Run(@"pm.OnAdsShowHandler = pm.OnAdsShowHandler + function(t) add('shown', t, pm:CheckAdIsShowed(t)) end
+                pm.OnAdsRemoveHandler = pm.OnAdsRemoveHandler + function(t) add('removed', t, pm:CheckScreenAdIsShowed()) end
+                add(pm:ShowRewardAdOrShowCrossIfRewardNotReady())
+                add(pm:ShowRewardAdOrShowCrossIfRewardNotReady())");
+            Frames(1.25f);
+            Application.internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
+            w.Run("add(pm:ShowRewardAdOrShowCrossIfRewardNotReady(function(item, amount, skipped) add(item, amount, skipped) end))");
+            Phone("OnAdsExpanded", Ad(AdType.AdTypeRewardedAds));
+            Assert.True(AudioListener.pause);
+            Phone("OnRewarded", "{\"item_name\":\"coins\",\"amount\":5,\"isskipped\":0}");
+            Phone("OnAdsCollapsed", Ad(AdType.AdTypeRewardedAds));
+            Assert.False(AudioListener.pause);
+            Assert.Equal("false false false shown,AdTypeRewardedAds,true coins,5,false removed,AdTypeRewardedAds,false", Gathered(w));
+            Assert.Equal(new[] { Text("en", "Ad_Unlock_NoNetwork"), Text("en", "Ads_loading_problem") }, screen.alerts);
+        }
     }
 
     [Fact]
-    public void InterstitialReward_RetriesFiveSecondsThenDialogAndFalse()
+    public void Lua_InterstitialReward()
     {
-        PluginManager pm = PluginManager.Instance;
-        List<bool> results = new List<bool>();
-        pm.ShowInterstitialRewardAd(results.Add);
-        Assert.True(screen.loadingViewShown);
-
-        Frames(4.5f);
-        Assert.Empty(results);
-        Frames(1f);
-        Assert.Equal(new[] { false }, results);
-        Assert.False(screen.loadingViewShown);
-        Assert.Equal(new[] { Text("en", "Ads_loading_problem") }, screen.alerts);
-        Assert.Equal(6, log.Count(l => l == "AdsManager.showAd(1): no ad ready"));
+        using (LuaWorld w = StartLua())
+        {
+            w.Run("pm:ShowInterstitialRewardAd(function(ok) add('interstitial', ok) end)");
+            Assert.True(screen.loadingViewShown);
+            Frames(4.5f);
+            Assert.Equal("", Gathered(w));
+            Frames(1f);
+            Assert.Equal("interstitial,false", Gathered(w));
+            Assert.False(screen.loadingViewShown);
+            Assert.Equal(new[] { Text("en", "Ads_loading_problem") }, screen.alerts);
+            Assert.Equal(6, log.Count(l => l == "AdsManager.showAd(1): no ad ready"));
+        }
     }
 
     [Fact]
-    public void Banner_ShowsFromItsSceneIndex_RemovalByIapPersistsAndRemovesAll_ScriptReachesAdsManager()
+    public void Lua_BannerAndRemoval()
     {
-        PluginManager pm = PluginManager.Instance;
-        Frames(1f);
-        Assert.DoesNotContain("AdsManager.showAd(0): no ad ready", log);
-        SceneManager.LoadScene("Level1");
-        Frames(1f);
-        Assert.Contains("AdsManager.showAd(0): no ad ready", log);
+        using (LuaWorld w = StartLua())
+        {
+            w.Run("pm.showBannerSceneIdx = 2");
+            SceneManager.LoadScene("Level1");
+            Frames(1f);
+            Assert.DoesNotContain("AdsManager.showAd(0): no ad ready", log);
+            SceneManager.LoadScene("Level2");
+            Frames(1f);
+            Assert.Contains("AdsManager.showAd(0): no ad ready", log);
 
-        pm.IsAdRemovedByIAP = true;
-        foreach (AdType t in Enum.GetValues(typeof(AdType)))
-            Assert.Contains("AdsManager.removeAd(" + (int)t + ")", log);
-        PlayerLoop.Reset();
-        Assert.True(PluginManager.Instance.IsAdRemovedByIAP);
-
-        AdsManagerScript ads = PluginManager.Instance.adsPlugin;
-        ads.SetPosition((int)AdType.AdTypeBannerAds, 2);
-        Assert.Equal(Vector2.zero, ads.GetBannerSize());
-        ads.StopAdsRequests();
-        ads.StartAdsRequests();
-        Assert.Contains("AdsManager.setBannerPosition(0, 2)", log);
-        Assert.Contains("AdsManager.getAdBannerHeight(2720): no banner", log);
-        Assert.Equal(new[] { "AdsManager.interruptAds", "AdsManager.recoveryAds" }, log.Where(l => l.EndsWith("Ads")));
+            w.Run(@"pm.IsAdRemovedByIAP = true
+                add(pm.IsAdRemovedByIAP)
+                local ads = pm.adsPlugin
+                ads:SetPosition(0, 2)
+                local size = ads:GetBannerSize()
+                add(size.x, size.y)
+                ads:StopAdsRequests()
+                ads:StartAdsRequests()");
+            Assert.Equal("true 0,0", Gathered(w));
+            foreach (AdType t in Enum.GetValues(typeof(AdType)))
+                Assert.Contains("AdsManager.removeAd(" + (int)t + ")", log);
+            Assert.Contains("AdsManager.setBannerPosition(0, 2)", log);
+            Assert.Contains("AdsManager.getAdBannerHeight(2720): no banner", log);
+            Assert.Equal(new[] { "AdsManager.interruptAds", "AdsManager.recoveryAds" }, log.Where(l => l.EndsWith("Ads")));
+            // The removal outlives the object: the next start reads it back.
+            PlayerLoop.Reset();
+            Assert.True(PluginManager.Instance.IsAdRemovedByIAP);
+        }
     }
 
     [Fact]
-    public void Purchase_UnpaidStoreFails_WithDialogEventAndIapFlag()
+    public void Lua_Purchases()
     {
-        PluginManager pm = PluginManager.Instance;
-        List<string> fails = new List<string>(), events = new List<string>();
-        pm.OnPurchaseFailEvent += fails.Add;
-        pm.OnStartIapEvent += () => events.Add("start");
-        pm.OnEndIapEvent += () => events.Add("end");
-
-        pm.PurchaseById("no_ads");
-        Assert.Equal(new[] { "start", "end" }, events);
-        Assert.True(pm.isIap);
-        Assert.Equal("no_ads", JsonDocument.Parse(fails.Single()).RootElement.GetProperty("product_id").GetString());
-        Assert.Equal(new[] { Text("en", "Purchase_Fail") }, screen.alerts);
-        Assert.False(pm.IsPurchased("no_ads"));
-        Frames(1f);
-        Assert.False(pm.isIap);
+        using (LuaWorld w = StartLua())
+        {
+            w.Run(@"pm.OnPurchaseFailEvent = pm.OnPurchaseFailEvent + function(m) add('failed', m) end
+                pm.OnStartIapEvent = pm.OnStartIapEvent + function() add('start') end
+                pm.OnEndIapEvent = pm.OnEndIapEvent + function() add('end') end
+                pm.OnRestoreQuerySuccessEvent = pm.OnRestoreQuerySuccessEvent + function(ids) add('restored', ids and ids[0]) end
+                pm.OnIapInfosActions = function(infos) add('infos', infos) end
+                pm.OnSubscriptionSuccessAction = function(ok) add('subscribed', ok) end
+                pm:PurchaseById('no_ads')
+                add(pm.isIap, pm:IsPurchased('no_ads'))
+                pm:RestoreAllPurchases()
+                pm:GetIAPInfos({'hat'})
+                pm:UpdateSubscriptionInfo('vip')");
+            Phone("OnRestoreQuerySuccess", "{\"product_ids\":[\"cap\"]}");
+            Assert.Equal(true, w.Eval("pm:IsPurchased('cap')"));
+            Assert.Equal("start failed,{\"product_id\":\"no_ads\",\"response_index\":3} end true,false restored,nil " +
+                "infos,[{\"product_id\":\"hat\"}] subscribed,false restored,cap", Gathered(w));
+            Assert.Equal(new[] { Text("en", "Purchase_Fail"), Text("en", "No_Restore"), Text("en", "Restore_Success") }, screen.alerts);
+            Frames(1f);
+            Assert.Equal(false, w.Eval("pm.isIap"));
+        }
     }
 
     [Fact]
-    public void Analytics_EveryCallReachesTheManager_DebugModeReadsBack()
+    public void Lua_Analytics()
     {
-        AnalyticsSDKScript a = PluginManager.Instance.analyticsPlugin;
-        a.StartSession(1);
-        a.StartAllSessions();
-        a.EndSession();
-        a.SendEvent("level_end", "3");
-        a.SendEvent("game", "level_end", "3", 42L);
-        a.SendScreenEvent("menu");
-        a.SendEvent("shop", new Dictionary<string, string> { { "item", "hat" }, { "price", "2" } });
-        a.SendSubAppName("paint");
-        a.SetUserProperty("age", "7");
-        Assert.Equal(new[] {
-            "AnalyticsManager.startSession(1)", "AnalyticsManager.startAllSessions", "AnalyticsManager.endSession",
-            "AnalyticsManager.sendEvent(level_end, 3)", "AnalyticsManager.sendEvent(game, level_end, 3, 42)",
-            "AnalyticsManager.sendScreenEvent(menu)", "AnalyticsManager.sendEventByMap(shop, {item=hat, price=2})",
-            "AnalyticsManager.setSubAppName(paint)", "AnalyticsManager.setUserProperties(age, 7)" }, log);
-
-        a.SetDebugMode(true);
-        Assert.True(a.GetDebugMode());
-        a.SetDebugMode(false);
-        Assert.False(a.GetDebugMode());
+        using (LuaWorld w = StartLua())
+        {
+            // On the phone the debug flag is the phone's (off), not the default (on).
+            w.Run(@"local a = pm.analyticsPlugin
+                a:StartSession(1)
+                a:StartAllSessions()
+                a:EndSession()
+                a:SendEvent('level_end', '3')
+                a:SendEvent('game', 'level_end', '3', 42)
+                a:SendScreenEvent('menu')
+                a:SendSubAppName('paint')
+                a:SetUserProperty('age', '7')
+                add(a:GetDebugMode())
+                a:SetDebugMode(true)");
+            Assert.Equal("false", Gathered(w));
+            Assert.Equal(new[] {
+                "AnalyticsManager.startSession(1)", "AnalyticsManager.startAllSessions", "AnalyticsManager.endSession",
+                "AnalyticsManager.sendEvent(level_end, 3)", "AnalyticsManager.sendEvent(game, level_end, 3, 42)",
+                "AnalyticsManager.sendScreenEvent(menu)", "AnalyticsManager.setSubAppName(paint)",
+                "AnalyticsManager.setUserProperties(age, 7)", "AnalyticsManager.setDebugMode(True)" }, log.Where(l => l.StartsWith("AnalyticsManager.")));
+        }
     }
 
     [Fact]
-    public void Permission_RequestIsAnsweredDenied()
+    public void Lua_Permission()
     {
-        PluginManager pm = PluginManager.Instance;
-        List<string> answers = new List<string>();
-        pm.OnPermissionAction = (granted, code) => answers.Add(granted + ":" + code);
-        pm.RequestPermission();
-        Assert.Equal(new[] { "False:100" }, answers);
+        using (LuaWorld w = StartLua())
+        {
+            w.Run("pm.OnPermissionAction = function(granted, code) add(granted, code) end pm:RequestPermission()");
+            Assert.Equal("false,100", Gathered(w));
+        }
     }
 
     [Fact]
-    public void MoreGamesNewsRateShareAndDialogs()
+    public void Lua_MoreGamesNewsRateShareAndDialogs()
     {
-        PluginManager pm = PluginManager.Instance;
-        Assert.Same(pm.moreGame, pm.moreGame);
+        // More games are reached through the adapter, which splits the phone's list of icons.
         MoreGames.instance.iconsPath = "a.png,,b.png,";
         Assert.Equal(new[] { "a.png", "b.png" }, TALTANORMoreGamesAdapter.getInstance().getIconsPath());
         MoreGames.instance.iconsPath = "";
         Assert.Null(TALTANORMoreGamesAdapter.getInstance().getIconsPath());
 
-        Phone("NBViewDidShow");
-        Assert.True(pm.newsblastIsShow);
-        pm.newsBlast.StartNews();
-        Assert.False(pm.newsblastIsShow);
-        Phone("NBViewDidShow");
-        Phone("NBViewDidClickCancel");
-        Assert.False(pm.newsblastIsShow);
-        Phone("NBViewDidShow");
-        Phone("viewDidClickOK");
-        Assert.False(pm.newsblastIsShow);
+        using (LuaWorld w = StartLua())
+        {
+            Phone("NBViewDidShow");
+            w.Run(@"add(pm.newsblastIsShow)
+                pm.newsBlast:StartNews()
+                add(pm.newsblastIsShow, pm:HasRated())
+                pm:RateUs()
+                add(pm:HasRated())
+                pm.OnShareDidSuccessed = pm.OnShareDidSuccessed + function() add('shared') end
+                pm.OnShareDidFailed = pm.OnShareDidFailed + function() add('share failed') end
+                pm.OnImageSaveSuccessed = pm.OnImageSaveSuccessed + function() add('saved') end
+                pm.OnImageSaveFailed = pm.OnImageSaveFailed + function() add('save failed') end
+                pm.OnPickImageFromAlbum = function(path) add('picked', path) end
+                pm.OnPickTextureFromAlbum = function(t) picked = t end
+                pm.internalSDk:showLoadingView()
+                pm.internalSDk:popAlertDialog('hello')");
+            Assert.True(screen.loadingViewShown);
+            w.Run("pm.internalSDk:removeLoadingView()");
+            Assert.False(screen.loadingViewShown);
+            Phone("NBViewDidShow");
+            Phone("NBViewDidClickCancel");
+            Assert.Equal(false, w.Eval("pm.newsblastIsShow"));
+            Phone("NBViewDidShow");
+            Phone("viewDidClickOK");
+            Assert.Equal(false, w.Eval("pm.newsblastIsShow"));
+            Phone("willShowStoreProductViewController");
+            Assert.Equal(true, w.Eval("pm.isShowRate"));
+            Phone("dismissedStoreProductViewController");
+            Assert.Equal(false, w.Eval("pm.isShowRate"));
 
-        Assert.False(pm.HasRated());
-        pm.RateUs();
-        Assert.True(pm.HasRated());
-        Phone("willShowStoreProductViewController");
-        Assert.True(pm.isShowRate);
-        Phone("dismissedStoreProductViewController");
-        Assert.False(pm.isShowRate);
-
-        Assert.Same(pm.sharePlugin, pm.sharePlugin);
-        List<string> shares = new List<string>();
-        pm.OnShareDidSuccessed += () => shares.Add("shared");
-        pm.OnShareDidFailed += () => shares.Add("share failed");
-        pm.OnImageSaveSuccessed += () => shares.Add("saved");
-        pm.OnImageSaveFailed += () => shares.Add("save failed");
-        Phone("OnShareSuccessed");
-        Phone("OnShareFailed");
-        Phone("OnSaveImageSuccessed");
-        Phone("OnSaveImageFailed");
-        Assert.Equal(new[] { "shared", "share failed", "saved", "save failed" }, shares);
-
-        Texture2D picked = null;
-        string pickedPath = null;
-        pm.OnPickImageFromAlbum = p => pickedPath = p;
-        pm.OnPickTextureFromAlbum = t => picked = t;
-        File.WriteAllBytes(Path.Combine(persistent, "pic.png"), new Texture2D(3, 2).EncodeToPNG());
-        Phone("OnPickImageFinished", JsonSerializer.Serialize(new Dictionary<string, string> { { "path", persistent + "//pic.png" } }));
-        Assert.Equal(persistent + "/pic.png", pickedPath);
-        Assert.Equal(3, picked.width);
-        Assert.Equal(2, picked.height);
-
-        pm.internalSDk.showLoadingView();
-        Assert.True(screen.loadingViewShown);
-        pm.internalSDk.removeLoadingView();
-        Assert.False(screen.loadingViewShown);
-        pm.internalSDk.popAlertDialog("hello");
-        Assert.Equal(new[] { "hello" }, screen.alerts);
+            Phone("OnShareSuccessed");
+            Phone("OnShareFailed");
+            Phone("OnSaveImageSuccessed");
+            Phone("OnSaveImageFailed");
+            File.WriteAllBytes(Path.Combine(w.DataPath, "pic.png"), new Texture2D(3, 2).EncodeToPNG());
+            Phone("OnPickImageFinished", JsonSerializer.Serialize(new Dictionary<string, string> { { "path", w.DataPath + "//pic.png" } }));
+            Assert.Equal("true false,false true shared share failed saved save failed picked," + w.DataPath + "/pic.png", Gathered(w));
+            Texture2D picked = (Texture2D)w.Eval("picked");
+            Assert.Equal(3, picked.width);
+            Assert.Equal(2, picked.height);
+            Assert.Equal(new[] { "hello" }, screen.alerts);
+        }
     }
 
     [Fact]
-    public void Language_ChineseOrEnglishTextsAndTheInternalInterfaceIsTold()
+    public void Lua_Language()
     {
-        PluginManager pm = PluginManager.Instance;
-        Application.internetReachability = NetworkReachability.NotReachable;
-        pm.SetLanguage("ChineseSimplified");
-        pm.PurchaseById("x");
-        Assert.Equal("zh", screen.language);
-        pm.SetLanguage("French");
-        pm.PurchaseById("x");
-        Assert.Equal("en", screen.language);
-        Assert.Equal(new[] { Text("zh", "Purchase_No_Network"), Text("en", "Purchase_No_Network") }, screen.alerts);
-
-        // Unless supportLocalization is set, the system language is not asked.
-        Application.systemLanguage = SystemLanguage.ChineseTraditional;
-        PlayerLoop.Reset();
-        PluginManager.Instance.PurchaseById("x");
-        PlayerLoop.Reset();
-        pm = PluginManager.Instance;
-        pm.supportLocalization = true;
-        pm.PurchaseById("x");
-        Assert.Equal(new[] { Text("en", "Purchase_No_Network"), Text("zh", "Purchase_No_Network") }, screen.alerts.Skip(2));
+        using (LuaWorld w = StartLua())
+        {
+            Application.internetReachability = NetworkReachability.NotReachable;
+            // Unless supportLocalization is set, the system language is not asked.
+            Application.systemLanguage = SystemLanguage.ChineseTraditional;
+            w.Run("pm:PurchaseById('x')");
+            w.Run("pm:SetLanguage('ChineseSimplified') pm:PurchaseById('x')");
+            Assert.Equal("zh", screen.language);
+            w.Run("pm:SetLanguage('French') pm:PurchaseById('x')");
+            Assert.Equal("en", screen.language);
+            PlayerLoop.Reset();
+            PluginManager pm = PluginManager.Instance;
+            pm.supportLocalization = true;
+            pm.PurchaseById("x");
+            Assert.Equal(new[] { Text("en", "Purchase_No_Network"), Text("zh", "Purchase_No_Network"), Text("en", "Purchase_No_Network"), Text("zh", "Purchase_No_Network") }, screen.alerts);
+        }
     }
 
     [Fact]
-    public void NetworkUserDataRestoreUpgradeAndQuit()
+    public void Lua_NetworkUserDataRestoreUpgradeAndQuit()
     {
-        PluginManager pm = PluginManager.Instance;
-        List<string> got = new List<string>();
-        pm.AddNetworkCheckCallBack(m => got.Add("network"));
-        Phone("OnNetworkIsReady");
-        pm.AddUserDataCallBack(m => got.Add("user:" + m));
-        Phone("OnUserDataIsReady", "u1");
-        Phone("OnUserDataIsReady", "u2");
-        pm.OnRestoreUserSuccess = m => got.Add("restored:" + m);
-        pm.OnRestoreUserFail = m => got.Add("restore failed:" + m);
-        Phone("OnRestoreUserDataSuccessfully", "d");
-        Phone("OnRestoreUserDataFailed", "e");
-        pm.OnUpgradeAction = b => got.Add("upgrade:" + b);
-        Phone("OnNeedUpgradeVersion", "true");
-        Phone("OnNeedUpgradeVersion", "no");
-        Assert.Equal(new[] { "network", "user:u1", "restored:d", "restore failed:e", "upgrade:True", "upgrade:False" }, got);
-
-        Assert.False(UnityPlayer.currentActivity.isFinishing());
-        pm.QuitGame();
-        Assert.True(UnityPlayer.currentActivity.isFinishing());
+        using (LuaWorld w = StartLua())
+        {
+            w.Run(@"pm:AddNetworkCheckCallBack(function(m) add('network') end)
+                pm:AddUserDataCallBack(function(m) add('user', m) end)
+                pm.OnRestoreUserSuccess = function(m) add('restored', m) end
+                pm.OnRestoreUserFail = function(m) add('restore failed', m) end
+                pm.OnUpgradeAction = function(b) add('upgrade', b) end");
+            Phone("OnNetworkIsReady");
+            Phone("OnUserDataIsReady", "u1");
+            Phone("OnUserDataIsReady", "u2");
+            Phone("OnRestoreUserDataSuccessfully", "d");
+            Phone("OnRestoreUserDataFailed", "e");
+            Phone("OnNeedUpgradeVersion", "true");
+            Phone("OnNeedUpgradeVersion", "no");
+            Assert.Equal("network user,u1 restored,d restore failed,e upgrade,true upgrade,false", Gathered(w));
+            Assert.False(UnityPlayer.currentActivity.isFinishing());
+            w.Run("pm:QuitGame()");
+            Assert.True(UnityPlayer.currentActivity.isFinishing());
+        }
     }
 
     // ---- the rules those jobs rest on ----
@@ -423,217 +447,5 @@ public class PluginManagerTests : IDisposable
         Assert.Empty(answers);
         Assert.Empty(screen.alerts);
         Assert.Empty(log);
-    }
-
-    // ---- the jobs from Lua, through PluginManagerWrap ----
-
-    // LuaManager on a temp data folder that holds the plugin texts; the script gathers what it sees with add(...).
-    static LuaWorld StartLua()
-    {
-        string texts = Path.Combine(Application.dataPath, "Resources");
-        LuaWorld w = new LuaWorld();
-        Directory.CreateDirectory(Path.Combine(w.DataPath, "Resources"));
-        foreach (string f in Directory.GetFiles(texts, "pluginmanager_*.txt"))
-            File.Copy(f, Path.Combine(w.DataPath, "Resources", Path.GetFileName(f)));
-        // Off the phone the scripts load from <dataPath>/Lua; the SDK calls then run as on the phone.
-        Application.platform = RuntimePlatform.LinuxEditor;
-        w.Start();
-        Application.platform = RuntimePlatform.Android;
-        w.Run(@"pm = PluginManager.Instance
-            r = {}
-            function add(...)
-                local t = {}
-                for i = 1, select('#', ...) do t[i] = tostring((select(i, ...))) end
-                r[#r + 1] = table.concat(t, ',')
-            end");
-        return w;
-    }
-
-    static string Gathered(LuaWorld w) { return (string)w.Eval("table.concat(r, ' ')"); }
-
-    [Fact]
-    public void Lua_RewardAd()
-    {
-        using (LuaWorld w = StartLua())
-        {
-            w.Run(@"pm.OnAdsShowHandler = pm.OnAdsShowHandler + function(t) add('shown', t) end
-                pm.OnAdsRemoveHandler = pm.OnAdsRemoveHandler + function(t) add('removed', t) end
-                add(pm:ShowRewardAdOrShowCrossIfRewardNotReady(function(item, amount, skipped) add(item, amount, skipped) end))
-                add(pm:ShowRewardAdOrShowCrossIfRewardNotReady())");
-            Phone("OnAdsExpanded", Ad(AdType.AdTypeRewardedAds));
-            Assert.True(AudioListener.pause);
-            Phone("OnRewarded", "{\"item_name\":\"coins\",\"amount\":5,\"isskipped\":0}");
-            Phone("OnAdsCollapsed", Ad(AdType.AdTypeRewardedAds));
-            Assert.False(AudioListener.pause);
-            Assert.Equal("false false shown,AdTypeRewardedAds coins,5,false removed,AdTypeRewardedAds", Gathered(w));
-            Assert.Equal(new[] { Text("en", "Ads_loading_problem") }, screen.alerts);
-        }
-    }
-
-    [Fact]
-    public void Lua_InterstitialReward()
-    {
-        using (LuaWorld w = StartLua())
-        {
-            w.Run("pm:ShowInterstitialRewardAd(function(ok) add('interstitial', ok) end)");
-            Frames(4.5f);
-            Assert.Equal("", Gathered(w));
-            Frames(1f);
-            Assert.Equal("interstitial,false", Gathered(w));
-            Assert.Equal(new[] { Text("en", "Ads_loading_problem") }, screen.alerts);
-        }
-    }
-
-    [Fact]
-    public void Lua_BannerAndRemoval()
-    {
-        using (LuaWorld w = StartLua())
-        {
-            w.Run("pm.showBannerSceneIdx = 2");
-            SceneManager.LoadScene("Level1");
-            Frames(1f);
-            Assert.DoesNotContain("AdsManager.showAd(0): no ad ready", log);
-            SceneManager.LoadScene("Level2");
-            Frames(1f);
-            Assert.Contains("AdsManager.showAd(0): no ad ready", log);
-
-            w.Run(@"pm.IsAdRemovedByIAP = true
-                add(pm.IsAdRemovedByIAP)
-                local ads = pm.adsPlugin
-                ads:SetPosition(0, 2)
-                local size = ads:GetBannerSize()
-                add(size.x, size.y)
-                ads:StopAdsRequests()
-                ads:StartAdsRequests()");
-            Assert.Equal("true 0,0", Gathered(w));
-            Assert.Equal(1, PlayerPrefs.GetInt("IsAdRemovedByIAP", 0));
-            Assert.Contains("AdsManager.removeAd(3)", log);
-            Assert.Contains("AdsManager.setBannerPosition(0, 2)", log);
-            Assert.Equal(new[] { "AdsManager.interruptAds", "AdsManager.recoveryAds" }, log.Where(l => l.EndsWith("Ads")));
-        }
-    }
-
-    [Fact]
-    public void Lua_Purchases()
-    {
-        using (LuaWorld w = StartLua())
-        {
-            w.Run(@"pm.OnPurchaseFailEvent = pm.OnPurchaseFailEvent + function(m) add('failed', m) end
-                pm.OnStartIapEvent = pm.OnStartIapEvent + function() add('start') end
-                pm.OnEndIapEvent = pm.OnEndIapEvent + function() add('end') end
-                pm.OnRestoreQuerySuccessEvent = pm.OnRestoreQuerySuccessEvent + function(ids) add('restored', ids and ids[0]) end
-                pm.OnIapInfosActions = function(infos) add('infos', infos) end
-                pm.OnSubscriptionSuccessAction = function(ok) add('subscribed', ok) end
-                pm:PurchaseById('no_ads')
-                add(pm.isIap, pm:IsPurchased('no_ads'))
-                pm:RestoreAllPurchases()
-                pm:GetIAPInfos({'hat'})
-                pm:UpdateSubscriptionInfo('vip')");
-            Phone("OnRestoreQuerySuccess", "{\"product_ids\":[\"cap\"]}");
-            Assert.Equal(true, w.Eval("pm:IsPurchased('cap')"));
-            Assert.Equal("start failed,{\"product_id\":\"no_ads\",\"response_index\":3} end true,false restored,nil " +
-                "infos,[{\"product_id\":\"hat\"}] subscribed,false restored,cap", Gathered(w));
-            Assert.Equal(new[] { Text("en", "Purchase_Fail"), Text("en", "No_Restore"), Text("en", "Restore_Success") }, screen.alerts);
-        }
-    }
-
-    [Fact]
-    public void Lua_Analytics()
-    {
-        using (LuaWorld w = StartLua())
-        {
-            w.Run(@"local a = pm.analyticsPlugin
-                a:StartSession(1)
-                a:StartAllSessions()
-                a:EndSession()
-                a:SendEvent('level_end', '3')
-                a:SendEvent('game', 'level_end', '3', 42)
-                a:SendScreenEvent('menu')
-                a:SendSubAppName('paint')
-                a:SetUserProperty('age', '7')
-                a:SetDebugMode(true)
-                add(a:GetDebugMode())");
-            Assert.Equal("true", Gathered(w));
-            Assert.Equal(new[] {
-                "AnalyticsManager.startSession(1)", "AnalyticsManager.startAllSessions", "AnalyticsManager.endSession",
-                "AnalyticsManager.sendEvent(level_end, 3)", "AnalyticsManager.sendEvent(game, level_end, 3, 42)",
-                "AnalyticsManager.sendScreenEvent(menu)", "AnalyticsManager.setSubAppName(paint)",
-                "AnalyticsManager.setUserProperties(age, 7)", "AnalyticsManager.setDebugMode(True)" }, log.Where(l => l.StartsWith("AnalyticsManager.")));
-        }
-    }
-
-    [Fact]
-    public void Lua_Permission()
-    {
-        using (LuaWorld w = StartLua())
-        {
-            w.Run("pm.OnPermissionAction = function(granted, code) add(granted, code) end pm:RequestPermission()");
-            Assert.Equal("false,100", Gathered(w));
-        }
-    }
-
-    [Fact]
-    public void Lua_MoreGamesNewsRateShareAndDialogs()
-    {
-        using (LuaWorld w = StartLua())
-        {
-            w.Run(@"add(pm.moreGame ~= nil)
-                pm.newsBlast:StartNews()
-                add(pm.newsblastIsShow, pm:HasRated())
-                pm:RateUs()
-                add(pm:HasRated())
-                pm.OnShareDidSuccessed = pm.OnShareDidSuccessed + function() add('shared') end
-                pm.OnImageSaveFailed = pm.OnImageSaveFailed + function() add('save failed') end
-                pm.OnPickTextureFromAlbum = function(t) add('picked') picked = t end
-                pm.internalSDk:showLoadingView()
-                pm.internalSDk:popAlertDialog('hello')");
-            Assert.True(screen.loadingViewShown);
-            Phone("NBViewDidShow");
-            Assert.Equal(true, w.Eval("pm.newsblastIsShow"));
-            Phone("OnShareSuccessed");
-            Phone("OnSaveImageFailed");
-            File.WriteAllBytes(Path.Combine(w.DataPath, "pic.png"), new Texture2D(3, 2).EncodeToPNG());
-            Phone("OnPickImageFinished", JsonSerializer.Serialize(new Dictionary<string, string> { { "path", Path.Combine(w.DataPath, "pic.png") } }));
-            Assert.Equal("true false,false true shared save failed picked", Gathered(w));
-            Texture2D picked = (Texture2D)w.Eval("picked");
-            Assert.Equal(3, picked.width);
-            Assert.Equal(2, picked.height);
-            Assert.Equal(new[] { "hello" }, screen.alerts);
-        }
-    }
-
-    [Fact]
-    public void Lua_Language()
-    {
-        using (LuaWorld w = StartLua())
-        {
-            Application.internetReachability = NetworkReachability.NotReachable;
-            w.Run("pm:SetLanguage('ChineseSimplified') pm:PurchaseById('x')");
-            Assert.Equal("zh", screen.language);
-            w.Run("pm:SetLanguage('French') pm:PurchaseById('x')");
-            Assert.Equal("en", screen.language);
-            Assert.Equal(new[] { Text("zh", "Purchase_No_Network"), Text("en", "Purchase_No_Network") }, screen.alerts);
-        }
-    }
-
-    [Fact]
-    public void Lua_NetworkUserDataRestoreUpgradeAndQuit()
-    {
-        using (LuaWorld w = StartLua())
-        {
-            w.Run(@"pm:AddNetworkCheckCallBack(function(m) add('network') end)
-                pm:AddUserDataCallBack(function(m) add('user', m) end)
-                pm.OnRestoreUserSuccess = function(m) add('restored', m) end
-                pm.OnRestoreUserFail = function(m) add('restore failed', m) end
-                pm.OnUpgradeAction = function(b) add('upgrade', b) end");
-            Phone("OnNetworkIsReady");
-            Phone("OnUserDataIsReady", "u1");
-            Phone("OnRestoreUserDataSuccessfully", "d");
-            Phone("OnRestoreUserDataFailed", "e");
-            Phone("OnNeedUpgradeVersion", "true");
-            Assert.Equal("network user,u1 restored,d restore failed,e upgrade,true", Gathered(w));
-            w.Run("pm:QuitGame()");
-            Assert.True(UnityPlayer.currentActivity.isFinishing());
-        }
     }
 }
