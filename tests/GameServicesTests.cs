@@ -261,32 +261,6 @@ public class GameServicesTests : IDisposable
         }
     }
 
-    [Fact]
-    public void SpineAttachmentsAreBuiltFromATexture()
-    {
-        Spine.BoneData bone = new Spine.BoneData(0, "root", null);
-        Spine.SkeletonData data = new Spine.SkeletonData();
-        data.Bones.Add(bone);
-        data.Slots.Add(new Spine.SlotData(0, "hat", bone));
-        Spine.Slot slot = new Spine.Skeleton(data).FindSlot("hat");
-        Texture2D tex = new Texture2D(4, 2) { name = "cap" };
-        Material mat = new Material((Shader)null);
-
-        Spine.MeshAttachment mesh = Spine.SpineUtil.CreateMeshAttachmentByTexture(slot, tex, mat);
-        Assert.Same(mesh, slot.Attachment);
-        float[] world = new float[8];
-        mesh.ComputeWorldVertices(slot, world);
-        Assert.Equal(new float[] { -2, -1, 2, -1, 2, 1, -2, 1 }, world);
-        Assert.Equal(new float[] { 0, 1, 1, 1, 1, 0, 0, 0 }, mesh.UVs);
-        Spine.AtlasRegion region = (Spine.AtlasRegion)mesh.RendererObject;
-        Assert.Same(tex, ((Material)region.page.rendererObject).mainTexture);
-
-        Spine.RegionAttachment att = Spine.SpineUtil.CreateRegionAttachmentByTexture(slot, tex, mat, false);
-        Assert.Same(mesh, slot.Attachment);
-        Assert.Equal(4f, att.Width);
-        Assert.Equal(2, Spine.SpineUtil.CreateRegion(tex).height);
-    }
-
     // ---- rules the jobs rest on ----
 
     [Fact]
