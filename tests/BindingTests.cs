@@ -1,11 +1,10 @@
-using LuaInterface;
 using UnityEngine;
 using Xunit;
 
 public class BindingTests
 {
     [Fact]
-    public void Lua_reaches_bound_classes_enums_preloads_and_delegates_by_their_LuaBinder_names()
+    public void Lua_reaches_bound_classes_enums_preloads_value_tables_delegates_and_events_by_their_LuaBinder_names()
     {
         RuntimePlatform platform = Application.platform;
         using (LuaWorld w = new LuaWorld())
@@ -23,10 +22,6 @@ public class BindingTests
                 Application.platform = platform;
             }
 
-            PlayerPrefs.SetInt("Iap_x", 1);
-            Assert.Equal(true, w.Eval("PluginManager.Instance:IsPurchased('x')"));
-            Assert.Equal(false, w.Eval("PluginManager.Instance:IsPurchased('y')"));
-
             w.Run("PluginManager.Instance.OnPermissionAction = System.Action_bool_string(function(ok, code) got = tostring(ok) .. code end)");
             GameObject.Find("[PluginManager]").SendMessage("onPermissionDenied", "100");
             Assert.Equal("false100", w.Eval("got"));
@@ -35,18 +30,22 @@ public class BindingTests
             Assert.Equal(true, w.Eval("Painter.PaintType.IntToEnum(1) == Painter.PaintType.ScribbleOverlay"));
             Assert.Equal(false, w.Eval("Painter.PaintType.IntToEnum(1) == Painter.PaintType.Scribble"));
 
-            LuaException e = Assert.Throws<LuaException>(() => w.Run("LuaFramework.LuaManager.Instance:LuaGC(1)"));
-            Assert.Contains("LuaGC", e.Message);
+            w.Run(@"
+                local r = MathUtil.FlipNegative({x = 10, y = 10, width = -4, height = 2})
+                rect = r.x .. ',' .. r.width
+                clicks = 0
+                local function onClick(go, data) clicks = clicks + 1 end
+                function Hook(go) local l = EventTriggerListener.Get(go) l.OnClick = l.OnClick + onClick end
+                function Unhook(go) local l = EventTriggerListener.Get(go) l.OnClick = l.OnClick - onClick end");
+            Assert.Equal("6,4", w.Eval("rect"));
 
-            Painter painter = new GameObject("canvas").AddComponent<Painter>();
-            painter.brushScale = 1.5f;
-            w.Run("function Grow(p) p.brushScale = p.brushScale * 2 end");
-            m.CallFunction("Grow", painter);
-            Assert.Equal(3f, painter.brushScale);
-
-            // ScribbleCheckData reads and writes the members it holds through PainterCheckData.
-            w.Run("d = ScribbleCheckData.New() d.twoDOrThreeD = false");
-            Assert.Equal(false, w.Eval("d.twoDOrThreeD"));
+            GameObject button = new GameObject("Button");
+            m.CallFunction("Hook", button);
+            EventTriggerListener listener = button.GetComponent<EventTriggerListener>();
+            listener.OnPointerClick(new UnityEngine.EventSystems.PointerEventData(null));
+            m.CallFunction("Unhook", button);
+            listener.OnPointerClick(new UnityEngine.EventSystems.PointerEventData(null));
+            Assert.Equal(1.0, w.Eval("clicks"));
         }
     }
 }

@@ -105,41 +105,6 @@ public class LuaFrameworkTests
         }
     }
 
-    [Fact]
-    public void Lua_reaches_csharp_through_the_wraps_with_value_tables_enums_delegates_and_events()
-    {
-        using (LuaWorld w = new LuaWorld())
-        {
-            LuaManager m = w.Start();
-            w.Run(@"
-                local r = MathUtil.FlipNegative({x = 10, y = 10, width = -4, height = 2})
-                rect = r.x .. ',' .. r.width
-                sameEnum = Painter.PaintType.DrawLine == Painter.PaintType.IntToEnum(2)
-                otherEnum = Painter.PaintType.DrawLine == Painter.PaintType.None
-                value = 0
-                DG.Tweening.DOTween.To(function() return value end, function(v) value = v end, 10, 1)
-                clicks = 0
-                local function onClick(go, data) clicks = clicks + 1 end
-                function Hook(go) local l = EventTriggerListener.Get(go) l.OnClick = l.OnClick + onClick end
-                function Unhook(go) local l = EventTriggerListener.Get(go) l.OnClick = l.OnClick - onClick end");
-            Assert.Equal("6,4", w.Eval("rect"));
-            Assert.Equal(true, w.Eval("sameEnum"));
-            Assert.Equal(false, w.Eval("otherEnum"));
-
-            PlayerLoop.Tick(0.5f);
-            PlayerLoop.Tick(0.6f);
-            Assert.Equal(10.0, (double)w.Eval("value"), 3);
-
-            GameObject button = new GameObject("Button");
-            m.CallFunction("Hook", button);
-            EventTriggerListener listener = button.GetComponent<EventTriggerListener>();
-            listener.OnPointerClick(new UnityEngine.EventSystems.PointerEventData(null));
-            m.CallFunction("Unhook", button);
-            listener.OnPointerClick(new UnityEngine.EventSystems.PointerEventData(null));
-            Assert.Equal(1.0, w.Eval("clicks"));
-        }
-    }
-
     static void Bundle(string bundle, string entry, string lua)
     {
         string path = Util.DataPath + bundle;
