@@ -82,13 +82,23 @@ public class LuaFrameworkTests
     {
         using (LuaWorld w = new LuaWorld())
         {
-            w.Write("Comm/Main.lua", "scenes = '' function OnLevelWasLoaded(name) scenes = scenes .. name .. ';' end");
+            w.Write("Comm/Main.lua", "function OnLevelWasLoaded(name) print('loaded ' .. name) end");
             LuaManager m = w.Start();
-            SceneManager.LoadScene("Game", LoadSceneMode.Single);
-            SceneManager.LoadScene("Overlay", LoadSceneMode.Additive);
-            Assert.Equal("Game;", w.Eval("scenes"));
-            m.Close();
-            SceneManager.LoadScene("Later", LoadSceneMode.Single);
+            List<string> loaded = new List<string>();
+            Application.LogCallback onLog = (text, stack, type) => { if (text.StartsWith("loaded ")) loaded.Add(text); };
+            Application.logMessageReceived += onLog;
+            try
+            {
+                SceneManager.LoadScene("Game", LoadSceneMode.Single);
+                SceneManager.LoadScene("Overlay", LoadSceneMode.Additive);
+                m.Close();
+                SceneManager.LoadScene("Later", LoadSceneMode.Single);
+            }
+            finally
+            {
+                Application.logMessageReceived -= onLog;
+            }
+            Assert.Equal(new[] { "loaded Game" }, loaded);
         }
     }
 
