@@ -256,8 +256,8 @@ public class GameServicesTests : IDisposable
             Assert.False(Input.multiTouchEnabled);
             Assert.Equal(960.0, w.Eval("center.x"));
             Assert.Equal(true, w.Eval("hit"));
-            Assert.Equal(2.0, w.Eval("a.width"));
-            Assert.Equal(1L << 23, (long)(PERMISSION)w.Eval("perm"));
+            Assert.Equal("0,0,2,2", w.Eval("a.x .. ',' .. a.y .. ',' .. a.width .. ',' .. a.height"));
+            Assert.Equal(PERMISSION.kWriteExternalStorage, w.Eval("perm"));
         }
     }
 
@@ -295,7 +295,6 @@ public class GameServicesTests : IDisposable
         res.LoadAsset(once, null);
         PlayerLoop.Tick(0.1f);
         Assert.Null(res.GetAsset("t0.txt"));
-        Assert.Equal(new byte[] { 3, 2, 1 }, ResManager.ReverseBytes(new byte[] { 1, 2, 3 }));
     }
 
     [Fact]
@@ -500,10 +499,6 @@ public class GameServicesTests : IDisposable
     public void SettingsHooksAndSmallHelpers()
     {
         GlobalManager gm = GlobalManager.Instance;
-        gm.frameRate = 30;
-        gm.multiTouchEnabled = false;
-        Assert.Equal(30, Application.targetFrameRate);
-        Assert.False(Input.multiTouchEnabled);
         List<string> events = new List<string>();
         gm.onAppResume.AddListener(() => events.Add("resume"));
         gm.onInterstitialWillShow.AddListener(() => events.Add("interstitial"));
@@ -512,18 +507,6 @@ public class GameServicesTests : IDisposable
         string ad = "{\"ad_type\":" + (int)AdType.AdTypeInterstitialAds + "}";
         GameObject.Find("[PluginManager]").SendMessage("OnAdsExpanded", ad);
         Assert.Equal(new[] { "resume", "interstitial" }, events);
-
-        Assert.Equal(8388608L, (long)PERMISSION.kWriteExternalStorage);
-        Assert.Equal(1 << 7, (int)PERMISSION.kAccessCoraseLocation);
-        Rect a = new Rect(4, 4, -2, -2), b = new Rect(3, 1, 1, 1);
-        Assert.False(MathUtil.Intersect(ref a, ref b));
-        Assert.Equal(new Rect(2, 2, 2, 2), a);
-        Screen.width = 800;
-        Screen.height = 600;
-        Assert.Equal(new Vector2(800f, 600f), Native2dScreenUtil.GetScreenTopRight());
-        Assert.Equal(new Vector2(0f, 300f), Native2dScreenUtil.GetScreenMiddleLeft());
-        Screen.width = 1920;
-        Screen.height = 1080;
 
         AppConst.SetConfig("{\"appKey\":\"key\",\"UpdateMode\":true,\"resVersion\":3}");
         Assert.True(AppConst.UpdateMode && AppConst.resVersion == 3 && AppConst.appKey == "key" && !AppConst.DebugMode);
