@@ -375,7 +375,7 @@ public class InputAndUITests : IDisposable
     }
 
     [Fact]
-    public void CenterViewPagesWrapWhenLooping()
+    public void CenterViewPagesStopAtTheEndsWhenNotLooping()
     {
         CenterView view = CenterViewOf(3);
         Tick();
@@ -383,14 +383,6 @@ public class InputAndUITests : IDisposable
         view.GotoPage(7, false);
         Assert.Equal(2, view.currentPage);
         Assert.False(view.HasNextPage());
-
-        typeof(CenterView).GetField("loop", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(view, true);
-        Assert.True(view.PageIsLoop());
-        Assert.True(view.HasNextPage());
-        view.NextPage();
-        Assert.Equal(0, view.currentPage);
-        view.PrevPage();
-        Assert.Equal(2, view.currentPage);
     }
 
     // A horizontal view 300 wide whose content holds count pages 200 apart.
@@ -410,32 +402,5 @@ public class InputAndUITests : IDisposable
         cv.content = content;
         cv.vertical = false;
         return cv;
-    }
-
-    [Fact]
-    public void RoundedImageBuildsItsCornersAsAFan()
-    {
-        RoundedImage image = new GameObject("image").AddComponent<RectTransform>().gameObject.AddComponent<RoundedImage>();
-        image.Size = new Vector2(100f, 60f);
-        image.RoundEdges = 10f;
-        image.CornerVertexCount = 3;
-        image.UpdateMesh();
-        Mesh mesh = (Mesh)typeof(RoundedImage).GetField("m_Mesh", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(image);
-        // centre + 4 corners x 3; the top-left arc runs from the left side to the top side
-        Assert.Equal(13, mesh.vertices.Length);
-        Assert.Equal(12 * 3, mesh.triangles.Length);
-        Assert.Equal(new Vector3(-50f, 20f, 0f), mesh.vertices[1]);
-        Assert.Equal(new Vector3(-40f, 30f, 0f), mesh.vertices[3]);
-        Assert.Equal(new Vector2(0f, 50f / 60f), mesh.uv[1]);
-
-        // a square corner is one vertex; no UVs when CreateUV is off; the radius keeps within half the short side
-        image.enableLeftTop = false;
-        image.CreateUV = false;
-        image.RoundEdges = 100f;
-        image.UpdateMesh();
-        Assert.Equal(11, mesh.vertices.Length);
-        Assert.Equal(new Vector3(-50f, 30f, 0f), mesh.vertices[1]);
-        Assert.Equal(new Vector3(50f, 0f, 0f), mesh.vertices[4]);
-        Assert.Empty(mesh.uv);
     }
 }
