@@ -101,6 +101,7 @@ public class GameServicesTests : IDisposable
         Png(Streaming("a.png"), 4, 2);
         File.WriteAllText(Streaming("b.txt"), "hello");
         File.WriteAllBytes(Streaming("c.bytes"), new byte[] { 1, 2, 3 });
+        File.WriteAllText(Streaming("note.png"), "not an image");
         using (LuaWorld w = new LuaWorld())
         {
             w.Start();
@@ -119,6 +120,20 @@ public class GameServicesTests : IDisposable
             Assert.Equal("hello", w.Eval("ResManager.Instance:GetAsset('b.txt').text"));
             Assert.Equal(new byte[] { 1, 2, 3 }, w.Eval("loaded[2].bytes"));
             Assert.Equal("gone.png", w.Eval("failed"));
+
+            // The cache and the failed list keep each type apart: the caller gets the type it asks for.
+            w.Run(@"
+                local R = ResManager
+                R.Instance:LoadAsset(R.Asset.New('note.png', R.AssetType.Texture2D), function(a) end, function(a) note = 'failed' end)");
+            PlayerLoop.Tick(0.1f);
+            Assert.Equal("failed", w.Eval("note"));
+            w.Run(@"
+                local R = ResManager
+                R.Instance:LoadAsset(R.Asset.New('a.png', R.AssetType.Bytes), function(a) raw = a end)
+                R.Instance:LoadAsset(R.Asset.New('note.png', R.AssetType.Bytes), function(a) note = a end, function(a) note = 'failed' end)");
+            PlayerLoop.Tick(0.1f);
+            Assert.Equal(true, w.Eval("raw.bytes ~= nil and raw.bytes.Length > 8"));
+            Assert.Equal(12.0, w.Eval("note ~= 'failed' and note.bytes.Length"));
         }
     }
 

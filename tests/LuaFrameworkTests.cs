@@ -4,6 +4,7 @@ using System.IO.Compression;
 using LuaFramework;
 using LuaInterface;
 using UnityEngine;
+using UnityEngine.Events;
 using UnityEngine.SceneManagement;
 using Xunit;
 
@@ -82,23 +83,40 @@ public class LuaFrameworkTests
     {
         using (LuaWorld w = new LuaWorld())
         {
-            w.Write("Comm/Main.lua", "function OnLevelWasLoaded(name) print('loaded ' .. name) end");
+            w.Write("Comm/Main.lua", @"
+                updates = 0
+                function Update(d) updates = updates + 1 end
+                function OnLevelWasLoaded(name)
+                    if name == 'Broken' then error('deliberate error in OnLevelWasLoaded') end
+                    print('loaded ' .. name)
+                end");
             LuaManager m = w.Start();
             List<string> loaded = new List<string>();
-            Application.LogCallback onLog = (text, stack, type) => { if (text.StartsWith("loaded ")) loaded.Add(text); };
+            Application.LogCallback onLog = (text, stack, type) => { if (text.StartsWith("loaded ") || type == LogType.Exception) loaded.Add(text); };
+            UnityAction<Scene, LoadSceneMode> after = (scene, mode) => loaded.Add("after " + scene.name);
             Application.logMessageReceived += onLog;
+            SceneManager.sceneLoaded += after;
             try
             {
                 SceneManager.LoadScene("Game", LoadSceneMode.Single);
                 SceneManager.LoadScene("Overlay", LoadSceneMode.Additive);
+                // The script's error is logged; the load ends, later handlers and frames still run.
+                SceneManager.LoadScene("Broken", LoadSceneMode.Single);
+                Assert.Equal("Broken", SceneManager.GetActiveScene().name);
+                PlayerLoop.Tick(0.1f);
+                Assert.Equal(1.0, w.Eval("updates"));
                 m.Close();
                 SceneManager.LoadScene("Later", LoadSceneMode.Single);
             }
             finally
             {
                 Application.logMessageReceived -= onLog;
+                SceneManager.sceneLoaded -= after;
             }
-            Assert.Equal(new[] { "loaded Game" }, loaded);
+            Assert.Equal(6, loaded.Count);
+            Assert.Equal(new[] { "loaded Game", "after Game", "after Overlay" }, loaded.GetRange(0, 3));
+            Assert.Contains("deliberate error in OnLevelWasLoaded", loaded[3]);
+            Assert.Equal(new[] { "after Broken", "after Later" }, loaded.GetRange(4, 2));
         }
     }
 
