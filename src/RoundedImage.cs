@@ -4,7 +4,8 @@ namespace UnityEngine.UI {
 
 	// A UI rectangle of Size with rounded corners: UpdateMesh builds a triangle fan around its
 	// centre, CornerVertexCount vertices on the arc of radius RoundEdges at each enabled corner
-	// (one vertex at a square corner), with UVs across the rectangle when CreateUV.
+	// (one vertex at a square corner), with UVs across the rectangle when CreateUV, and hands it to
+	// its CanvasRenderer.
 	public class RoundedImage : MaskableGraphic {
 
 		public float RoundEdges = 10f;
@@ -60,6 +61,7 @@ namespace UnityEngine.UI {
 			m_Mesh.uv = uvs;
 			m_Mesh.colors = colors;
 			m_Mesh.triangles = tris;
+			canvasRenderer.SetMesh(m_Mesh);
 		}
 	}
 }

@@ -12,6 +12,16 @@ namespace UnityEngine.UI
 
         public RectTransform rectTransform { get { return transform as RectTransform; } }
 
+        // The renderer that takes the element's mesh; Unity adds it with the element.
+        public CanvasRenderer canvasRenderer
+        {
+            get
+            {
+                CanvasRenderer r = GetComponent<CanvasRenderer>();
+                return r != null ? r : gameObject.AddComponent<CanvasRenderer>();
+            }
+        }
+
         public virtual void Rebuild(CanvasUpdate update)
         {
         }
