@@ -403,4 +403,31 @@ public class InputAndUITests : IDisposable
         cv.vertical = false;
         return cv;
     }
+
+    [Fact]
+    public void RoundedImageHandsItsRendererACornerFan()
+    {
+        RoundedImage image = new GameObject("image").AddComponent<RectTransform>().gameObject.AddComponent<RoundedImage>();
+        image.Size = new Vector2(100f, 60f);
+        image.RoundEdges = 10f;
+        image.CornerVertexCount = 3;
+        image.UpdateMesh();
+        Mesh mesh = image.canvasRenderer.GetMesh();
+        // centre + 4 corners x 3; the top-left arc runs from the left side to the top side
+        Assert.Equal(13, mesh.vertices.Length);
+        Assert.Equal(12 * 3, mesh.triangles.Length);
+        Assert.Equal(new Vector3(-50f, 20f, 0f), mesh.vertices[1]);
+        Assert.Equal(new Vector3(-40f, 30f, 0f), mesh.vertices[3]);
+        Assert.Equal(new Vector2(0f, 50f / 60f), mesh.uv[1]);
+
+        // a square corner is one vertex; no UVs when CreateUV is off; the radius keeps within half the short side
+        image.enableLeftTop = false;
+        image.CreateUV = false;
+        image.RoundEdges = 100f;
+        image.UpdateMesh();
+        Assert.Equal(11, mesh.vertices.Length);
+        Assert.Equal(new Vector3(-50f, 30f, 0f), mesh.vertices[1]);
+        Assert.Equal(new Vector3(50f, 0f, 0f), mesh.vertices[4]);
+        Assert.Empty(mesh.uv);
+    }
 }
