@@ -224,6 +224,9 @@ public class LuaFrameworkTests
                 c1.CallLuaFun("Missing");
                 c1.CSCallLuaFun("hi");
                 Assert.True(LuaComponent.Get(c2.gameObject, m.RequireFile("UI/Panel")) == c2.luaTable);
+                // A component with no script keeps a null table; Get passes over it.
+                c2.gameObject.AddComponent<LuaComponent>();
+                Assert.Null(LuaComponent.Get(c2.gameObject, m.Lua.GetTable("panels")));
                 Object.DestroyImmediate(c1.gameObject);
 
                 Assert.Equal(2.0, w.Eval("#panels"));

@@ -38,9 +38,11 @@ namespace LuaFramework
         {
             // Scans every LuaComponent on go and returns the first whose instance table's
             // metatable has the same string form as table; returns null when none match.
-            LuaComponent[] comps = go.GetComponents(typeof(LuaComponent)) as LuaComponent[];
+            LuaComponent[] comps = go.GetComponents<LuaComponent>();
             foreach (var comp in comps)
             {
+                if (comp._table == null)
+                    continue;
                 string strLeft = table.ToString();
                 string strRight = comp._table.GetMetaTable().ToString();
                 if (strLeft == strRight)
