@@ -106,6 +106,8 @@ public class LuaFrameworkTests
                 PlayerLoop.Tick(0.1f);
                 Assert.Equal(1.0, w.Eval("updates"));
                 m.Close();
+                // Components test this before their script events, so none reaches the closed state.
+                Assert.False(LuaManager.IsInited);
                 SceneManager.LoadScene("Later", LoadSceneMode.Single);
             }
             finally

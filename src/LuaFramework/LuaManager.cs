@@ -253,6 +253,10 @@ namespace LuaFramework
                 _loader.Dispose();
                 _loader = null;
             }
+            if (m_instance == this)
+            {
+                m_instance = null;
+            }
         }
     }
 }
