@@ -103,7 +103,10 @@ public class TALTANORAnalyticsAdapter
 	/// <param name="dic">对应的map，标签：值</param>
 	public void sendEventByMap(string eventName , Dictionary<string ,string >dic)
 	{
-		AndroidHelper.getAnalyticsManagerAndroidObject().Call(_methodSendEventByMap, eventName, javaMapFromDic(dic));
+		using (AndroidJavaObject map = javaMapFromDic(dic))
+		{
+			AndroidHelper.getAnalyticsManagerAndroidObject().Call(_methodSendEventByMap, eventName, map);
+		}
 		
 	}
 
