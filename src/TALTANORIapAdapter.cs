@@ -78,7 +78,10 @@ public class TALTANORIapAdapter
 	/// <param name="skus">商品id数组，false执行查询时需要</param>
 	public void queryProductsInfo(string[] skus)
 	{
-		AndroidHelper.getIapManagerAndroidObject().Call(_methodQueryProductsInfo , javaArrayFromCS(skus));
+		using (AndroidJavaObject javaSkus = javaArrayFromCS(skus))
+		{
+			AndroidHelper.getIapManagerAndroidObject().Call(_methodQueryProductsInfo , javaSkus);
+		}
 	}
 
 	/// <summary>
@@ -98,7 +101,10 @@ public class TALTANORIapAdapter
 	/// <param name="skuPrefixs">订阅商品的唯一标识数组,false查询时需要</param>
 	public void querySuscriptionInfo(string[] skuPrefixs)
 	{
-		AndroidHelper.getIapManagerAndroidObject().Call(_methodQuerySubscriptionInfo, javaArrayFromCS(skuPrefixs));
+		using (AndroidJavaObject javaSkuPrefixs = javaArrayFromCS(skuPrefixs))
+		{
+			AndroidHelper.getIapManagerAndroidObject().Call(_methodQuerySubscriptionInfo, javaSkuPrefixs);
+		}
 	}
 
 
@@ -110,14 +116,20 @@ public class TALTANORIapAdapter
 	/// </summary>
 	AndroidJavaObject javaArrayFromCS(string[] values)
 	{
-		AndroidJavaClass arrayClass = new AndroidJavaClass("java.lang.reflect.Array");
-		AndroidJavaObject arrayObject
-		= arrayClass.CallStatic<AndroidJavaObject>("newInstance", new AndroidJavaClass("java.lang.String"), values.Length);
-		for (int i = 0; i < values.Length; ++i)
+		using (AndroidJavaClass arrayClass = new AndroidJavaClass("java.lang.reflect.Array"))
+		using (AndroidJavaClass stringClass = new AndroidJavaClass("java.lang.String"))
 		{
-			arrayClass.CallStatic("set", arrayObject, i, new AndroidJavaObject("java.lang.String", values[i]));
+			AndroidJavaObject arrayObject
+			= arrayClass.CallStatic<AndroidJavaObject>("newInstance", stringClass, values.Length);
+			for (int i = 0; i < values.Length; ++i)
+			{
+				using (AndroidJavaObject element = new AndroidJavaObject("java.lang.String", values[i]))
+				{
+					arrayClass.CallStatic("set", arrayObject, i, element);
+				}
+			}
+			return arrayObject;
 		}
-		return arrayObject;
 	}
 
 
