@@ -1,9 +1,8 @@
 public partial class DelegateFactory {
     public UnityEngine.Events.UnityAction<UnityEngine.SceneManagement.Scene, UnityEngine.SceneManagement.LoadSceneMode> UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_LoadSceneMode(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag) {
         if (func == null) {
-            UnityEngine.Events.UnityAction<UnityEngine.SceneManagement.Scene, UnityEngine.SceneManagement.LoadSceneMode> result = delegate(UnityEngine.SceneManagement.Scene param0, UnityEngine.SceneManagement.LoadSceneMode param1) {
+            return delegate(UnityEngine.SceneManagement.Scene param0, UnityEngine.SceneManagement.LoadSceneMode param1) {
             };
-            return result;
         }
         else if (flag == false) {
             DelegateFactory.UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_LoadSceneMode_Event target = new DelegateFactory.UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_LoadSceneMode_Event(func);
@@ -24,14 +23,13 @@ public partial class DelegateFactory {
     }
     
     void Push_UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_LoadSceneMode(System.IntPtr L, UnityEngine.Events.UnityAction<UnityEngine.SceneManagement.Scene, UnityEngine.SceneManagement.LoadSceneMode> o) {
-        LuaInterface.ToLua.Push(L, o as System.Delegate);
+        LuaInterface.ToLua.Push(L, o);
     }
     
     public UnityEngine.Events.UnityAction<UnityEngine.SceneManagement.Scene> UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag) {
         if (func == null) {
-            UnityEngine.Events.UnityAction<UnityEngine.SceneManagement.Scene> result = delegate(UnityEngine.SceneManagement.Scene param0) {
+            return delegate(UnityEngine.SceneManagement.Scene param0) {
             };
-            return result;
         }
         else if (flag == false) {
             DelegateFactory.UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_Event target = new DelegateFactory.UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_Event(func);
@@ -52,14 +50,13 @@ public partial class DelegateFactory {
     }
     
     void Push_UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene(System.IntPtr L, UnityEngine.Events.UnityAction<UnityEngine.SceneManagement.Scene> o) {
-        LuaInterface.ToLua.Push(L, o as System.Delegate);
+        LuaInterface.ToLua.Push(L, o);
     }
     
     public UnityEngine.Events.UnityAction<UnityEngine.SceneManagement.Scene, UnityEngine.SceneManagement.Scene> UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_Scene(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag) {
         if (func == null) {
-            UnityEngine.Events.UnityAction<UnityEngine.SceneManagement.Scene, UnityEngine.SceneManagement.Scene> result = delegate(UnityEngine.SceneManagement.Scene param0, UnityEngine.SceneManagement.Scene param1) {
+            return delegate(UnityEngine.SceneManagement.Scene param0, UnityEngine.SceneManagement.Scene param1) {
             };
-            return result;
         }
         else if (flag == false) {
             DelegateFactory.UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_Scene_Event target = new DelegateFactory.UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_Scene_Event(func);
@@ -80,14 +77,13 @@ public partial class DelegateFactory {
     }
     
     void Push_UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_Scene(System.IntPtr L, UnityEngine.Events.UnityAction<UnityEngine.SceneManagement.Scene, UnityEngine.SceneManagement.Scene> o) {
-        LuaInterface.ToLua.Push(L, o as System.Delegate);
+        LuaInterface.ToLua.Push(L, o);
     }
     
     public UnityEngine.Application.LowMemoryCallback UnityEngine_Application_LowMemoryCallback(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag) {
         if (func == null) {
-            UnityEngine.Application.LowMemoryCallback result = delegate() {
+            return delegate() {
             };
-            return result;
         }
         else if (flag == false) {
             DelegateFactory.UnityEngine_Application_LowMemoryCallback_Event target = new DelegateFactory.UnityEngine_Application_LowMemoryCallback_Event(func);
@@ -108,14 +104,13 @@ public partial class DelegateFactory {
     }
     
     void Push_UnityEngine_Application_LowMemoryCallback(System.IntPtr L, UnityEngine.Application.LowMemoryCallback o) {
-        LuaInterface.ToLua.Push(L, o as System.Delegate);
+        LuaInterface.ToLua.Push(L, o);
     }
     
     public UnityEngine.Application.AdvertisingIdentifierCallback UnityEngine_Application_AdvertisingIdentifierCallback(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag) {
         if (func == null) {
-            UnityEngine.Application.AdvertisingIdentifierCallback result = delegate(string param0, bool param1, string param2) {
+            return delegate(string param0, bool param1, string param2) {
             };
-            return result;
         }
         else if (flag == false) {
             DelegateFactory.UnityEngine_Application_AdvertisingIdentifierCallback_Event target = new DelegateFactory.UnityEngine_Application_AdvertisingIdentifierCallback_Event(func);
@@ -136,14 +131,13 @@ public partial class DelegateFactory {
     }
     
     void Push_UnityEngine_Application_AdvertisingIdentifierCallback(System.IntPtr L, UnityEngine.Application.AdvertisingIdentifierCallback o) {
-        LuaInterface.ToLua.Push(L, o as System.Delegate);
+        LuaInterface.ToLua.Push(L, o);
     }
     
     public UnityEngine.Application.LogCallback UnityEngine_Application_LogCallback(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag) {
         if (func == null) {
-            UnityEngine.Application.LogCallback result = delegate(string param0, string param1, UnityEngine.LogType param2) {
+            return delegate(string param0, string param1, UnityEngine.LogType param2) {
             };
-            return result;
         }
         else if (flag == false) {
             DelegateFactory.UnityEngine_Application_LogCallback_Event target = new DelegateFactory.UnityEngine_Application_LogCallback_Event(func);
@@ -164,14 +158,13 @@ public partial class DelegateFactory {
     }
     
     void Push_UnityEngine_Application_LogCallback(System.IntPtr L, UnityEngine.Application.LogCallback o) {
-        LuaInterface.ToLua.Push(L, o as System.Delegate);
+        LuaInterface.ToLua.Push(L, o);
     }
     
     public UnityEngine.AudioClip.PCMReaderCallback UnityEngine_AudioClip_PCMReaderCallback(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag) {
         if (func == null) {
-            UnityEngine.AudioClip.PCMReaderCallback result = delegate(float[] param0) {
+            return delegate(float[] param0) {
             };
-            return result;
         }
         else if (flag == false) {
             DelegateFactory.UnityEngine_AudioClip_PCMReaderCallback_Event target = new DelegateFactory.UnityEngine_AudioClip_PCMReaderCallback_Event(func);
@@ -192,14 +185,13 @@ public partial class DelegateFactory {
     }
     
     void Push_UnityEngine_AudioClip_PCMReaderCallback(System.IntPtr L, UnityEngine.AudioClip.PCMReaderCallback o) {
-        LuaInterface.ToLua.Push(L, o as System.Delegate);
+        LuaInterface.ToLua.Push(L, o);
     }
     
     public UnityEngine.AudioClip.PCMSetPositionCallback UnityEngine_AudioClip_PCMSetPositionCallback(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag) {
         if (func == null) {
-            UnityEngine.AudioClip.PCMSetPositionCallback result = delegate(int param0) {
+            return delegate(int param0) {
             };
-            return result;
         }
         else if (flag == false) {
             DelegateFactory.UnityEngine_AudioClip_PCMSetPositionCallback_Event target = new DelegateFactory.UnityEngine_AudioClip_PCMSetPositionCallback_Event(func);
@@ -220,14 +212,13 @@ public partial class DelegateFactory {
     }
     
     void Push_UnityEngine_AudioClip_PCMSetPositionCallback(System.IntPtr L, UnityEngine.AudioClip.PCMSetPositionCallback o) {
-        LuaInterface.ToLua.Push(L, o as System.Delegate);
+        LuaInterface.ToLua.Push(L, o);
     }
     
     public Spine.Unity.SkeletonRenderer.SkeletonRendererDelegate Spine_Unity_SkeletonRenderer_SkeletonRendererDelegate(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag) {
         if (func == null) {
-            Spine.Unity.SkeletonRenderer.SkeletonRendererDelegate result = delegate(Spine.Unity.SkeletonRenderer param0) {
+            return delegate(Spine.Unity.SkeletonRenderer param0) {
             };
-            return result;
         }
         else if (flag == false) {
             DelegateFactory.Spine_Unity_SkeletonRenderer_SkeletonRendererDelegate_Event target = new DelegateFactory.Spine_Unity_SkeletonRenderer_SkeletonRendererDelegate_Event(func);
@@ -248,14 +239,13 @@ public partial class DelegateFactory {
     }
     
     void Push_Spine_Unity_SkeletonRenderer_SkeletonRendererDelegate(System.IntPtr L, Spine.Unity.SkeletonRenderer.SkeletonRendererDelegate o) {
-        LuaInterface.ToLua.Push(L, o as System.Delegate);
+        LuaInterface.ToLua.Push(L, o);
     }
     
     public Spine.Unity.MeshGeneratorDelegate Spine_Unity_MeshGeneratorDelegate(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag) {
         if (func == null) {
-            Spine.Unity.MeshGeneratorDelegate result = delegate(Spine.Unity.MeshGeneratorBuffers param0) {
+            return delegate(Spine.Unity.MeshGeneratorBuffers param0) {
             };
-            return result;
         }
         else if (flag == false) {
             DelegateFactory.Spine_Unity_MeshGeneratorDelegate_Event target = new DelegateFactory.Spine_Unity_MeshGeneratorDelegate_Event(func);
@@ -276,14 +266,13 @@ public partial class DelegateFactory {
     }
     
     void Push_Spine_Unity_MeshGeneratorDelegate(System.IntPtr L, Spine.Unity.MeshGeneratorDelegate o) {
-        LuaInterface.ToLua.Push(L, o as System.Delegate);
+        LuaInterface.ToLua.Push(L, o);
     }
     
     public Spine.Unity.SkeletonRenderer.InstructionDelegate Spine_Unity_SkeletonRenderer_InstructionDelegate(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag) {
         if (func == null) {
-            Spine.Unity.SkeletonRenderer.InstructionDelegate result = delegate(Spine.Unity.SkeletonRendererInstruction param0) {
+            return delegate(Spine.Unity.SkeletonRendererInstruction param0) {
             };
-            return result;
         }
         else if (flag == false) {
             DelegateFactory.Spine_Unity_SkeletonRenderer_InstructionDelegate_Event target = new DelegateFactory.Spine_Unity_SkeletonRenderer_InstructionDelegate_Event(func);
@@ -304,14 +293,13 @@ public partial class DelegateFactory {
     }
     
     void Push_Spine_Unity_SkeletonRenderer_InstructionDelegate(System.IntPtr L, Spine.Unity.SkeletonRenderer.InstructionDelegate o) {
-        LuaInterface.ToLua.Push(L, o as System.Delegate);
+        LuaInterface.ToLua.Push(L, o);
     }
     
     public Spine.Unity.UpdateBonesDelegate Spine_Unity_UpdateBonesDelegate(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag) {
         if (func == null) {
-            Spine.Unity.UpdateBonesDelegate result = delegate(Spine.Unity.ISkeletonAnimation param0) {
+            return delegate(Spine.Unity.ISkeletonAnimation param0) {
             };
-            return result;
         }
         else if (flag == false) {
             DelegateFactory.Spine_Unity_UpdateBonesDelegate_Event target = new DelegateFactory.Spine_Unity_UpdateBonesDelegate_Event(func);
@@ -332,14 +320,13 @@ public partial class DelegateFactory {
     }
     
     void Push_Spine_Unity_UpdateBonesDelegate(System.IntPtr L, Spine.Unity.UpdateBonesDelegate o) {
-        LuaInterface.ToLua.Push(L, o as System.Delegate);
+        LuaInterface.ToLua.Push(L, o);
     }
     
     public System.Action<string[]> System_Action_strings(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag) {
         if (func == null) {
-            System.Action<string[]> result = delegate(string[] param0) {
+            return delegate(string[] param0) {
             };
-            return result;
         }
         else if (flag == false) {
             DelegateFactory.System_Action_strings_Event target = new DelegateFactory.System_Action_strings_Event(func);
@@ -360,14 +347,13 @@ public partial class DelegateFactory {
     }
     
     void Push_System_Action_strings(System.IntPtr L, System.Action<string[]> o) {
-        LuaInterface.ToLua.Push(L, o as System.Delegate);
+        LuaInterface.ToLua.Push(L, o);
     }
     
     public System.Action<Bones2D.EventData> System_Action_Bones2D_EventData(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag) {
         if (func == null) {
-            System.Action<Bones2D.EventData> result = delegate(Bones2D.EventData param0) {
+            return delegate(Bones2D.EventData param0) {
             };
-            return result;
         }
         else if (flag == false) {
             DelegateFactory.System_Action_Bones2D_EventData_Event target = new DelegateFactory.System_Action_Bones2D_EventData_Event(func);
@@ -388,14 +374,13 @@ public partial class DelegateFactory {
     }
     
     void Push_System_Action_Bones2D_EventData(System.IntPtr L, System.Action<Bones2D.EventData> o) {
-        LuaInterface.ToLua.Push(L, o as System.Delegate);
+        LuaInterface.ToLua.Push(L, o);
     }
     
     public System.Action<SpriteDrag> System_Action_SpriteDrag(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag) {
         if (func == null) {
-            System.Action<SpriteDrag> result = delegate(SpriteDrag param0) {
+            return delegate(SpriteDrag param0) {
             };
-            return result;
         }
         else if (flag == false) {
             DelegateFactory.System_Action_SpriteDrag_Event target = new DelegateFactory.System_Action_SpriteDrag_Event(func);
@@ -416,15 +401,14 @@ public partial class DelegateFactory {
     }
     
     void Push_System_Action_SpriteDrag(System.IntPtr L, System.Action<SpriteDrag> o) {
-        LuaInterface.ToLua.Push(L, o as System.Delegate);
+        LuaInterface.ToLua.Push(L, o);
     }
     
     public SpriteDrag.DragValidCheck SpriteDrag_DragValidCheck(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag) {
         if (func == null) {
-            SpriteDrag.DragValidCheck result = delegate() {
+            return delegate() {
             return false;
             };
-            return result;
         }
         else if (flag == false) {
             DelegateFactory.SpriteDrag_DragValidCheck_Event target = new DelegateFactory.SpriteDrag_DragValidCheck_Event(func);
@@ -445,14 +429,13 @@ public partial class DelegateFactory {
     }
     
     void Push_SpriteDrag_DragValidCheck(System.IntPtr L, SpriteDrag.DragValidCheck o) {
-        LuaInterface.ToLua.Push(L, o as System.Delegate);
+        LuaInterface.ToLua.Push(L, o);
     }
 
     public UnityEngine.RectTransform.ReapplyDrivenProperties UnityEngine_RectTransform_ReapplyDrivenProperties(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag) {
         if (func == null) {
-            UnityEngine.RectTransform.ReapplyDrivenProperties result = delegate(UnityEngine.RectTransform param0) {
+            return delegate(UnityEngine.RectTransform param0) {
             };
-            return result;
         }
         else if (flag == false) {
             DelegateFactory.UnityEngine_RectTransform_ReapplyDrivenProperties_Event target = new DelegateFactory.UnityEngine_RectTransform_ReapplyDrivenProperties_Event(func);

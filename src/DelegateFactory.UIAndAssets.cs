@@ -1,9 +1,9 @@
 public partial class DelegateFactory {
     private void Push_UnityEngine_RectTransform_ReapplyDrivenProperties(System.IntPtr L, UnityEngine.RectTransform.ReapplyDrivenProperties o) {
-		LuaInterface.ToLua.Push(L, (System.Delegate)o);
+		LuaInterface.ToLua.Push(L, o);
 	}
     public UnityEngine.UI.InputField.OnValidateInput UnityEngine_UI_InputField_OnValidateInput(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag) {
-		if ((LuaInterface.LuaBaseRef)func == (LuaInterface.LuaBaseRef)null) {
+		if (func == null) {
 			return (string param0, int param1, char param2) => {
 				return '\0';
 			};
@@ -26,10 +26,10 @@ public partial class DelegateFactory {
 		return LuaInterface.TypeChecker.CheckDelegateType(typeof(UnityEngine.UI.InputField.OnValidateInput), L, pos);
 	}
     private void Push_UnityEngine_UI_InputField_OnValidateInput(System.IntPtr L, UnityEngine.UI.InputField.OnValidateInput o) {
-		LuaInterface.ToLua.Push(L, (System.Delegate)o);
+		LuaInterface.ToLua.Push(L, o);
 	}
     public UnityEngine.Canvas.WillRenderCanvases UnityEngine_Canvas_WillRenderCanvases(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag) {
-		if ((LuaInterface.LuaBaseRef)func == (LuaInterface.LuaBaseRef)null) {
+		if (func == null) {
 			return () => {
 			};
 		}
@@ -51,10 +51,10 @@ public partial class DelegateFactory {
 		return LuaInterface.TypeChecker.CheckDelegateType(typeof(UnityEngine.Canvas.WillRenderCanvases), L, pos);
 	}
     private void Push_UnityEngine_Canvas_WillRenderCanvases(System.IntPtr L, UnityEngine.Canvas.WillRenderCanvases o) {
-		LuaInterface.ToLua.Push(L, (System.Delegate)o);
+		LuaInterface.ToLua.Push(L, o);
 	}
     public EventTriggerListener.VoidDelegate1 EventTriggerListener_VoidDelegate1(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag) {
-		if ((LuaInterface.LuaBaseRef)func == (LuaInterface.LuaBaseRef)null) {
+		if (func == null) {
 			return (UnityEngine.GameObject param0, UnityEngine.EventSystems.PointerEventData param1) => {
 			};
 		}
@@ -76,10 +76,10 @@ public partial class DelegateFactory {
 		return LuaInterface.TypeChecker.CheckDelegateType(typeof(EventTriggerListener.VoidDelegate1), L, pos);
 	}
     private void Push_EventTriggerListener_VoidDelegate1(System.IntPtr L, EventTriggerListener.VoidDelegate1 o) {
-		LuaInterface.ToLua.Push(L, (System.Delegate)o);
+		LuaInterface.ToLua.Push(L, o);
 	}
     public UnityEngine.Events.UnityAction<float> UnityEngine_Events_UnityAction_float(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag) {
-		if ((LuaInterface.LuaBaseRef)func == (LuaInterface.LuaBaseRef)null) {
+		if (func == null) {
 			return (float param0) => {
 			};
 		}
@@ -101,10 +101,10 @@ public partial class DelegateFactory {
 		return LuaInterface.TypeChecker.CheckDelegateType(typeof(UnityEngine.Events.UnityAction<float>), L, pos);
 	}
     private void Push_UnityEngine_Events_UnityAction_float(System.IntPtr L, UnityEngine.Events.UnityAction<float> o) {
-		LuaInterface.ToLua.Push(L, (System.Delegate)o);
+		LuaInterface.ToLua.Push(L, o);
 	}
     public System.Action<UGUIDrag, UnityEngine.EventSystems.PointerEventData> System_Action_UGUIDrag_UnityEngine_EventSystems_PointerEventData(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag) {
-		if ((LuaInterface.LuaBaseRef)func == (LuaInterface.LuaBaseRef)null) {
+		if (func == null) {
 			return (UGUIDrag param0, UnityEngine.EventSystems.PointerEventData param1) => {
 			};
 		}
@@ -126,10 +126,10 @@ public partial class DelegateFactory {
 		return LuaInterface.TypeChecker.CheckDelegateType(typeof(System.Action<UGUIDrag,UnityEngine.EventSystems.PointerEventData>), L, pos);
 	}
     private void Push_System_Action_UGUIDrag_UnityEngine_EventSystems_PointerEventData(System.IntPtr L, System.Action<UGUIDrag, UnityEngine.EventSystems.PointerEventData> o) {
-		LuaInterface.ToLua.Push(L, (System.Delegate)o);
+		LuaInterface.ToLua.Push(L, o);
 	}
     public System.Action<UGUIDrag> System_Action_UGUIDrag(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag) {
-		if ((LuaInterface.LuaBaseRef)func == (LuaInterface.LuaBaseRef)null) {
+		if (func == null) {
 			return (UGUIDrag param0) => {
 			};
 		}
@@ -151,10 +151,10 @@ public partial class DelegateFactory {
 		return LuaInterface.TypeChecker.CheckDelegateType(typeof(System.Action<UGUIDrag>), L, pos);
 	}
     private void Push_System_Action_UGUIDrag(System.IntPtr L, System.Action<UGUIDrag> o) {
-		LuaInterface.ToLua.Push(L, (System.Delegate)o);
+		LuaInterface.ToLua.Push(L, o);
 	}
     public UGUIDrag.DragValidCheck UGUIDrag_DragValidCheck(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag) {
-		if ((LuaInterface.LuaBaseRef)func == (LuaInterface.LuaBaseRef)null) {
+		if (func == null) {
 			return (UnityEngine.EventSystems.PointerEventData param0) => {
 				return false;
 			};
@@ -177,10 +177,10 @@ public partial class DelegateFactory {
 		return LuaInterface.TypeChecker.CheckDelegateType(typeof(UGUIDrag.DragValidCheck), L, pos);
 	}
     private void Push_UGUIDrag_DragValidCheck(System.IntPtr L, UGUIDrag.DragValidCheck o) {
-		LuaInterface.ToLua.Push(L, (System.Delegate)o);
+		LuaInterface.ToLua.Push(L, o);
 	}
     public System.Action<float> System_Action_float(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag) {
-		if ((LuaInterface.LuaBaseRef)func == (LuaInterface.LuaBaseRef)null) {
+		if (func == null) {
 			return (float param0) => {
 			};
 		}
@@ -202,10 +202,10 @@ public partial class DelegateFactory {
 		return LuaInterface.TypeChecker.CheckDelegateType(typeof(System.Action<float>), L, pos);
 	}
     private void Push_System_Action_float(System.IntPtr L, System.Action<float> o) {
-		LuaInterface.ToLua.Push(L, (System.Delegate)o);
+		LuaInterface.ToLua.Push(L, o);
 	}
     public System.Action<ResManager.Asset[]> System_Action_ResManager_Assets(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag) {
-		if ((LuaInterface.LuaBaseRef)func == (LuaInterface.LuaBaseRef)null) {
+		if (func == null) {
 			return (ResManager.Asset[] param0) => {
 			};
 		}
@@ -227,10 +227,10 @@ public partial class DelegateFactory {
 		return LuaInterface.TypeChecker.CheckDelegateType(typeof(System.Action<ResManager.Asset[]>), L, pos);
 	}
     private void Push_System_Action_ResManager_Assets(System.IntPtr L, System.Action<ResManager.Asset[]> o) {
-		LuaInterface.ToLua.Push(L, (System.Delegate)o);
+		LuaInterface.ToLua.Push(L, o);
 	}
     public System.Action<ResManager.Asset[], float> System_Action_ResManager_Assets_float(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag) {
-		if ((LuaInterface.LuaBaseRef)func == (LuaInterface.LuaBaseRef)null) {
+		if (func == null) {
 			return (ResManager.Asset[] param0, float param1) => {
 			};
 		}
@@ -252,10 +252,10 @@ public partial class DelegateFactory {
 		return LuaInterface.TypeChecker.CheckDelegateType(typeof(System.Action<ResManager.Asset[],float>), L, pos);
 	}
     private void Push_System_Action_ResManager_Assets_float(System.IntPtr L, System.Action<ResManager.Asset[], float> o) {
-		LuaInterface.ToLua.Push(L, (System.Delegate)o);
+		LuaInterface.ToLua.Push(L, o);
 	}
     public System.Action<ResManager.Asset> System_Action_ResManager_Asset(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag) {
-		if ((LuaInterface.LuaBaseRef)func == (LuaInterface.LuaBaseRef)null) {
+		if (func == null) {
 			return (ResManager.Asset param0) => {
 			};
 		}
@@ -277,10 +277,10 @@ public partial class DelegateFactory {
 		return LuaInterface.TypeChecker.CheckDelegateType(typeof(System.Action<ResManager.Asset>), L, pos);
 	}
     private void Push_System_Action_ResManager_Asset(System.IntPtr L, System.Action<ResManager.Asset> o) {
-		LuaInterface.ToLua.Push(L, (System.Delegate)o);
+		LuaInterface.ToLua.Push(L, o);
 	}
     public System.Action<UnityEngine.Sprite> System_Action_UnityEngine_Sprite(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag) {
-		if ((LuaInterface.LuaBaseRef)func == (LuaInterface.LuaBaseRef)null) {
+		if (func == null) {
 			return (UnityEngine.Sprite param0) => {
 			};
 		}
@@ -302,10 +302,10 @@ public partial class DelegateFactory {
 		return LuaInterface.TypeChecker.CheckDelegateType(typeof(System.Action<UnityEngine.Sprite>), L, pos);
 	}
     private void Push_System_Action_UnityEngine_Sprite(System.IntPtr L, System.Action<UnityEngine.Sprite> o) {
-		LuaInterface.ToLua.Push(L, (System.Delegate)o);
+		LuaInterface.ToLua.Push(L, o);
 	}
     public System.Action<UnityEngine.AssetBundle> System_Action_UnityEngine_AssetBundle(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag) {
-		if ((LuaInterface.LuaBaseRef)func == (LuaInterface.LuaBaseRef)null) {
+		if (func == null) {
 			return (UnityEngine.AssetBundle param0) => {
 			};
 		}
@@ -327,7 +327,7 @@ public partial class DelegateFactory {
 		return LuaInterface.TypeChecker.CheckDelegateType(typeof(System.Action<UnityEngine.AssetBundle>), L, pos);
 	}
     private void Push_System_Action_UnityEngine_AssetBundle(System.IntPtr L, System.Action<UnityEngine.AssetBundle> o) {
-		LuaInterface.ToLua.Push(L, (System.Delegate)o);
+		LuaInterface.ToLua.Push(L, o);
 	}
     public static System.Collections.Generic.Dictionary<System.Type, DelegateFactory.DelegateCreate> dict = new System.Collections.Generic.Dictionary<System.Type, DelegateFactory.DelegateCreate>();
     private static DelegateFactory factory = new DelegateFactory();
