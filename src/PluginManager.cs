@@ -175,9 +175,9 @@ public class PluginManager : MonoBehaviour {
                 m_adsPlugin = new AdsManagerScript();
                 m_adsPlugin.SetGameObjectName(gameObject.name);
             }
-            AndroidJavaClass pj = new AndroidJavaClass("com.common.android.utils.MkSDK");
-            AndroidJavaObject obj1 = pj.GetStatic<AndroidJavaObject>("instance");
-            obj1.Call("unityIsReady");
+            AndroidJavaClass sdkClass = new AndroidJavaClass("com.common.android.utils.MkSDK");
+            AndroidJavaObject sdk = sdkClass.GetStatic<AndroidJavaObject>("instance");
+            sdk.Call("unityIsReady");
         }
         catch (Exception e)
         {
