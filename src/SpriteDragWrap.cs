@@ -63,711 +63,637 @@ public class SpriteDragWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int SetDefaultPosition(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
 			ToLua.CheckObject<SpriteDrag>(L, 1).SetDefaultPosition();
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex);
+			return LuaDLL.toluaL_exception(L, ex);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int SetDefaultRotation(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
 			ToLua.CheckObject<SpriteDrag>(L, 1).SetDefaultRotation();
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex);
+			return LuaDLL.toluaL_exception(L, ex);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int SetDefaultScale(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
 			ToLua.CheckObject<SpriteDrag>(L, 1).SetDefaultScale();
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex);
+			return LuaDLL.toluaL_exception(L, ex);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int BackPosition(IntPtr L)
 	{
-		int result;
 		try
 		{
-			int value = LuaDLL.lua_gettop(L);
-			if (value == 1)
+			int count = LuaDLL.lua_gettop(L);
+			if (count == 1)
 			{
 				ToLua.CheckObject<SpriteDrag>(L, 1).BackPosition();
-				result = 0;
+				return 0;
 			}
-			else if (value == 2)
+			else if (count == 2)
 			{
 				SpriteDrag spriteDrag = ToLua.CheckObject<SpriteDrag>(L, 1);
 				SpriteDrag.DragBackEffect dragBackEffect = (SpriteDrag.DragBackEffect)ToLua.CheckObject(L, 2, typeof(SpriteDrag.DragBackEffect));
 				spriteDrag.BackPosition(dragBackEffect);
-				result = 0;
+				return 0;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: SpriteDrag.BackPosition");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: SpriteDrag.BackPosition");
 			}
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex);
+			return LuaDLL.toluaL_exception(L, ex);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int op_Equality(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
-			UnityEngine.Object object1 = (UnityEngine.Object)ToLua.ToObject(L, 1);
-			UnityEngine.Object object2 = (UnityEngine.Object)ToLua.ToObject(L, 2);
-			bool value = object1 == object2;
+			UnityEngine.Object arg0 = (UnityEngine.Object)ToLua.ToObject(L, 1);
+			UnityEngine.Object arg1 = (UnityEngine.Object)ToLua.ToObject(L, 2);
+			bool value = arg0 == arg1;
 			LuaDLL.lua_pushboolean(L, value);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex);
+			return LuaDLL.toluaL_exception(L, ex);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_dragTarget(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Transform dragTarget = ((SpriteDrag)obj).dragTarget;
 			ToLua.Push(L, (UnityEngine.Object)dragTarget);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragTarget on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragTarget on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_rayCastCamera(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Camera rayCastCamera = ((SpriteDrag)obj).rayCastCamera;
 			ToLua.PushSealed<Camera>(L, rayCastCamera);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index rayCastCamera on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index rayCastCamera on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_dragRayCastMask(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			LayerMask dragRayCastMask = ((SpriteDrag)obj).dragRayCastMask;
 			ToLua.PushLayerMask(L, dragRayCastMask);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragRayCastMask on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragRayCastMask on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_dropRayCastMask(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			LayerMask dropRayCastMask = ((SpriteDrag)obj).dropRayCastMask;
 			ToLua.PushLayerMask(L, dropRayCastMask);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dropRayCastMask on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dropRayCastMask on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_raycastDepth(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			float raycastDepth = ((SpriteDrag)obj).raycastDepth;
 			LuaDLL.lua_pushnumber(L, (double)raycastDepth);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index raycastDepth on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index raycastDepth on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_dragCheckUGUI(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			bool dragCheckUGUI = ((SpriteDrag)obj).dragCheckUGUI;
 			LuaDLL.lua_pushboolean(L, dragCheckUGUI);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragCheckUGUI on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragCheckUGUI on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_dragIgnoreTop(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			bool dragIgnoreTop = ((SpriteDrag)obj).dragIgnoreTop;
 			LuaDLL.lua_pushboolean(L, dragIgnoreTop);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragIgnoreTop on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragIgnoreTop on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_dropIgnoreBottom(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			bool dropIgnoreBottom = ((SpriteDrag)obj).dropIgnoreBottom;
 			LuaDLL.lua_pushboolean(L, dropIgnoreBottom);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dropIgnoreBottom on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dropIgnoreBottom on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_isDragOriginPoint(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			bool isDragOriginPoint = ((SpriteDrag)obj).isDragOriginPoint;
 			LuaDLL.lua_pushboolean(L, isDragOriginPoint);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index isDragOriginPoint on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index isDragOriginPoint on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_dragOffset(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Vector2 dragOffset = ((SpriteDrag)obj).dragOffset;
 			ToLua.Push(L, dragOffset);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragOffset on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragOffset on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_dragOffsetZ(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			float dragOffsetZ = ((SpriteDrag)obj).dragOffsetZ;
 			LuaDLL.lua_pushnumber(L, (double)dragOffsetZ);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragOffsetZ on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragOffsetZ on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_dragChangeScale(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			float dragChangeScale = ((SpriteDrag)obj).dragChangeScale;
 			LuaDLL.lua_pushnumber(L, (double)dragChangeScale);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragChangeScale on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragChangeScale on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_dragChangeRotate(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			float dragChangeRotate = ((SpriteDrag)obj).dragChangeRotate;
 			LuaDLL.lua_pushnumber(L, (double)dragChangeRotate);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragChangeRotate on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragChangeRotate on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_dragSortLayerName(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			string dragSortLayerName = ((SpriteDrag)obj).dragSortLayerName;
 			LuaDLL.lua_pushstring(L, dragSortLayerName);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragSortLayerName on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragSortLayerName on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_dragChangeOrder(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			int dragChangeOrder = ((SpriteDrag)obj).dragChangeOrder;
 			LuaDLL.lua_pushinteger(L, dragChangeOrder);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragChangeOrder on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragChangeOrder on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_triggerPos(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Transform triggerPos = ((SpriteDrag)obj).triggerPos;
 			ToLua.Push(L, (UnityEngine.Object)triggerPos);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index triggerPos on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index triggerPos on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_triggerType(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			SpriteDrag.TriggerType triggerType = ((SpriteDrag)obj).triggerType;
 			ToLua.Push(L, (Enum)triggerType);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index triggerType on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index triggerType on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_triggerRadius(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			float triggerRadius = ((SpriteDrag)obj).triggerRadius;
 			LuaDLL.lua_pushnumber(L, (double)triggerRadius);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index triggerRadius on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index triggerRadius on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_triggerRange(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Vector2 triggerRange = ((SpriteDrag)obj).triggerRange;
 			ToLua.Push(L, triggerRange);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index triggerRange on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index triggerRange on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_sendHoverEvent(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			bool sendHoverEvent = ((SpriteDrag)obj).sendHoverEvent;
 			LuaDLL.lua_pushboolean(L, sendHoverEvent);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index sendHoverEvent on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index sendHoverEvent on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_onHoverMethodName(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			string onHoverMethodName = ((SpriteDrag)obj).onHoverMethodName;
 			LuaDLL.lua_pushstring(L, onHoverMethodName);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index onHoverMethodName on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index onHoverMethodName on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_onHoverOutMethodName(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			string onHoverOutMethodName = ((SpriteDrag)obj).onHoverOutMethodName;
 			LuaDLL.lua_pushstring(L, onHoverOutMethodName);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index onHoverOutMethodName on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index onHoverOutMethodName on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_onDropMethodName(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			string onDropMethodName = ((SpriteDrag)obj).onDropMethodName;
 			LuaDLL.lua_pushstring(L, onDropMethodName);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index onDropMethodName on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index onDropMethodName on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_releaseAutoBack(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			bool releaseAutoBack = ((SpriteDrag)obj).releaseAutoBack;
 			LuaDLL.lua_pushboolean(L, releaseAutoBack);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index releaseAutoBack on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index releaseAutoBack on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_backEffect(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			SpriteDrag.DragBackEffect backEffect = ((SpriteDrag)obj).backEffect;
 			ToLua.Push(L, (Enum)backEffect);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index backEffect on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index backEffect on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_backDuring(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			float backDuring = ((SpriteDrag)obj).backDuring;
 			LuaDLL.lua_pushnumber(L, (double)backDuring);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index backDuring on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index backDuring on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_tweenEase(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			DG.Tweening.Ease tweenEase = ((SpriteDrag)obj).tweenEase;
 			ToLua.Push(L, (Enum)tweenEase);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index tweenEase on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index tweenEase on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_mouseDownTime(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			float mouseDownTime = ((SpriteDrag)obj).mouseDownTime;
 			LuaDLL.lua_pushnumber(L, (double)mouseDownTime);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index mouseDownTime on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index mouseDownTime on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_mousePressPosition(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Vector3 mousePressPosition = ((SpriteDrag)obj).mousePressPosition;
 			ToLua.Push(L, mousePressPosition);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index mousePressPosition on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index mousePressPosition on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_isDragging(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			bool isDragging = ((SpriteDrag)obj).isDragging;
 			LuaDLL.lua_pushboolean(L, isDragging);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index isDragging on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index isDragging on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_canDrag(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			bool canDrag = ((SpriteDrag)obj).canDrag;
 			LuaDLL.lua_pushboolean(L, canDrag);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index canDrag on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index canDrag on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_orginToTriggerOffset(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Vector3 orginToTriggerOffset = ((SpriteDrag)obj).orginToTriggerOffset;
 			ToLua.Push(L, orginToTriggerOffset);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index orginToTriggerOffset on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index orginToTriggerOffset on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
@@ -851,538 +777,481 @@ public class SpriteDragWrap
 	private static int set_dragTarget(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Transform value = (Transform)ToLua.CheckObject<Transform>(L, 2);
 			((SpriteDrag)obj).dragTarget = value;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragTarget on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragTarget on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_rayCastCamera(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Camera value = (Camera)ToLua.CheckObject(L, 2, typeof(Camera));
 			((SpriteDrag)obj).rayCastCamera = value;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index rayCastCamera on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index rayCastCamera on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_dragRayCastMask(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			LayerMask dragRayCastMask = ToLua.ToLayerMask(L, 2);
 			((SpriteDrag)obj).dragRayCastMask = dragRayCastMask;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragRayCastMask on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragRayCastMask on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_dropRayCastMask(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			LayerMask dropRayCastMask = ToLua.ToLayerMask(L, 2);
 			((SpriteDrag)obj).dropRayCastMask = dropRayCastMask;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dropRayCastMask on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dropRayCastMask on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_raycastDepth(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			float raycastDepth = (float)LuaDLL.luaL_checknumber(L, 2);
 			((SpriteDrag)obj).raycastDepth = raycastDepth;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index raycastDepth on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index raycastDepth on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_dragCheckUGUI(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			bool dragCheckUGUI = LuaDLL.luaL_checkboolean(L, 2);
 			((SpriteDrag)obj).dragCheckUGUI = dragCheckUGUI;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragCheckUGUI on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragCheckUGUI on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_dragIgnoreTop(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			bool dragIgnoreTop = LuaDLL.luaL_checkboolean(L, 2);
 			((SpriteDrag)obj).dragIgnoreTop = dragIgnoreTop;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragIgnoreTop on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragIgnoreTop on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_dropIgnoreBottom(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			bool dropIgnoreBottom = LuaDLL.luaL_checkboolean(L, 2);
 			((SpriteDrag)obj).dropIgnoreBottom = dropIgnoreBottom;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dropIgnoreBottom on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dropIgnoreBottom on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_isDragOriginPoint(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			bool isDragOriginPoint = LuaDLL.luaL_checkboolean(L, 2);
 			((SpriteDrag)obj).isDragOriginPoint = isDragOriginPoint;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index isDragOriginPoint on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index isDragOriginPoint on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_dragOffset(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Vector2 dragOffset = ToLua.ToVector2(L, 2);
 			((SpriteDrag)obj).dragOffset = dragOffset;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragOffset on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragOffset on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_dragOffsetZ(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			float dragOffsetZ = (float)LuaDLL.luaL_checknumber(L, 2);
 			((SpriteDrag)obj).dragOffsetZ = dragOffsetZ;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragOffsetZ on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragOffsetZ on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_dragChangeScale(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			float dragChangeScale = (float)LuaDLL.luaL_checknumber(L, 2);
 			((SpriteDrag)obj).dragChangeScale = dragChangeScale;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragChangeScale on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragChangeScale on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_dragChangeRotate(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			float dragChangeRotate = (float)LuaDLL.luaL_checknumber(L, 2);
 			((SpriteDrag)obj).dragChangeRotate = dragChangeRotate;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragChangeRotate on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragChangeRotate on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_dragSortLayerName(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			string dragSortLayerName = ToLua.CheckString(L, 2);
 			((SpriteDrag)obj).dragSortLayerName = dragSortLayerName;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragSortLayerName on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragSortLayerName on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_dragChangeOrder(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
-			int num = (int)LuaDLL.luaL_checknumber(L, 2);
-			((SpriteDrag)obj).dragChangeOrder = num;
-			result = 0;
+			int dragChangeOrder = (int)LuaDLL.luaL_checknumber(L, 2);
+			((SpriteDrag)obj).dragChangeOrder = dragChangeOrder;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragChangeOrder on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index dragChangeOrder on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_triggerPos(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Transform value = (Transform)ToLua.CheckObject<Transform>(L, 2);
 			((SpriteDrag)obj).triggerPos = value;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index triggerPos on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index triggerPos on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_triggerType(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			SpriteDrag.TriggerType triggerType = (SpriteDrag.TriggerType)ToLua.CheckObject(L, 2, typeof(SpriteDrag.TriggerType));
 			((SpriteDrag)obj).triggerType = triggerType;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index triggerType on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index triggerType on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_triggerRadius(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			float triggerRadius = (float)LuaDLL.luaL_checknumber(L, 2);
 			((SpriteDrag)obj).triggerRadius = triggerRadius;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index triggerRadius on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index triggerRadius on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_triggerRange(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Vector2 triggerRange = ToLua.ToVector2(L, 2);
 			((SpriteDrag)obj).triggerRange = triggerRange;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index triggerRange on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index triggerRange on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_sendHoverEvent(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			bool sendHoverEvent = LuaDLL.luaL_checkboolean(L, 2);
 			((SpriteDrag)obj).sendHoverEvent = sendHoverEvent;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index sendHoverEvent on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index sendHoverEvent on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_onHoverMethodName(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			string onHoverMethodName = ToLua.CheckString(L, 2);
 			((SpriteDrag)obj).onHoverMethodName = onHoverMethodName;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index onHoverMethodName on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index onHoverMethodName on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_onHoverOutMethodName(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			string onHoverOutMethodName = ToLua.CheckString(L, 2);
 			((SpriteDrag)obj).onHoverOutMethodName = onHoverOutMethodName;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index onHoverOutMethodName on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index onHoverOutMethodName on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_onDropMethodName(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			string onDropMethodName = ToLua.CheckString(L, 2);
 			((SpriteDrag)obj).onDropMethodName = onDropMethodName;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index onDropMethodName on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index onDropMethodName on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_releaseAutoBack(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			bool releaseAutoBack = LuaDLL.luaL_checkboolean(L, 2);
 			((SpriteDrag)obj).releaseAutoBack = releaseAutoBack;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index releaseAutoBack on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index releaseAutoBack on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_backEffect(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			SpriteDrag.DragBackEffect backEffect = (SpriteDrag.DragBackEffect)ToLua.CheckObject(L, 2, typeof(SpriteDrag.DragBackEffect));
 			((SpriteDrag)obj).backEffect = backEffect;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index backEffect on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index backEffect on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_backDuring(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			float backDuring = (float)LuaDLL.luaL_checknumber(L, 2);
 			((SpriteDrag)obj).backDuring = backDuring;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index backDuring on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index backDuring on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_tweenEase(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			DG.Tweening.Ease tweenEase = (DG.Tweening.Ease)ToLua.CheckObject(L, 2, typeof(DG.Tweening.Ease));
 			((SpriteDrag)obj).tweenEase = tweenEase;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index tweenEase on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index tweenEase on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_canDrag(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			bool canDrag = LuaDLL.luaL_checkboolean(L, 2);
 			((SpriteDrag)obj).canDrag = canDrag;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index canDrag on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index canDrag on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_OnPrevBeginDragAction(IntPtr L)
 	{
-		int result;
 		try
 		{
 			SpriteDrag spriteDrag = (SpriteDrag)ToLua.CheckObject(L, 1, typeof(SpriteDrag));
@@ -1393,8 +1262,7 @@ public class SpriteDragWrap
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "The event 'SpriteDrag.OnPrevBeginDragAction' can only appear on the left hand side of += or -= when used outside of the type 'SpriteDrag'");
-				return result;
+				return LuaDLL.luaL_throw(L, "The event 'SpriteDrag.OnPrevBeginDragAction' can only appear on the left hand side of += or -= when used outside of the type 'SpriteDrag'");
 			}
 			if (eventObject.op == EventOp.Add)
 			{
@@ -1403,22 +1271,20 @@ public class SpriteDragWrap
 			}
 			else if (eventObject.op == EventOp.Sub)
 			{
-				Action<SpriteDrag> onPrevBeginDragAction2 = (Action<SpriteDrag>)(object)eventObject.func;
-				spriteDrag.OnPrevBeginDragAction -= onPrevBeginDragAction2;
+				Action<SpriteDrag> onPrevBeginDragAction = (Action<SpriteDrag>)(object)eventObject.func;
+				spriteDrag.OnPrevBeginDragAction -= onPrevBeginDragAction;
 			}
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex);
+			return LuaDLL.toluaL_exception(L, ex);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_OnBeginDragAction(IntPtr L)
 	{
-		int result;
 		try
 		{
 			SpriteDrag spriteDrag = (SpriteDrag)ToLua.CheckObject(L, 1, typeof(SpriteDrag));
@@ -1429,8 +1295,7 @@ public class SpriteDragWrap
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "The event 'SpriteDrag.OnBeginDragAction' can only appear on the left hand side of += or -= when used outside of the type 'SpriteDrag'");
-				return result;
+				return LuaDLL.luaL_throw(L, "The event 'SpriteDrag.OnBeginDragAction' can only appear on the left hand side of += or -= when used outside of the type 'SpriteDrag'");
 			}
 			if (eventObject.op == EventOp.Add)
 			{
@@ -1439,22 +1304,20 @@ public class SpriteDragWrap
 			}
 			else if (eventObject.op == EventOp.Sub)
 			{
-				Action<SpriteDrag> onBeginDragAction2 = (Action<SpriteDrag>)(object)eventObject.func;
-				spriteDrag.OnBeginDragAction -= onBeginDragAction2;
+				Action<SpriteDrag> onBeginDragAction = (Action<SpriteDrag>)(object)eventObject.func;
+				spriteDrag.OnBeginDragAction -= onBeginDragAction;
 			}
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex);
+			return LuaDLL.toluaL_exception(L, ex);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_OnDragAction(IntPtr L)
 	{
-		int result;
 		try
 		{
 			SpriteDrag spriteDrag = (SpriteDrag)ToLua.CheckObject(L, 1, typeof(SpriteDrag));
@@ -1465,8 +1328,7 @@ public class SpriteDragWrap
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "The event 'SpriteDrag.OnDragAction' can only appear on the left hand side of += or -= when used outside of the type 'SpriteDrag'");
-				return result;
+				return LuaDLL.luaL_throw(L, "The event 'SpriteDrag.OnDragAction' can only appear on the left hand side of += or -= when used outside of the type 'SpriteDrag'");
 			}
 			if (eventObject.op == EventOp.Add)
 			{
@@ -1475,22 +1337,20 @@ public class SpriteDragWrap
 			}
 			else if (eventObject.op == EventOp.Sub)
 			{
-				Action<SpriteDrag> onDragAction2 = (Action<SpriteDrag>)(object)eventObject.func;
-				spriteDrag.OnDragAction -= onDragAction2;
+				Action<SpriteDrag> onDragAction = (Action<SpriteDrag>)(object)eventObject.func;
+				spriteDrag.OnDragAction -= onDragAction;
 			}
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex);
+			return LuaDLL.toluaL_exception(L, ex);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_OnEndDragAction(IntPtr L)
 	{
-		int result;
 		try
 		{
 			SpriteDrag spriteDrag = (SpriteDrag)ToLua.CheckObject(L, 1, typeof(SpriteDrag));
@@ -1501,8 +1361,7 @@ public class SpriteDragWrap
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "The event 'SpriteDrag.OnEndDragAction' can only appear on the left hand side of += or -= when used outside of the type 'SpriteDrag'");
-				return result;
+				return LuaDLL.luaL_throw(L, "The event 'SpriteDrag.OnEndDragAction' can only appear on the left hand side of += or -= when used outside of the type 'SpriteDrag'");
 			}
 			if (eventObject.op == EventOp.Add)
 			{
@@ -1511,22 +1370,20 @@ public class SpriteDragWrap
 			}
 			else if (eventObject.op == EventOp.Sub)
 			{
-				Action<SpriteDrag> onEndDragAction2 = (Action<SpriteDrag>)(object)eventObject.func;
-				spriteDrag.OnEndDragAction -= onEndDragAction2;
+				Action<SpriteDrag> onEndDragAction = (Action<SpriteDrag>)(object)eventObject.func;
+				spriteDrag.OnEndDragAction -= onEndDragAction;
 			}
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex);
+			return LuaDLL.toluaL_exception(L, ex);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_OnPrevEndDragAction(IntPtr L)
 	{
-		int result;
 		try
 		{
 			SpriteDrag spriteDrag = (SpriteDrag)ToLua.CheckObject(L, 1, typeof(SpriteDrag));
@@ -1537,8 +1394,7 @@ public class SpriteDragWrap
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "The event 'SpriteDrag.OnPrevEndDragAction' can only appear on the left hand side of += or -= when used outside of the type 'SpriteDrag'");
-				return result;
+				return LuaDLL.luaL_throw(L, "The event 'SpriteDrag.OnPrevEndDragAction' can only appear on the left hand side of += or -= when used outside of the type 'SpriteDrag'");
 			}
 			if (eventObject.op == EventOp.Add)
 			{
@@ -1547,22 +1403,20 @@ public class SpriteDragWrap
 			}
 			else if (eventObject.op == EventOp.Sub)
 			{
-				Action<SpriteDrag> onPrevEndDragAction2 = (Action<SpriteDrag>)(object)eventObject.func;
-				spriteDrag.OnPrevEndDragAction -= onPrevEndDragAction2;
+				Action<SpriteDrag> onPrevEndDragAction = (Action<SpriteDrag>)(object)eventObject.func;
+				spriteDrag.OnPrevEndDragAction -= onPrevEndDragAction;
 			}
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex);
+			return LuaDLL.toluaL_exception(L, ex);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_OnTweenStartAction(IntPtr L)
 	{
-		int result;
 		try
 		{
 			SpriteDrag spriteDrag = (SpriteDrag)ToLua.CheckObject(L, 1, typeof(SpriteDrag));
@@ -1573,8 +1427,7 @@ public class SpriteDragWrap
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "The event 'SpriteDrag.OnTweenStartAction' can only appear on the left hand side of += or -= when used outside of the type 'SpriteDrag'");
-				return result;
+				return LuaDLL.luaL_throw(L, "The event 'SpriteDrag.OnTweenStartAction' can only appear on the left hand side of += or -= when used outside of the type 'SpriteDrag'");
 			}
 			if (eventObject.op == EventOp.Add)
 			{
@@ -1583,22 +1436,20 @@ public class SpriteDragWrap
 			}
 			else if (eventObject.op == EventOp.Sub)
 			{
-				Action<SpriteDrag> onTweenStartAction2 = (Action<SpriteDrag>)(object)eventObject.func;
-				spriteDrag.OnTweenStartAction -= onTweenStartAction2;
+				Action<SpriteDrag> onTweenStartAction = (Action<SpriteDrag>)(object)eventObject.func;
+				spriteDrag.OnTweenStartAction -= onTweenStartAction;
 			}
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex);
+			return LuaDLL.toluaL_exception(L, ex);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_OnTweenBackAction(IntPtr L)
 	{
-		int result;
 		try
 		{
 			SpriteDrag spriteDrag = (SpriteDrag)ToLua.CheckObject(L, 1, typeof(SpriteDrag));
@@ -1609,8 +1460,7 @@ public class SpriteDragWrap
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "The event 'SpriteDrag.OnTweenBackAction' can only appear on the left hand side of += or -= when used outside of the type 'SpriteDrag'");
-				return result;
+				return LuaDLL.luaL_throw(L, "The event 'SpriteDrag.OnTweenBackAction' can only appear on the left hand side of += or -= when used outside of the type 'SpriteDrag'");
 			}
 			if (eventObject.op == EventOp.Add)
 			{
@@ -1619,22 +1469,20 @@ public class SpriteDragWrap
 			}
 			else if (eventObject.op == EventOp.Sub)
 			{
-				Action<SpriteDrag> onTweenBackAction2 = (Action<SpriteDrag>)(object)eventObject.func;
-				spriteDrag.OnTweenBackAction -= onTweenBackAction2;
+				Action<SpriteDrag> onTweenBackAction = (Action<SpriteDrag>)(object)eventObject.func;
+				spriteDrag.OnTweenBackAction -= onTweenBackAction;
 			}
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex);
+			return LuaDLL.toluaL_exception(L, ex);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_DragValidCheckEvent(IntPtr L)
 	{
-		int result;
 		try
 		{
 			SpriteDrag spriteDrag = (SpriteDrag)ToLua.CheckObject(L, 1, typeof(SpriteDrag));
@@ -1645,8 +1493,7 @@ public class SpriteDragWrap
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "The event 'SpriteDrag.DragValidCheckEvent' can only appear on the left hand side of += or -= when used outside of the type 'SpriteDrag'");
-				return result;
+				return LuaDLL.luaL_throw(L, "The event 'SpriteDrag.DragValidCheckEvent' can only appear on the left hand side of += or -= when used outside of the type 'SpriteDrag'");
 			}
 			if (eventObject.op == EventOp.Add)
 			{
@@ -1655,22 +1502,20 @@ public class SpriteDragWrap
 			}
 			else if (eventObject.op == EventOp.Sub)
 			{
-				SpriteDrag.DragValidCheck dragValidCheckEvent2 = (SpriteDrag.DragValidCheck)(object)eventObject.func;
-				spriteDrag.DragValidCheckEvent -= dragValidCheckEvent2;
+				SpriteDrag.DragValidCheck dragValidCheckEvent = (SpriteDrag.DragValidCheck)(object)eventObject.func;
+				spriteDrag.DragValidCheckEvent -= dragValidCheckEvent;
 			}
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex);
+			return LuaDLL.toluaL_exception(L, ex);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_OnHoverColliderAction(IntPtr L)
 	{
-		int result;
 		try
 		{
 			SpriteDrag spriteDrag = (SpriteDrag)ToLua.CheckObject(L, 1, typeof(SpriteDrag));
@@ -1681,8 +1526,7 @@ public class SpriteDragWrap
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "The event 'SpriteDrag.OnHoverColliderAction' can only appear on the left hand side of += or -= when used outside of the type 'SpriteDrag'");
-				return result;
+				return LuaDLL.luaL_throw(L, "The event 'SpriteDrag.OnHoverColliderAction' can only appear on the left hand side of += or -= when used outside of the type 'SpriteDrag'");
 			}
 			if (eventObject.op == EventOp.Add)
 			{
@@ -1691,22 +1535,20 @@ public class SpriteDragWrap
 			}
 			else if (eventObject.op == EventOp.Sub)
 			{
-				Action<SpriteDrag, Collider2D[]> onHoverColliderAction2 = (Action<SpriteDrag, Collider2D[]>)(object)eventObject.func;
-				spriteDrag.OnHoverColliderAction -= onHoverColliderAction2;
+				Action<SpriteDrag, Collider2D[]> onHoverColliderAction = (Action<SpriteDrag, Collider2D[]>)(object)eventObject.func;
+				spriteDrag.OnHoverColliderAction -= onHoverColliderAction;
 			}
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex);
+			return LuaDLL.toluaL_exception(L, ex);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_OnDropColliderAction(IntPtr L)
 	{
-		int result;
 		try
 		{
 			SpriteDrag spriteDrag = (SpriteDrag)ToLua.CheckObject(L, 1, typeof(SpriteDrag));
@@ -1717,8 +1559,7 @@ public class SpriteDragWrap
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "The event 'SpriteDrag.OnDropColliderAction' can only appear on the left hand side of += or -= when used outside of the type 'SpriteDrag'");
-				return result;
+				return LuaDLL.luaL_throw(L, "The event 'SpriteDrag.OnDropColliderAction' can only appear on the left hand side of += or -= when used outside of the type 'SpriteDrag'");
 			}
 			if (eventObject.op == EventOp.Add)
 			{
@@ -1727,22 +1568,20 @@ public class SpriteDragWrap
 			}
 			else if (eventObject.op == EventOp.Sub)
 			{
-				Action<SpriteDrag, Collider2D[]> onDropColliderAction2 = (Action<SpriteDrag, Collider2D[]>)(object)eventObject.func;
-				spriteDrag.OnDropColliderAction -= onDropColliderAction2;
+				Action<SpriteDrag, Collider2D[]> onDropColliderAction = (Action<SpriteDrag, Collider2D[]>)(object)eventObject.func;
+				spriteDrag.OnDropColliderAction -= onDropColliderAction;
 			}
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex);
+			return LuaDLL.toluaL_exception(L, ex);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_OnHoverColliderOutAction(IntPtr L)
 	{
-		int result;
 		try
 		{
 			SpriteDrag spriteDrag = (SpriteDrag)ToLua.CheckObject(L, 1, typeof(SpriteDrag));
@@ -1753,8 +1592,7 @@ public class SpriteDragWrap
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "The event 'SpriteDrag.OnHoverColliderOutAction' can only appear on the left hand side of += or -= when used outside of the type 'SpriteDrag'");
-				return result;
+				return LuaDLL.luaL_throw(L, "The event 'SpriteDrag.OnHoverColliderOutAction' can only appear on the left hand side of += or -= when used outside of the type 'SpriteDrag'");
 			}
 			if (eventObject.op == EventOp.Add)
 			{
@@ -1763,27 +1601,25 @@ public class SpriteDragWrap
 			}
 			else if (eventObject.op == EventOp.Sub)
 			{
-				Action<SpriteDrag> onHoverColliderOutAction2 = (Action<SpriteDrag>)(object)eventObject.func;
-				spriteDrag.OnHoverColliderOutAction -= onHoverColliderOutAction2;
+				Action<SpriteDrag> onHoverColliderOutAction = (Action<SpriteDrag>)(object)eventObject.func;
+				spriteDrag.OnHoverColliderOutAction -= onHoverColliderOutAction;
 			}
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex);
+			return LuaDLL.toluaL_exception(L, ex);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int SpriteDrag_DragValidCheck(IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
+			int count = LuaDLL.lua_gettop(L);
 			LuaFunction func = ToLua.CheckLuaFunction(L, 1);
-			if (num == 1)
+			if (count == 1)
 			{
 				Delegate value = DelegateTraits<SpriteDrag.DragValidCheck>.Create(func);
 				ToLua.Push(L, value);
@@ -1791,15 +1627,14 @@ public class SpriteDragWrap
 			else
 			{
 				LuaTable self = ToLua.CheckLuaTable(L, 2);
-				Delegate value2 = DelegateTraits<SpriteDrag.DragValidCheck>.Create(func, self);
-				ToLua.Push(L, value2);
+				Delegate value = DelegateTraits<SpriteDrag.DragValidCheck>.Create(func, self);
+				ToLua.Push(L, value);
 			}
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex);
+			return LuaDLL.toluaL_exception(L, ex);
 		}
-		return result;
 	}
 }
