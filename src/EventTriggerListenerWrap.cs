@@ -65,133 +65,118 @@ public class EventTriggerListenerWrap
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int Get(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 1);
 			UnityEngine.GameObject go = (UnityEngine.GameObject)LuaInterface.ToLua.CheckObject(L, 1, typeof(UnityEngine.GameObject));
 			EventTriggerListener d = EventTriggerListener.Get(go);
 			LuaInterface.ToLua.Push(L, (UnityEngine.Object)d);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int OnPointerClick(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
 			EventTriggerListener obj = (EventTriggerListener)LuaInterface.ToLua.CheckObject<EventTriggerListener>(L, 1);
 			UnityEngine.EventSystems.PointerEventData arg0 = (UnityEngine.EventSystems.PointerEventData)LuaInterface.ToLua.CheckObject<UnityEngine.EventSystems.PointerEventData>(L, 2);
 			obj.OnPointerClick(arg0);
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int OnPointerDown(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
 			EventTriggerListener obj = (EventTriggerListener)LuaInterface.ToLua.CheckObject<EventTriggerListener>(L, 1);
 			UnityEngine.EventSystems.PointerEventData arg0 = (UnityEngine.EventSystems.PointerEventData)LuaInterface.ToLua.CheckObject<UnityEngine.EventSystems.PointerEventData>(L, 2);
 			obj.OnPointerDown(arg0);
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int OnPointerEnter(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
 			EventTriggerListener obj = (EventTriggerListener)LuaInterface.ToLua.CheckObject<EventTriggerListener>(L, 1);
 			UnityEngine.EventSystems.PointerEventData arg0 = (UnityEngine.EventSystems.PointerEventData)LuaInterface.ToLua.CheckObject<UnityEngine.EventSystems.PointerEventData>(L, 2);
 			obj.OnPointerEnter(arg0);
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int OnPointerExit(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
 			EventTriggerListener obj = (EventTriggerListener)LuaInterface.ToLua.CheckObject<EventTriggerListener>(L, 1);
 			UnityEngine.EventSystems.PointerEventData arg0 = (UnityEngine.EventSystems.PointerEventData)LuaInterface.ToLua.CheckObject<UnityEngine.EventSystems.PointerEventData>(L, 2);
 			obj.OnPointerExit(arg0);
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int OnPointerUp(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
 			EventTriggerListener obj = (EventTriggerListener)LuaInterface.ToLua.CheckObject<EventTriggerListener>(L, 1);
 			UnityEngine.EventSystems.PointerEventData arg0 = (UnityEngine.EventSystems.PointerEventData)LuaInterface.ToLua.CheckObject<UnityEngine.EventSystems.PointerEventData>(L, 2);
 			obj.OnPointerUp(arg0);
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int OnDrag(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
 			EventTriggerListener obj = (EventTriggerListener)LuaInterface.ToLua.CheckObject<EventTriggerListener>(L, 1);
 			UnityEngine.EventSystems.PointerEventData arg0 = (UnityEngine.EventSystems.PointerEventData)LuaInterface.ToLua.CheckObject<UnityEngine.EventSystems.PointerEventData>(L, 2);
 			obj.OnDrag(arg0);
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int op_Equality(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
@@ -199,24 +184,22 @@ public class EventTriggerListenerWrap
 			UnityEngine.Object arg1 = (UnityEngine.Object)LuaInterface.ToLua.ToObject(L, 2);
 			bool b = arg0 == arg1;
 			LuaInterface.LuaDLL.lua_pushboolean(L, b);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int set_OnClick(IntPtr L)
 	{
-		int result;
 		try
 		{
 			EventTriggerListener eventTriggerListener = (EventTriggerListener)LuaInterface.ToLua.CheckObject(L, 1, typeof(EventTriggerListener));
 			LuaInterface.EventObject eventObject = null;
-			int num = LuaInterface.LuaDLL.lua_isuserdata(L, 2);
-			if (num != 0)
+			int isUserdata = LuaInterface.LuaDLL.lua_isuserdata(L, 2);
+			if (isUserdata != 0)
 			{
 				eventObject = (LuaInterface.EventObject)LuaInterface.ToLua.ToObject(L, 2);
 			}
@@ -233,28 +216,26 @@ public class EventTriggerListenerWrap
 			{
 				if (eventObject.op == LuaInterface.EventOp.Sub)
 				{
-					EventTriggerListener.VoidDelegate1 value2 = (EventTriggerListener.VoidDelegate1)eventObject.func;
-					eventTriggerListener.OnClick -= value2;
+					EventTriggerListener.VoidDelegate1 value = (EventTriggerListener.VoidDelegate1)eventObject.func;
+					eventTriggerListener.OnClick -= value;
 				}
 			}
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int set_OnDown(IntPtr L)
 	{
-		int result;
 		try
 		{
 			EventTriggerListener eventTriggerListener = (EventTriggerListener)LuaInterface.ToLua.CheckObject(L, 1, typeof(EventTriggerListener));
 			LuaInterface.EventObject eventObject = null;
-			int num = LuaInterface.LuaDLL.lua_isuserdata(L, 2);
-			if (num != 0)
+			int isUserdata = LuaInterface.LuaDLL.lua_isuserdata(L, 2);
+			if (isUserdata != 0)
 			{
 				eventObject = (LuaInterface.EventObject)LuaInterface.ToLua.ToObject(L, 2);
 			}
@@ -271,28 +252,26 @@ public class EventTriggerListenerWrap
 			{
 				if (eventObject.op == LuaInterface.EventOp.Sub)
 				{
-					EventTriggerListener.VoidDelegate1 value2 = (EventTriggerListener.VoidDelegate1)eventObject.func;
-					eventTriggerListener.OnDown -= value2;
+					EventTriggerListener.VoidDelegate1 value = (EventTriggerListener.VoidDelegate1)eventObject.func;
+					eventTriggerListener.OnDown -= value;
 				}
 			}
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int set_OnEnter(IntPtr L)
 	{
-		int result;
 		try
 		{
 			EventTriggerListener eventTriggerListener = (EventTriggerListener)LuaInterface.ToLua.CheckObject(L, 1, typeof(EventTriggerListener));
 			LuaInterface.EventObject eventObject = null;
-			int num = LuaInterface.LuaDLL.lua_isuserdata(L, 2);
-			if (num != 0)
+			int isUserdata = LuaInterface.LuaDLL.lua_isuserdata(L, 2);
+			if (isUserdata != 0)
 			{
 				eventObject = (LuaInterface.EventObject)LuaInterface.ToLua.ToObject(L, 2);
 			}
@@ -309,28 +288,26 @@ public class EventTriggerListenerWrap
 			{
 				if (eventObject.op == LuaInterface.EventOp.Sub)
 				{
-					EventTriggerListener.VoidDelegate1 value2 = (EventTriggerListener.VoidDelegate1)eventObject.func;
-					eventTriggerListener.OnEnter -= value2;
+					EventTriggerListener.VoidDelegate1 value = (EventTriggerListener.VoidDelegate1)eventObject.func;
+					eventTriggerListener.OnEnter -= value;
 				}
 			}
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int set_OnExit(IntPtr L)
 	{
-		int result;
 		try
 		{
 			EventTriggerListener eventTriggerListener = (EventTriggerListener)LuaInterface.ToLua.CheckObject(L, 1, typeof(EventTriggerListener));
 			LuaInterface.EventObject eventObject = null;
-			int num = LuaInterface.LuaDLL.lua_isuserdata(L, 2);
-			if (num != 0)
+			int isUserdata = LuaInterface.LuaDLL.lua_isuserdata(L, 2);
+			if (isUserdata != 0)
 			{
 				eventObject = (LuaInterface.EventObject)LuaInterface.ToLua.ToObject(L, 2);
 			}
@@ -347,28 +324,26 @@ public class EventTriggerListenerWrap
 			{
 				if (eventObject.op == LuaInterface.EventOp.Sub)
 				{
-					EventTriggerListener.VoidDelegate1 value2 = (EventTriggerListener.VoidDelegate1)eventObject.func;
-					eventTriggerListener.OnExit -= value2;
+					EventTriggerListener.VoidDelegate1 value = (EventTriggerListener.VoidDelegate1)eventObject.func;
+					eventTriggerListener.OnExit -= value;
 				}
 			}
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int set_OnUp(IntPtr L)
 	{
-		int result;
 		try
 		{
 			EventTriggerListener eventTriggerListener = (EventTriggerListener)LuaInterface.ToLua.CheckObject(L, 1, typeof(EventTriggerListener));
 			LuaInterface.EventObject eventObject = null;
-			int num = LuaInterface.LuaDLL.lua_isuserdata(L, 2);
-			if (num != 0)
+			int isUserdata = LuaInterface.LuaDLL.lua_isuserdata(L, 2);
+			if (isUserdata != 0)
 			{
 				eventObject = (LuaInterface.EventObject)LuaInterface.ToLua.ToObject(L, 2);
 			}
@@ -385,28 +360,26 @@ public class EventTriggerListenerWrap
 			{
 				if (eventObject.op == LuaInterface.EventOp.Sub)
 				{
-					EventTriggerListener.VoidDelegate1 value2 = (EventTriggerListener.VoidDelegate1)eventObject.func;
-					eventTriggerListener.OnUp -= value2;
+					EventTriggerListener.VoidDelegate1 value = (EventTriggerListener.VoidDelegate1)eventObject.func;
+					eventTriggerListener.OnUp -= value;
 				}
 			}
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int set_OnDragging(IntPtr L)
 	{
-		int result;
 		try
 		{
 			EventTriggerListener eventTriggerListener = (EventTriggerListener)LuaInterface.ToLua.CheckObject(L, 1, typeof(EventTriggerListener));
 			LuaInterface.EventObject eventObject = null;
-			int num = LuaInterface.LuaDLL.lua_isuserdata(L, 2);
-			if (num != 0)
+			int isUserdata = LuaInterface.LuaDLL.lua_isuserdata(L, 2);
+			if (isUserdata != 0)
 			{
 				eventObject = (LuaInterface.EventObject)LuaInterface.ToLua.ToObject(L, 2);
 			}
@@ -423,27 +396,25 @@ public class EventTriggerListenerWrap
 			{
 				if (eventObject.op == LuaInterface.EventOp.Sub)
 				{
-					EventTriggerListener.VoidDelegate1 value2 = (EventTriggerListener.VoidDelegate1)eventObject.func;
-					eventTriggerListener.OnDragging -= value2;
+					EventTriggerListener.VoidDelegate1 value = (EventTriggerListener.VoidDelegate1)eventObject.func;
+					eventTriggerListener.OnDragging -= value;
 				}
 			}
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int EventTriggerListener_VoidDelegate1(IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaInterface.LuaDLL.lua_gettop(L);
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
 			LuaInterface.LuaFunction func = LuaInterface.ToLua.CheckLuaFunction(L, 1);
-			if (num == 1)
+			if (count == 1)
 			{
 				Delegate o = LuaInterface.DelegateTraits<EventTriggerListener.VoidDelegate1>.Create(func);
 				LuaInterface.ToLua.Push(L, o);
@@ -451,15 +422,14 @@ public class EventTriggerListenerWrap
 			else
 			{
 				LuaInterface.LuaTable self = LuaInterface.ToLua.CheckLuaTable(L, 2);
-				Delegate o2 = LuaInterface.DelegateTraits<EventTriggerListener.VoidDelegate1>.Create(func, self);
-				LuaInterface.ToLua.Push(L, o2);
+				Delegate o = LuaInterface.DelegateTraits<EventTriggerListener.VoidDelegate1>.Create(func, self);
+				LuaInterface.ToLua.Push(L, o);
 			}
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 }
