@@ -25,159 +25,148 @@ public class Spine_Unity_AtlasAssetWrap
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int _CreateSpine_Unity_AtlasAsset(IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaInterface.LuaDLL.lua_gettop(L);
-			if (num == 0)
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
+			if (count == 0)
 			{
 				Spine.Unity.AtlasAsset o = new Spine.Unity.AtlasAsset();
 				LuaInterface.ToLua.Push(L, o);
-				result = 1;
+				return 1;
 			}
 			else
 			{
-				result = LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to ctor method: Spine.Unity.AtlasAsset.New");
+				return LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to ctor method: Spine.Unity.AtlasAsset.New");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int CreateRuntimeInstance(IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaInterface.LuaDLL.lua_gettop(L);
-			if (num == 3)
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
+			if (count == 3)
 			{
 				UnityEngine.TextAsset atlasText = (UnityEngine.TextAsset)LuaInterface.ToLua.CheckObject<UnityEngine.TextAsset>(L, 1);
-				UnityEngine.Material[] array = LuaInterface.ToLua.CheckObjectArray<UnityEngine.Material>(L, 2);
+				UnityEngine.Material[] materials = LuaInterface.ToLua.CheckObjectArray<UnityEngine.Material>(L, 2);
 				bool materialsAreMultipackedAndPreMultipliedAlpha = LuaInterface.LuaDLL.luaL_checkboolean(L, 3);
-				Spine.Unity.AtlasAsset o = Spine.Unity.AtlasAsset.CreateRuntimeInstance(atlasText, array, materialsAreMultipackedAndPreMultipliedAlpha);
+				Spine.Unity.AtlasAsset o = Spine.Unity.AtlasAsset.CreateRuntimeInstance(atlasText, materials, materialsAreMultipackedAndPreMultipliedAlpha);
 				LuaInterface.ToLua.Push(L, o);
-				result = 1;
+				return 1;
 			}
-			else if (num == 4 && LuaInterface.TypeChecker.CheckTypes<UnityEngine.Shader, bool>(L, 3))
+			else if (count == 4 && LuaInterface.TypeChecker.CheckTypes<UnityEngine.Shader, bool>(L, 3))
 			{
-				UnityEngine.TextAsset atlasText2 = (UnityEngine.TextAsset)LuaInterface.ToLua.CheckObject<UnityEngine.TextAsset>(L, 1);
+				UnityEngine.TextAsset atlasText = (UnityEngine.TextAsset)LuaInterface.ToLua.CheckObject<UnityEngine.TextAsset>(L, 1);
 				UnityEngine.Texture2D[] textures = LuaInterface.ToLua.CheckObjectArray<UnityEngine.Texture2D>(L, 2);
 				UnityEngine.Shader shader = (UnityEngine.Shader)LuaInterface.ToLua.ToObject(L, 3);
-				bool materialsAreMultipackedAndPreMultipliedAlpha2 = LuaInterface.LuaDLL.lua_toboolean(L, 4);
-				Spine.Unity.AtlasAsset o2 = Spine.Unity.AtlasAsset.CreateRuntimeInstance(atlasText2, textures, shader, materialsAreMultipackedAndPreMultipliedAlpha2);
-				LuaInterface.ToLua.Push(L, o2);
-				result = 1;
+				bool materialsAreMultipackedAndPreMultipliedAlpha = LuaInterface.LuaDLL.lua_toboolean(L, 4);
+				Spine.Unity.AtlasAsset o = Spine.Unity.AtlasAsset.CreateRuntimeInstance(atlasText, textures, shader, materialsAreMultipackedAndPreMultipliedAlpha);
+				LuaInterface.ToLua.Push(L, o);
+				return 1;
 			}
-			else if (num == 4 && LuaInterface.TypeChecker.CheckTypes<UnityEngine.Material, bool>(L, 3))
+			else if (count == 4 && LuaInterface.TypeChecker.CheckTypes<UnityEngine.Material, bool>(L, 3))
 			{
-				UnityEngine.TextAsset atlasText3 = (UnityEngine.TextAsset)LuaInterface.ToLua.CheckObject<UnityEngine.TextAsset>(L, 1);
-				UnityEngine.Texture2D[] textures2 = LuaInterface.ToLua.CheckObjectArray<UnityEngine.Texture2D>(L, 2);
+				UnityEngine.TextAsset atlasText = (UnityEngine.TextAsset)LuaInterface.ToLua.CheckObject<UnityEngine.TextAsset>(L, 1);
+				UnityEngine.Texture2D[] textures = LuaInterface.ToLua.CheckObjectArray<UnityEngine.Texture2D>(L, 2);
 				UnityEngine.Material materialPropertySource = (UnityEngine.Material)LuaInterface.ToLua.ToObject(L, 3);
-				bool materialsAreMultipackedAndPreMultipliedAlpha3 = LuaInterface.LuaDLL.lua_toboolean(L, 4);
-				Spine.Unity.AtlasAsset o3 = Spine.Unity.AtlasAsset.CreateRuntimeInstance(atlasText3, textures2, materialPropertySource, materialsAreMultipackedAndPreMultipliedAlpha3);
-				LuaInterface.ToLua.Push(L, o3);
-				result = 1;
+				bool materialsAreMultipackedAndPreMultipliedAlpha = LuaInterface.LuaDLL.lua_toboolean(L, 4);
+				Spine.Unity.AtlasAsset o = Spine.Unity.AtlasAsset.CreateRuntimeInstance(atlasText, textures, materialPropertySource, materialsAreMultipackedAndPreMultipliedAlpha);
+				LuaInterface.ToLua.Push(L, o);
+				return 1;
 			}
 			else
 			{
-				result = LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: Spine.Unity.AtlasAsset.CreateRuntimeInstance");
+				return LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: Spine.Unity.AtlasAsset.CreateRuntimeInstance");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int Clear(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 1);
 			Spine.Unity.AtlasAsset atlasAsset = (Spine.Unity.AtlasAsset)LuaInterface.ToLua.CheckObject<Spine.Unity.AtlasAsset>(L, 1);
 			atlasAsset.Clear();
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int GetAtlas(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 1);
 			Spine.Unity.AtlasAsset atlasAsset = (Spine.Unity.AtlasAsset)LuaInterface.ToLua.CheckObject<Spine.Unity.AtlasAsset>(L, 1);
 			Spine.Atlas atlas = atlasAsset.GetAtlas();
 			LuaInterface.ToLua.PushObject(L, atlas);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int GenerateMesh(IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaInterface.LuaDLL.lua_gettop(L);
-			if (num == 4)
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
+			if (count == 4)
 			{
 				Spine.Unity.AtlasAsset atlasAsset = (Spine.Unity.AtlasAsset)LuaInterface.ToLua.CheckObject<Spine.Unity.AtlasAsset>(L, 1);
-				string str = LuaInterface.ToLua.CheckString(L, 2);
+				string name = LuaInterface.ToLua.CheckString(L, 2);
 				UnityEngine.Mesh temp = (UnityEngine.Mesh)LuaInterface.ToLua.CheckObject(L, 3, typeof(UnityEngine.Mesh));
 				UnityEngine.Material material;
-				UnityEngine.Mesh mesh = atlasAsset.GenerateMesh(str, temp, out material, 0.01f);
+				UnityEngine.Mesh mesh = atlasAsset.GenerateMesh(name, temp, out material, 0.01f);
 				LuaInterface.ToLua.PushSealed<UnityEngine.Mesh>(L, mesh);
 				LuaInterface.ToLua.Push(L, material);
-				result = 2;
+				return 2;
 			}
-			else if (num == 5)
+			else if (count == 5)
 			{
-				Spine.Unity.AtlasAsset atlasAsset2 = (Spine.Unity.AtlasAsset)LuaInterface.ToLua.CheckObject<Spine.Unity.AtlasAsset>(L, 1);
-				string str2 = LuaInterface.ToLua.CheckString(L, 2);
-				UnityEngine.Mesh temp2 = (UnityEngine.Mesh)LuaInterface.ToLua.CheckObject(L, 3, typeof(UnityEngine.Mesh));
-				UnityEngine.Material material2;
+				Spine.Unity.AtlasAsset atlasAsset = (Spine.Unity.AtlasAsset)LuaInterface.ToLua.CheckObject<Spine.Unity.AtlasAsset>(L, 1);
+				string name = LuaInterface.ToLua.CheckString(L, 2);
+				UnityEngine.Mesh temp = (UnityEngine.Mesh)LuaInterface.ToLua.CheckObject(L, 3, typeof(UnityEngine.Mesh));
+				UnityEngine.Material material;
 				float uvOffsetDistance = (float)LuaInterface.LuaDLL.luaL_checknumber(L, 5);
-				UnityEngine.Mesh mesh2 = atlasAsset2.GenerateMesh(str2, temp2, out material2, uvOffsetDistance);
-				LuaInterface.ToLua.PushSealed<UnityEngine.Mesh>(L, mesh2);
-				LuaInterface.ToLua.Push(L, material2);
-				result = 2;
+				UnityEngine.Mesh mesh = atlasAsset.GenerateMesh(name, temp, out material, uvOffsetDistance);
+				LuaInterface.ToLua.PushSealed<UnityEngine.Mesh>(L, mesh);
+				LuaInterface.ToLua.Push(L, material);
+				return 2;
 			}
 			else
 			{
-				result = LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: Spine.Unity.AtlasAsset.GenerateMesh");
+				return LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: Spine.Unity.AtlasAsset.GenerateMesh");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int op_Equality(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
@@ -185,112 +174,101 @@ public class Spine_Unity_AtlasAssetWrap
 			UnityEngine.Object y = (UnityEngine.Object)LuaInterface.ToLua.ToObject(L, 2);
 			bool value = x == y;
 			LuaInterface.LuaDLL.lua_pushboolean(L, value);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_atlasFile(IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = LuaInterface.ToLua.ToObject(L, 1);
 			Spine.Unity.AtlasAsset atlasAsset = (Spine.Unity.AtlasAsset)o;
 			UnityEngine.TextAsset atlasFile = atlasAsset.atlasFile;
 			LuaInterface.ToLua.Push(L, atlasFile);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, o, "attempt to index atlasFile on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, o, "attempt to index atlasFile on a nil value");
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_materials(IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = LuaInterface.ToLua.ToObject(L, 1);
 			Spine.Unity.AtlasAsset atlasAsset = (Spine.Unity.AtlasAsset)o;
 			UnityEngine.Material[] materials = atlasAsset.materials;
 			LuaInterface.ToLua.Push(L, materials);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, o, "attempt to index materials on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, o, "attempt to index materials on a nil value");
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_IsLoaded(IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = LuaInterface.ToLua.ToObject(L, 1);
 			Spine.Unity.AtlasAsset atlasAsset = (Spine.Unity.AtlasAsset)o;
 			bool isLoaded = atlasAsset.IsLoaded;
 			LuaInterface.LuaDLL.lua_pushboolean(L, isLoaded);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, o, "attempt to index IsLoaded on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, o, "attempt to index IsLoaded on a nil value");
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int set_atlasFile(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			Spine.Unity.AtlasAsset atlasAsset = (Spine.Unity.AtlasAsset)obj;
 			UnityEngine.TextAsset atlasFile = (UnityEngine.TextAsset)LuaInterface.ToLua.CheckObject<UnityEngine.TextAsset>(L, 2);
 			atlasAsset.atlasFile = atlasFile;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index atlasFile on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index atlasFile on a nil value");
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int set_materials(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			Spine.Unity.AtlasAsset atlasAsset = (Spine.Unity.AtlasAsset)obj;
 			UnityEngine.Material[] materials = LuaInterface.ToLua.CheckObjectArray<UnityEngine.Material>(L, 2);
 			atlasAsset.materials = materials;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index materials on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index materials on a nil value");
 		}
-		return result;
 	}
 }
