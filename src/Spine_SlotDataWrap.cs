@@ -22,27 +22,27 @@ public class Spine_SlotDataWrap {
         // Scripts call this as an ordinary method, slot:ToString(). The __tostring entry below
         // instead serves Lua's tostring() through tolua's shared op_ToString rather than a wrapper
         // in this class.
-        L.RegFunction("ToString", (LuaInterface.LuaCSFunction) new LuaInterface.LuaCSFunction(ToString));
+        L.RegFunction("ToString", new LuaInterface.LuaCSFunction(ToString));
         // New is the only constructor exposed to scripts; it is routed to _CreateSpine_SlotData.
-        L.RegFunction("New", (LuaInterface.LuaCSFunction) new LuaInterface.LuaCSFunction(_CreateSpine_SlotData));
-        L.RegFunction("__tostring", (LuaInterface.LuaCSFunction) new LuaInterface.LuaCSFunction(LuaInterface.ToLua.op_ToString));
+        L.RegFunction("New", new LuaInterface.LuaCSFunction(_CreateSpine_SlotData));
+        L.RegFunction("__tostring", new LuaInterface.LuaCSFunction(LuaInterface.ToLua.op_ToString));
         // A null setter makes Index, Name and BoneData read-only from Lua. Only the colour
         // channels, the second-colour flag, the attachment name and the blend mode get setters.
-        L.RegVar("Index", (LuaInterface.LuaCSFunction) new LuaInterface.LuaCSFunction(get_Index), (LuaInterface.LuaCSFunction) null);
-        L.RegVar("Name", (LuaInterface.LuaCSFunction) new LuaInterface.LuaCSFunction(get_Name), (LuaInterface.LuaCSFunction) null);
-        L.RegVar("BoneData", (LuaInterface.LuaCSFunction) new LuaInterface.LuaCSFunction(get_BoneData), (LuaInterface.LuaCSFunction) null);
+        L.RegVar("Index", new LuaInterface.LuaCSFunction(get_Index), (LuaInterface.LuaCSFunction) null);
+        L.RegVar("Name", new LuaInterface.LuaCSFunction(get_Name), (LuaInterface.LuaCSFunction) null);
+        L.RegVar("BoneData", new LuaInterface.LuaCSFunction(get_BoneData), (LuaInterface.LuaCSFunction) null);
         // R, G, B and A are the first colour. R2, G2 and B2 are the second colour, which has no
         // alpha channel here.
-        L.RegVar("R", (LuaInterface.LuaCSFunction) new LuaInterface.LuaCSFunction(get_R), (LuaInterface.LuaCSFunction) new LuaInterface.LuaCSFunction(set_R));
-        L.RegVar("G", (LuaInterface.LuaCSFunction) new LuaInterface.LuaCSFunction(get_G), (LuaInterface.LuaCSFunction) new LuaInterface.LuaCSFunction(set_G));
-        L.RegVar("B", (LuaInterface.LuaCSFunction) new LuaInterface.LuaCSFunction(get_B), (LuaInterface.LuaCSFunction) new LuaInterface.LuaCSFunction(set_B));
-        L.RegVar("A", (LuaInterface.LuaCSFunction) new LuaInterface.LuaCSFunction(get_A), (LuaInterface.LuaCSFunction) new LuaInterface.LuaCSFunction(set_A));
-        L.RegVar("R2", (LuaInterface.LuaCSFunction) new LuaInterface.LuaCSFunction(get_R2), (LuaInterface.LuaCSFunction) new LuaInterface.LuaCSFunction(set_R2));
-        L.RegVar("G2", (LuaInterface.LuaCSFunction) new LuaInterface.LuaCSFunction(get_G2), (LuaInterface.LuaCSFunction) new LuaInterface.LuaCSFunction(set_G2));
-        L.RegVar("B2", (LuaInterface.LuaCSFunction) new LuaInterface.LuaCSFunction(get_B2), (LuaInterface.LuaCSFunction) new LuaInterface.LuaCSFunction(set_B2));
-        L.RegVar("HasSecondColor", (LuaInterface.LuaCSFunction) new LuaInterface.LuaCSFunction(get_HasSecondColor), (LuaInterface.LuaCSFunction) new LuaInterface.LuaCSFunction(set_HasSecondColor));
-        L.RegVar("AttachmentName", (LuaInterface.LuaCSFunction) new LuaInterface.LuaCSFunction(get_AttachmentName), (LuaInterface.LuaCSFunction) new LuaInterface.LuaCSFunction(set_AttachmentName));
-        L.RegVar("BlendMode", (LuaInterface.LuaCSFunction) new LuaInterface.LuaCSFunction(get_BlendMode), (LuaInterface.LuaCSFunction) new LuaInterface.LuaCSFunction(set_BlendMode));
+        L.RegVar("R", new LuaInterface.LuaCSFunction(get_R), new LuaInterface.LuaCSFunction(set_R));
+        L.RegVar("G", new LuaInterface.LuaCSFunction(get_G), new LuaInterface.LuaCSFunction(set_G));
+        L.RegVar("B", new LuaInterface.LuaCSFunction(get_B), new LuaInterface.LuaCSFunction(set_B));
+        L.RegVar("A", new LuaInterface.LuaCSFunction(get_A), new LuaInterface.LuaCSFunction(set_A));
+        L.RegVar("R2", new LuaInterface.LuaCSFunction(get_R2), new LuaInterface.LuaCSFunction(set_R2));
+        L.RegVar("G2", new LuaInterface.LuaCSFunction(get_G2), new LuaInterface.LuaCSFunction(set_G2));
+        L.RegVar("B2", new LuaInterface.LuaCSFunction(get_B2), new LuaInterface.LuaCSFunction(set_B2));
+        L.RegVar("HasSecondColor", new LuaInterface.LuaCSFunction(get_HasSecondColor), new LuaInterface.LuaCSFunction(set_HasSecondColor));
+        L.RegVar("AttachmentName", new LuaInterface.LuaCSFunction(get_AttachmentName), new LuaInterface.LuaCSFunction(set_AttachmentName));
+        L.RegVar("BlendMode", new LuaInterface.LuaCSFunction(get_BlendMode), new LuaInterface.LuaCSFunction(set_BlendMode));
         // Closes the class opened by BeginClass, so any further SlotData member registration has
         // to be placed above this call.
         L.EndClass();
@@ -57,20 +57,20 @@ public class Spine_SlotDataWrap {
         try {
             // lua_gettop gives the number of arguments Lua passed. New(0, "hip", bone) gives 3,
             // and any other count, zero included, falls through to the error below.
-            int num1 = LuaInterface.LuaDLL.lua_gettop(L);
-            if (num1 == 3) {
+            int count = LuaInterface.LuaDLL.lua_gettop(L);
+            if (count == 3) {
                 // luaL_checknumber returns a double, and the cast truncates toward zero, so 2.7
                 // becomes index 2 and -1.5 becomes -1. A non-number raises a Lua error before
                 // anything is built.
-                int num2 = (int) LuaInterface.LuaDLL.luaL_checknumber(L, 1);
-                string str1 = LuaInterface.ToLua.CheckString(L, 2);
+                int index = (int) LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+                string name = LuaInterface.ToLua.CheckString(L, 2);
                 // CheckObject rejects a third argument that is not a BoneData, so the constructor
                 // only ever receives a typed bone.
-                Spine.BoneData bonedata1 = (Spine.BoneData) LuaInterface.ToLua.CheckObject<Spine.BoneData>(L, 3);
-                Spine.SlotData slotdata1 = new Spine.SlotData(num2, str1, bonedata1);
+                Spine.BoneData boneData = (Spine.BoneData) LuaInterface.ToLua.CheckObject<Spine.BoneData>(L, 3);
+                Spine.SlotData slotData = new Spine.SlotData(index, name, boneData);
                 // PushObject hands the new SlotData to Lua, and returning 1 tells Lua there is one
                 // result on the stack.
-                LuaInterface.ToLua.PushObject(L, (object) slotdata1);
+                LuaInterface.ToLua.PushObject(L, (object) slotData);
                 return 1;
             }
             // Reached only when the argument count is not exactly 3.
@@ -88,9 +88,9 @@ public class Spine_SlotDataWrap {
             // Unlike the property getters, this checks that exactly one argument was passed and
             // that it is a SlotData before calling the member.
             LuaInterface.ToLua.CheckArgsCount(L, 1);
-            Spine.SlotData slotdata1 = (Spine.SlotData) LuaInterface.ToLua.CheckObject<Spine.SlotData>(L, 1);
-            string str1 = slotdata1.ToString();
-            LuaInterface.LuaDLL.lua_pushstring(L, str1);
+            Spine.SlotData slotData = (Spine.SlotData) LuaInterface.ToLua.CheckObject<Spine.SlotData>(L, 1);
+            string str = slotData.ToString();
+            LuaInterface.LuaDLL.lua_pushstring(L, str);
             return 1;
         } catch (System.Exception ex) {
             return LuaInterface.LuaDLL.toluaL_exception(L, ex);
@@ -107,10 +107,10 @@ public class Spine_SlotDataWrap {
             // InvalidCastException. A nil argument casts to null and fails at the property read
             // instead.
             o = LuaInterface.ToLua.ToObject(L, 1);
-            Spine.SlotData slotdata1 = (Spine.SlotData) o;
-            int num1 = slotdata1.Index;
+            Spine.SlotData slotData = (Spine.SlotData) o;
+            int index = slotData.Index;
             // Pushed as an integer, so Lua sees a whole number rather than a float.
-            LuaInterface.LuaDLL.lua_pushinteger(L, num1);
+            LuaInterface.LuaDLL.lua_pushinteger(L, index);
             return 1;
         } catch (System.Exception ex) {
             // The catch passes the object together with a message naming the member, so a failed
@@ -124,11 +124,11 @@ public class Spine_SlotDataWrap {
         object o = null;
         try {
             o = LuaInterface.ToLua.ToObject(L, 1);
-            Spine.SlotData slotdata1 = (Spine.SlotData) o;
-            string str1 = slotdata1.Name;
+            Spine.SlotData slotData = (Spine.SlotData) o;
+            string name = slotData.Name;
             // Pushes Name as a Lua string; Name is read-only from Lua because no setter was
             // registered.
-            LuaInterface.LuaDLL.lua_pushstring(L, str1);
+            LuaInterface.LuaDLL.lua_pushstring(L, name);
             return 1;
         } catch (System.Exception ex) {
             return LuaInterface.LuaDLL.toluaL_exception(L, ex, o, "attempt to index Name on a nil value");
@@ -140,11 +140,11 @@ public class Spine_SlotDataWrap {
         object o = null;
         try {
             o = LuaInterface.ToLua.ToObject(L, 1);
-            Spine.SlotData slotdata1 = (Spine.SlotData) o;
-            Spine.BoneData bonedata1 = slotdata1.BoneData;
+            Spine.SlotData slotData = (Spine.SlotData) o;
+            Spine.BoneData boneData = slotData.BoneData;
             // The bone goes back to Lua through PushObject, the same route New uses for the
             // SlotData it creates.
-            LuaInterface.ToLua.PushObject(L, (object) bonedata1);
+            LuaInterface.ToLua.PushObject(L, (object) boneData);
             return 1;
         } catch (System.Exception ex) {
             return LuaInterface.LuaDLL.toluaL_exception(L, ex, o, "attempt to index BoneData on a nil value");
@@ -156,10 +156,10 @@ public class Spine_SlotDataWrap {
         object o = null;
         try {
             o = LuaInterface.ToLua.ToObject(L, 1);
-            Spine.SlotData slotdata1 = (Spine.SlotData) o;
-            float num1 = slotdata1.R;
+            Spine.SlotData slotData = (Spine.SlotData) o;
+            float r = slotData.R;
             // Widening float to double is exact, so a channel stored as 0.5f reads in Lua as 0.5.
-            LuaInterface.LuaDLL.lua_pushnumber(L, (double) num1);
+            LuaInterface.LuaDLL.lua_pushnumber(L, (double) r);
             return 1;
         } catch (System.Exception ex) {
             return LuaInterface.LuaDLL.toluaL_exception(L, ex, o, "attempt to index R on a nil value");
@@ -171,11 +171,11 @@ public class Spine_SlotDataWrap {
         object o = null;
         try {
             o = LuaInterface.ToLua.ToObject(L, 1);
-            Spine.SlotData slotdata1 = (Spine.SlotData) o;
-            float num1 = slotdata1.G;
+            Spine.SlotData slotData = (Spine.SlotData) o;
+            float g = slotData.G;
             // The green channel follows the same read-and-widen path as get_R, as do B, A and the
             // second-colour channels below.
-            LuaInterface.LuaDLL.lua_pushnumber(L, (double) num1);
+            LuaInterface.LuaDLL.lua_pushnumber(L, (double) g);
             return 1;
         } catch (System.Exception ex) {
             return LuaInterface.LuaDLL.toluaL_exception(L, ex, o, "attempt to index G on a nil value");
@@ -187,9 +187,9 @@ public class Spine_SlotDataWrap {
         object o = null;
         try {
             o = LuaInterface.ToLua.ToObject(L, 1);
-            Spine.SlotData slotdata1 = (Spine.SlotData) o;
-            float num1 = slotdata1.B;
-            LuaInterface.LuaDLL.lua_pushnumber(L, (double) num1);
+            Spine.SlotData slotData = (Spine.SlotData) o;
+            float b = slotData.B;
+            LuaInterface.LuaDLL.lua_pushnumber(L, (double) b);
             return 1;
         } catch (System.Exception ex) {
             return LuaInterface.LuaDLL.toluaL_exception(L, ex, o, "attempt to index B on a nil value");
@@ -201,9 +201,9 @@ public class Spine_SlotDataWrap {
         object o = null;
         try {
             o = LuaInterface.ToLua.ToObject(L, 1);
-            Spine.SlotData slotdata1 = (Spine.SlotData) o;
-            float num1 = slotdata1.A;
-            LuaInterface.LuaDLL.lua_pushnumber(L, (double) num1);
+            Spine.SlotData slotData = (Spine.SlotData) o;
+            float a = slotData.A;
+            LuaInterface.LuaDLL.lua_pushnumber(L, (double) a);
             return 1;
         } catch (System.Exception ex) {
             return LuaInterface.LuaDLL.toluaL_exception(L, ex, o, "attempt to index A on a nil value");
@@ -215,11 +215,11 @@ public class Spine_SlotDataWrap {
         object o = null;
         try {
             o = LuaInterface.ToLua.ToObject(L, 1);
-            Spine.SlotData slotdata1 = (Spine.SlotData) o;
-            float num1 = slotdata1.R2;
+            Spine.SlotData slotData = (Spine.SlotData) o;
+            float r2 = slotData.R2;
             // R2 belongs to the second colour and is read the same way as R, whatever
             // HasSecondColor is set to.
-            LuaInterface.LuaDLL.lua_pushnumber(L, (double) num1);
+            LuaInterface.LuaDLL.lua_pushnumber(L, (double) r2);
             return 1;
         } catch (System.Exception ex) {
             return LuaInterface.LuaDLL.toluaL_exception(L, ex, o, "attempt to index R2 on a nil value");
@@ -231,9 +231,9 @@ public class Spine_SlotDataWrap {
         object o = null;
         try {
             o = LuaInterface.ToLua.ToObject(L, 1);
-            Spine.SlotData slotdata1 = (Spine.SlotData) o;
-            float num1 = slotdata1.G2;
-            LuaInterface.LuaDLL.lua_pushnumber(L, (double) num1);
+            Spine.SlotData slotData = (Spine.SlotData) o;
+            float g2 = slotData.G2;
+            LuaInterface.LuaDLL.lua_pushnumber(L, (double) g2);
             return 1;
         } catch (System.Exception ex) {
             return LuaInterface.LuaDLL.toluaL_exception(L, ex, o, "attempt to index G2 on a nil value");
@@ -245,9 +245,9 @@ public class Spine_SlotDataWrap {
         object o = null;
         try {
             o = LuaInterface.ToLua.ToObject(L, 1);
-            Spine.SlotData slotdata1 = (Spine.SlotData) o;
-            float num1 = slotdata1.B2;
-            LuaInterface.LuaDLL.lua_pushnumber(L, (double) num1);
+            Spine.SlotData slotData = (Spine.SlotData) o;
+            float b2 = slotData.B2;
+            LuaInterface.LuaDLL.lua_pushnumber(L, (double) b2);
             return 1;
         } catch (System.Exception ex) {
             return LuaInterface.LuaDLL.toluaL_exception(L, ex, o, "attempt to index B2 on a nil value");
@@ -259,11 +259,11 @@ public class Spine_SlotDataWrap {
         object o = null;
         try {
             o = LuaInterface.ToLua.ToObject(L, 1);
-            Spine.SlotData slotdata1 = (Spine.SlotData) o;
-            bool flag1 = slotdata1.HasSecondColor;
+            Spine.SlotData slotData = (Spine.SlotData) o;
+            bool hasSecondColor = slotData.HasSecondColor;
             // Pushed as a Lua boolean, so scripts test it directly rather than comparing it with a
             // number.
-            LuaInterface.LuaDLL.lua_pushboolean(L, flag1);
+            LuaInterface.LuaDLL.lua_pushboolean(L, hasSecondColor);
             return 1;
         } catch (System.Exception ex) {
             return LuaInterface.LuaDLL.toluaL_exception(L, ex, o, "attempt to index HasSecondColor on a nil value");
@@ -275,10 +275,10 @@ public class Spine_SlotDataWrap {
         object o = null;
         try {
             o = LuaInterface.ToLua.ToObject(L, 1);
-            Spine.SlotData slotdata1 = (Spine.SlotData) o;
-            string str1 = slotdata1.AttachmentName;
+            Spine.SlotData slotData = (Spine.SlotData) o;
+            string attachmentName = slotData.AttachmentName;
             // AttachmentName is pushed with lua_pushstring, the same way as Name.
-            LuaInterface.LuaDLL.lua_pushstring(L, str1);
+            LuaInterface.LuaDLL.lua_pushstring(L, attachmentName);
             return 1;
         } catch (System.Exception ex) {
             return LuaInterface.LuaDLL.toluaL_exception(L, ex, o, "attempt to index AttachmentName on a nil value");
@@ -290,11 +290,11 @@ public class Spine_SlotDataWrap {
         object o = null;
         try {
             o = LuaInterface.ToLua.ToObject(L, 1);
-            Spine.SlotData slotdata1 = (Spine.SlotData) o;
-            Spine.BlendMode blendmode1 = slotdata1.BlendMode;
+            Spine.SlotData slotData = (Spine.SlotData) o;
+            Spine.BlendMode blendMode = slotData.BlendMode;
             // The cast to System.Enum selects ToLua's enum overload of Push rather than the object
             // overload used for BoneData.
-            LuaInterface.ToLua.Push(L, (System.Enum) blendmode1);
+            LuaInterface.ToLua.Push(L, (System.Enum) blendMode);
             return 1;
         } catch (System.Exception ex) {
             return LuaInterface.LuaDLL.toluaL_exception(L, ex, o, "attempt to index BlendMode on a nil value");
@@ -306,11 +306,11 @@ public class Spine_SlotDataWrap {
         object o = null;
         try {
             o = LuaInterface.ToLua.ToObject(L, 1);
-            Spine.SlotData slotdata1 = (Spine.SlotData) o;
+            Spine.SlotData slotData = (Spine.SlotData) o;
             // Narrowing double to float rounds to the nearest float, so 0.1 from Lua is stored as
             // about 0.100000001. A non-number raises a Lua error before the assignment runs.
-            float num1 = (float) LuaInterface.LuaDLL.luaL_checknumber(L, 2);
-            slotdata1.R = num1;
+            float r = (float) LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+            slotData.R = r;
             // Setters push nothing, so they return 0 results.
             return 0;
         } catch (System.Exception ex) {
@@ -323,11 +323,11 @@ public class Spine_SlotDataWrap {
         object o = null;
         try {
             o = LuaInterface.ToLua.ToObject(L, 1);
-            Spine.SlotData slotdata1 = (Spine.SlotData) o;
-            float num1 = (float) LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+            Spine.SlotData slotData = (Spine.SlotData) o;
+            float g = (float) LuaInterface.LuaDLL.luaL_checknumber(L, 2);
             // Green uses the same check, narrowing and assignment as set_R. If argument 2 is
             // missing, luaL_checknumber fails before the slot is changed.
-            slotdata1.G = num1;
+            slotData.G = g;
             return 0;
         } catch (System.Exception ex) {
             return LuaInterface.LuaDLL.toluaL_exception(L, ex, o, "attempt to index G on a nil value");
@@ -339,9 +339,9 @@ public class Spine_SlotDataWrap {
         object o = null;
         try {
             o = LuaInterface.ToLua.ToObject(L, 1);
-            Spine.SlotData slotdata1 = (Spine.SlotData) o;
-            float num1 = (float) LuaInterface.LuaDLL.luaL_checknumber(L, 2);
-            slotdata1.B = num1;
+            Spine.SlotData slotData = (Spine.SlotData) o;
+            float b = (float) LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+            slotData.B = b;
             return 0;
         } catch (System.Exception ex) {
             return LuaInterface.LuaDLL.toluaL_exception(L, ex, o, "attempt to index B on a nil value");
@@ -353,11 +353,11 @@ public class Spine_SlotDataWrap {
         object o = null;
         try {
             o = LuaInterface.ToLua.ToObject(L, 1);
-            Spine.SlotData slotdata1 = (Spine.SlotData) o;
-            float num1 = (float) LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+            Spine.SlotData slotData = (Spine.SlotData) o;
+            float a = (float) LuaInterface.LuaDLL.luaL_checknumber(L, 2);
             // Alpha is stored with no clamping in this wrapper, so a value such as 1.5 reaches
             // SlotData unchanged.
-            slotdata1.A = num1;
+            slotData.A = a;
             return 0;
         } catch (System.Exception ex) {
             return LuaInterface.LuaDLL.toluaL_exception(L, ex, o, "attempt to index A on a nil value");
@@ -369,11 +369,11 @@ public class Spine_SlotDataWrap {
         object o = null;
         try {
             o = LuaInterface.ToLua.ToObject(L, 1);
-            Spine.SlotData slotdata1 = (Spine.SlotData) o;
-            float num1 = (float) LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+            Spine.SlotData slotData = (Spine.SlotData) o;
+            float r2 = (float) LuaInterface.LuaDLL.luaL_checknumber(L, 2);
             // The second-colour channels are written whether or not HasSecondColor is true; this
             // setter does not change the flag.
-            slotdata1.R2 = num1;
+            slotData.R2 = r2;
             return 0;
         } catch (System.Exception ex) {
             return LuaInterface.LuaDLL.toluaL_exception(L, ex, o, "attempt to index R2 on a nil value");
@@ -385,9 +385,9 @@ public class Spine_SlotDataWrap {
         object o = null;
         try {
             o = LuaInterface.ToLua.ToObject(L, 1);
-            Spine.SlotData slotdata1 = (Spine.SlotData) o;
-            float num1 = (float) LuaInterface.LuaDLL.luaL_checknumber(L, 2);
-            slotdata1.G2 = num1;
+            Spine.SlotData slotData = (Spine.SlotData) o;
+            float g2 = (float) LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+            slotData.G2 = g2;
             return 0;
         } catch (System.Exception ex) {
             return LuaInterface.LuaDLL.toluaL_exception(L, ex, o, "attempt to index G2 on a nil value");
@@ -399,9 +399,9 @@ public class Spine_SlotDataWrap {
         object o = null;
         try {
             o = LuaInterface.ToLua.ToObject(L, 1);
-            Spine.SlotData slotdata1 = (Spine.SlotData) o;
-            float num1 = (float) LuaInterface.LuaDLL.luaL_checknumber(L, 2);
-            slotdata1.B2 = num1;
+            Spine.SlotData slotData = (Spine.SlotData) o;
+            float b2 = (float) LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+            slotData.B2 = b2;
             return 0;
         } catch (System.Exception ex) {
             return LuaInterface.LuaDLL.toluaL_exception(L, ex, o, "attempt to index B2 on a nil value");
@@ -413,11 +413,11 @@ public class Spine_SlotDataWrap {
         object o = null;
         try {
             o = LuaInterface.ToLua.ToObject(L, 1);
-            Spine.SlotData slotdata1 = (Spine.SlotData) o;
+            Spine.SlotData slotData = (Spine.SlotData) o;
             // Argument 2 is read with luaL_checkboolean, and the value it returns is stored as
             // given.
-            bool flag1 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
-            slotdata1.HasSecondColor = flag1;
+            bool hasSecondColor = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+            slotData.HasSecondColor = hasSecondColor;
             return 0;
         } catch (System.Exception ex) {
             return LuaInterface.LuaDLL.toluaL_exception(L, ex, o, "attempt to index HasSecondColor on a nil value");
@@ -429,10 +429,10 @@ public class Spine_SlotDataWrap {
         object o = null;
         try {
             o = LuaInterface.ToLua.ToObject(L, 1);
-            Spine.SlotData slotdata1 = (Spine.SlotData) o;
+            Spine.SlotData slotData = (Spine.SlotData) o;
             // CheckString reads the new attachment name the same way New reads the slot name.
-            string str1 = LuaInterface.ToLua.CheckString(L, 2);
-            slotdata1.AttachmentName = str1;
+            string attachmentName = LuaInterface.ToLua.CheckString(L, 2);
+            slotData.AttachmentName = attachmentName;
             return 0;
         } catch (System.Exception ex) {
             return LuaInterface.LuaDLL.toluaL_exception(L, ex, o, "attempt to index AttachmentName on a nil value");
@@ -444,11 +444,11 @@ public class Spine_SlotDataWrap {
         object o = null;
         try {
             o = LuaInterface.ToLua.ToObject(L, 1);
-            Spine.SlotData slotdata1 = (Spine.SlotData) o;
+            Spine.SlotData slotData = (Spine.SlotData) o;
             // CheckObject checks argument 2 against Spine.BlendMode before the unboxing cast, so
             // the assignment only runs once the value has been read as that enum.
-            Spine.BlendMode blendmode1 = (Spine.BlendMode) LuaInterface.ToLua.CheckObject(L, 2, typeof(Spine.BlendMode));
-            slotdata1.BlendMode = blendmode1;
+            Spine.BlendMode blendMode = (Spine.BlendMode) LuaInterface.ToLua.CheckObject(L, 2, typeof(Spine.BlendMode));
+            slotData.BlendMode = blendMode;
             return 0;
         } catch (System.Exception ex) {
             // As in the other setters, a nil slot or a bad value ends here, and nothing is
