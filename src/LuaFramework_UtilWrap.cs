@@ -55,89 +55,80 @@ public class LuaFramework_UtilWrap
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int _CreateLuaFramework_Util(IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaInterface.LuaDLL.lua_gettop(L);
-			if (num == 0)
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
+			if (count == 0)
 			{
 				LuaFramework.Util obj = new LuaFramework.Util();
 				LuaInterface.ToLua.PushSealed<LuaFramework.Util>(L, obj);
-				result = 1;
+				return 1;
 			}
 			else
 			{
-				result = LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to ctor method: LuaFramework.Util.New");
+				return LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to ctor method: LuaFramework.Util.New");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int Int(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 1);
 			object o = LuaInterface.ToLua.ToVarObject(L, 1);
 			int i = LuaFramework.Util.Int(o);
 			LuaInterface.LuaDLL.lua_pushinteger(L, i);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int Float(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 1);
 			object o = LuaInterface.ToLua.ToVarObject(L, 1);
 			float f = LuaFramework.Util.Float(o);
 			LuaInterface.LuaDLL.lua_pushnumber(L, (double)f);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int Long(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 1);
 			object o = LuaInterface.ToLua.ToVarObject(L, 1);
 			long l = LuaFramework.Util.Long(o);
 			LuaInterface.LuaDLL.tolua_pushint64(L, l);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int RandomInt(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
@@ -145,19 +136,17 @@ public class LuaFramework_UtilWrap
 			int b = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
 			int i = LuaFramework.Util.RandomInt(a, b);
 			LuaInterface.LuaDLL.lua_pushinteger(L, i);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int Random(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
@@ -165,361 +154,327 @@ public class LuaFramework_UtilWrap
 			float b = (float)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
 			float f = LuaFramework.Util.Random(a, b);
 			LuaInterface.LuaDLL.lua_pushnumber(L, (double)f);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int Uid(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 1);
 			string name = LuaInterface.ToLua.CheckString(L, 1);
 			string s = LuaFramework.Util.Uid(name);
 			LuaInterface.LuaDLL.lua_pushstring(L, s);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int GUID(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 0);
 			string s = LuaFramework.Util.GUID();
 			LuaInterface.LuaDLL.lua_pushstring(L, s);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int GetTimeString(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 0);
 			string s = LuaFramework.Util.GetTimeString();
 			LuaInterface.LuaDLL.lua_pushstring(L, s);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int Child(IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaInterface.LuaDLL.lua_gettop(L);
-			if (num == 2 && LuaInterface.TypeChecker.CheckTypes<UnityEngine.Transform, string>(L, 1))
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
+			if (count == 2 && LuaInterface.TypeChecker.CheckTypes<UnityEngine.Transform, string>(L, 1))
 			{
 				UnityEngine.Transform go = (UnityEngine.Transform)LuaInterface.ToLua.ToObject(L, 1);
 				string name = LuaInterface.ToLua.ToString(L, 2);
 				UnityEngine.GameObject o = LuaFramework.Util.Child(go, name);
 				LuaInterface.ToLua.PushSealed<UnityEngine.GameObject>(L, o);
-				result = 1;
+				return 1;
 			}
-			else if (num == 2 && LuaInterface.TypeChecker.CheckTypes<UnityEngine.GameObject, string>(L, 1))
+			else if (count == 2 && LuaInterface.TypeChecker.CheckTypes<UnityEngine.GameObject, string>(L, 1))
 			{
-				UnityEngine.GameObject go2 = (UnityEngine.GameObject)LuaInterface.ToLua.ToObject(L, 1);
-				string name2 = LuaInterface.ToLua.ToString(L, 2);
-				UnityEngine.GameObject o2 = LuaFramework.Util.Child(go2, name2);
-				LuaInterface.ToLua.PushSealed<UnityEngine.GameObject>(L, o2);
-				result = 1;
+				UnityEngine.GameObject go = (UnityEngine.GameObject)LuaInterface.ToLua.ToObject(L, 1);
+				string name = LuaInterface.ToLua.ToString(L, 2);
+				UnityEngine.GameObject o = LuaFramework.Util.Child(go, name);
+				LuaInterface.ToLua.PushSealed<UnityEngine.GameObject>(L, o);
+				return 1;
 			}
 			else
 			{
-				result = LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: LuaFramework.Util.Child");
+				return LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: LuaFramework.Util.Child");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int Peer(IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaInterface.LuaDLL.lua_gettop(L);
-			if (num == 2 && LuaInterface.TypeChecker.CheckTypes<UnityEngine.Transform, string>(L, 1))
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
+			if (count == 2 && LuaInterface.TypeChecker.CheckTypes<UnityEngine.Transform, string>(L, 1))
 			{
 				UnityEngine.Transform prefab = (UnityEngine.Transform)LuaInterface.ToLua.ToObject(L, 1);
 				string name = LuaInterface.ToLua.ToString(L, 2);
 				UnityEngine.GameObject o = LuaFramework.Util.Peer(prefab, name);
 				LuaInterface.ToLua.PushSealed<UnityEngine.GameObject>(L, o);
-				result = 1;
+				return 1;
 			}
-			else if (num == 2 && LuaInterface.TypeChecker.CheckTypes<UnityEngine.GameObject, string>(L, 1))
+			else if (count == 2 && LuaInterface.TypeChecker.CheckTypes<UnityEngine.GameObject, string>(L, 1))
 			{
-				UnityEngine.GameObject prefab2 = (UnityEngine.GameObject)LuaInterface.ToLua.ToObject(L, 1);
-				string name2 = LuaInterface.ToLua.ToString(L, 2);
-				UnityEngine.GameObject o2 = LuaFramework.Util.Peer(prefab2, name2);
-				LuaInterface.ToLua.PushSealed<UnityEngine.GameObject>(L, o2);
-				result = 1;
+				UnityEngine.GameObject prefab = (UnityEngine.GameObject)LuaInterface.ToLua.ToObject(L, 1);
+				string name = LuaInterface.ToLua.ToString(L, 2);
+				UnityEngine.GameObject o = LuaFramework.Util.Peer(prefab, name);
+				LuaInterface.ToLua.PushSealed<UnityEngine.GameObject>(L, o);
+				return 1;
 			}
 			else
 			{
-				result = LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: LuaFramework.Util.Peer");
+				return LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: LuaFramework.Util.Peer");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int Enable(IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaInterface.LuaDLL.lua_gettop(L);
-			if (num == 2 && LuaInterface.TypeChecker.CheckTypes<UnityEngine.Renderer, bool>(L, 1))
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
+			if (count == 2 && LuaInterface.TypeChecker.CheckTypes<UnityEngine.Renderer, bool>(L, 1))
 			{
 				UnityEngine.Renderer behaviour = (UnityEngine.Renderer)LuaInterface.ToLua.ToObject(L, 1);
 				bool value = LuaInterface.LuaDLL.lua_toboolean(L, 2);
 				LuaFramework.Util.Enable(behaviour, value);
-				result = 0;
+				return 0;
 			}
-			else if (num == 2 && LuaInterface.TypeChecker.CheckTypes<UnityEngine.Behaviour, bool>(L, 1))
+			else if (count == 2 && LuaInterface.TypeChecker.CheckTypes<UnityEngine.Behaviour, bool>(L, 1))
 			{
-				UnityEngine.Behaviour behaviour2 = (UnityEngine.Behaviour)LuaInterface.ToLua.ToObject(L, 1);
-				bool value2 = LuaInterface.LuaDLL.lua_toboolean(L, 2);
-				LuaFramework.Util.Enable(behaviour2, value2);
-				result = 0;
+				UnityEngine.Behaviour behaviour = (UnityEngine.Behaviour)LuaInterface.ToLua.ToObject(L, 1);
+				bool value = LuaInterface.LuaDLL.lua_toboolean(L, 2);
+				LuaFramework.Util.Enable(behaviour, value);
+				return 0;
 			}
 			else
 			{
-				result = LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: LuaFramework.Util.Enable");
+				return LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: LuaFramework.Util.Enable");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int md5(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 1);
 			string source = LuaInterface.ToLua.CheckString(L, 1);
 			string s = LuaFramework.Util.md5(source);
 			LuaInterface.LuaDLL.lua_pushstring(L, s);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int md5file(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 1);
 			string file = LuaInterface.ToLua.CheckString(L, 1);
 			string s = LuaFramework.Util.md5file(file);
 			LuaInterface.LuaDLL.lua_pushstring(L, s);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int HaveDirectory(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 1);
 			string path = LuaInterface.ToLua.CheckString(L, 1);
 			bool b = LuaFramework.Util.HaveDirectory(path);
 			LuaInterface.LuaDLL.lua_pushboolean(L, b);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int DeleteDirectory(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
 			string path = LuaInterface.ToLua.CheckString(L, 1);
 			bool subDir = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
 			LuaFramework.Util.DeleteDirectory(path, subDir);
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int CreateDirectory(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 1);
 			string path = LuaInterface.ToLua.CheckString(L, 1);
 			LuaFramework.Util.CreateDirectory(path);
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int DeleteFile(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 1);
 			string path = LuaInterface.ToLua.CheckString(L, 1);
 			LuaFramework.Util.DeleteFile(path);
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int ClearChild(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 1);
 			UnityEngine.Transform go = (UnityEngine.Transform)LuaInterface.ToLua.CheckObject<UnityEngine.Transform>(L, 1);
 			LuaFramework.Util.ClearChild(go);
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int ClearMemory(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 0);
 			LuaFramework.Util.ClearMemory();
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int GetRelativePath(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 0);
 			string s = LuaFramework.Util.GetRelativePath();
 			LuaInterface.LuaDLL.lua_pushstring(L, s);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int GetFileText(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 1);
 			string path = LuaInterface.ToLua.CheckString(L, 1);
 			string fileText = LuaFramework.Util.GetFileText(path);
 			LuaInterface.LuaDLL.lua_pushstring(L, fileText);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int RenderTextureToTexture2D(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
@@ -527,378 +482,337 @@ public class LuaFramework_UtilWrap
 			UnityEngine.Rect rect = LuaInterface.StackTraits<UnityEngine.Rect>.Check(L, 2);
 			UnityEngine.Texture2D o = LuaFramework.Util.RenderTextureToTexture2D(renderTextrue, rect);
 			LuaInterface.ToLua.PushSealed<UnityEngine.Texture2D>(L, o);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int WriteBytes(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
 			string file = LuaInterface.ToLua.CheckString(L, 1);
 			byte[] bytes = LuaInterface.ToLua.CheckByteBuffer(L, 2);
 			LuaFramework.Util.WriteBytes(file, bytes);
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int SaveRenderTexture(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
 			string path = LuaInterface.ToLua.CheckString(L, 1);
 			UnityEngine.RenderTexture renderTexture = (UnityEngine.RenderTexture)LuaInterface.ToLua.CheckObject<UnityEngine.RenderTexture>(L, 2);
 			LuaFramework.Util.SaveRenderTexture(path, renderTexture);
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int SaveTexture2D(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
 			string path = LuaInterface.ToLua.CheckString(L, 1);
 			UnityEngine.Texture2D texture = (UnityEngine.Texture2D)LuaInterface.ToLua.CheckObject(L, 2, typeof(UnityEngine.Texture2D));
 			LuaFramework.Util.SaveTexture2D(path, texture);
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int IsMobile(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 0);
 			bool b = LuaFramework.Util.IsMobile();
 			LuaInterface.LuaDLL.lua_pushboolean(L, b);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int IsAndroid(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 0);
 			bool b = LuaFramework.Util.IsAndroid();
 			LuaInterface.LuaDLL.lua_pushboolean(L, b);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int IsIOS(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 0);
 			bool b = LuaFramework.Util.IsIOS();
 			LuaInterface.LuaDLL.lua_pushboolean(L, b);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int IsEditor(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 0);
 			bool b = LuaFramework.Util.IsEditor();
 			LuaInterface.LuaDLL.lua_pushboolean(L, b);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int AppContentPath(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 0);
 			string s = LuaFramework.Util.AppContentPath();
 			LuaInterface.LuaDLL.lua_pushstring(L, s);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int Log(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 1);
 			string str = LuaInterface.ToLua.CheckString(L, 1);
 			LuaFramework.Util.Log(str);
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int LogWarning(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 1);
 			string message = LuaInterface.ToLua.CheckString(L, 1);
 			LuaFramework.Util.LogWarning(message);
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int LogError(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 1);
 			string message = LuaInterface.ToLua.CheckString(L, 1);
 			LuaFramework.Util.LogError(message);
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int CheckRuntimeFile(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 0);
 			int i = LuaFramework.Util.CheckRuntimeFile();
 			LuaInterface.LuaDLL.lua_pushinteger(L, i);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int CallMethod(IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaInterface.LuaDLL.lua_gettop(L);
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
 			string module = LuaInterface.ToLua.CheckString(L, 1);
 			string func = LuaInterface.ToLua.CheckString(L, 2);
-			object[] args = LuaInterface.ToLua.ToParamsObject(L, 3, num - 2);
-			object[] array = LuaFramework.Util.CallMethod(module, func, args);
-			LuaInterface.ToLua.Push(L, (Array)array);
-			result = 1;
+			object[] args = LuaInterface.ToLua.ToParamsObject(L, 3, count - 2);
+			object[] results = LuaFramework.Util.CallMethod(module, func, args);
+			LuaInterface.ToLua.Push(L, (Array)results);
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int CheckEnvironment(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 0);
 			bool b = LuaFramework.Util.CheckEnvironment();
 			LuaInterface.LuaDLL.lua_pushboolean(L, b);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int ClearAllEvents(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 1);
 			object target = LuaInterface.ToLua.ToVarObject(L, 1);
 			LuaFramework.Util.ClearAllEvents(target);
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int ClearEvents(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
 			object target = LuaInterface.ToLua.ToVarObject(L, 1);
 			string eventName = LuaInterface.ToLua.CheckString(L, 2);
 			LuaFramework.Util.ClearEvents(target, eventName);
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int SendEventMap(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
 			string eventName = LuaInterface.ToLua.CheckString(L, 1);
 			LuaInterface.LuaTable parameters = LuaInterface.ToLua.CheckLuaTable(L, 2);
 			LuaFramework.Util.SendEventMap(eventName, parameters);
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int SendCanShowInterstitialAd(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 1);
 			bool canShow = LuaInterface.LuaDLL.luaL_checkboolean(L, 1);
 			LuaFramework.Util.SendCanShowInterstitialAd(canShow);
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int GetDefaultFont(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 0);
 			UnityEngine.Font o = LuaFramework.Util.GetDefaultFont();
 			LuaInterface.ToLua.PushSealed<UnityEngine.Font>(L, o);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_DataPath(IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.LuaDLL.lua_pushstring(L, LuaFramework.Util.DataPath);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 }
