@@ -31,61 +31,54 @@ public class ResManager_AssetWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int _CreateResManager_Asset(IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
+			int count = LuaDLL.lua_gettop(L);
 
-			if (num == 0)
+			if (count == 0)
 			{
 				ResManager.Asset o = new ResManager.Asset();
 				ToLua.PushObject(L, o);
-				result = 1;
-				return result;
+				return 1;
 			}
-			if (num == 2)
+			if (count == 2)
 			{
-				string text = ToLua.CheckString(L, 1);
+				string url = ToLua.CheckString(L, 1);
 				ResManager.AssetType type = (ResManager.AssetType)ToLua.CheckObject(L, 2, typeof(ResManager.AssetType));
-				ResManager.Asset o = new ResManager.Asset(text, type, ResManager.AssetPath.StreamingAssets, false);
+				ResManager.Asset o = new ResManager.Asset(url, type, ResManager.AssetPath.StreamingAssets, false);
 				ToLua.PushObject(L, o);
-				result = 1;
-				return result;
+				return 1;
 			}
-			if (num == 3)
+			if (count == 3)
 			{
-				string text2 = ToLua.CheckString(L, 1);
-				ResManager.AssetType type2 = (ResManager.AssetType)ToLua.CheckObject(L, 2, typeof(ResManager.AssetType));
+				string url = ToLua.CheckString(L, 1);
+				ResManager.AssetType type = (ResManager.AssetType)ToLua.CheckObject(L, 2, typeof(ResManager.AssetType));
 				ResManager.AssetPath assetPath = (ResManager.AssetPath)ToLua.CheckObject(L, 3, typeof(ResManager.AssetPath));
-				ResManager.Asset o = new ResManager.Asset(text2, type2, assetPath, false);
+				ResManager.Asset o = new ResManager.Asset(url, type, assetPath, false);
 				ToLua.PushObject(L, o);
-				result = 1;
-				return result;
+				return 1;
 			}
-			if (num == 4)
+			if (count == 4)
 			{
-				string text3 = ToLua.CheckString(L, 1);
-				ResManager.AssetType type3 = (ResManager.AssetType)ToLua.CheckObject(L, 2, typeof(ResManager.AssetType));
-				ResManager.AssetPath assetPath2 = (ResManager.AssetPath)ToLua.CheckObject(L, 3, typeof(ResManager.AssetPath));
+				string url = ToLua.CheckString(L, 1);
+				ResManager.AssetType type = (ResManager.AssetType)ToLua.CheckObject(L, 2, typeof(ResManager.AssetType));
+				ResManager.AssetPath assetPath = (ResManager.AssetPath)ToLua.CheckObject(L, 3, typeof(ResManager.AssetPath));
 				bool useSearchPath = LuaDLL.luaL_checkboolean(L, 4);
-				ResManager.Asset o = new ResManager.Asset(text3, type3, assetPath2, useSearchPath);
+				ResManager.Asset o = new ResManager.Asset(url, type, assetPath, useSearchPath);
 				ToLua.PushObject(L, o);
-				result = 1;
-				return result;
+				return 1;
 			}
-			result = LuaDLL.luaL_throw(L, "invalid arguments to ctor method: ResManager.Asset.New");
+			return LuaDLL.luaL_throw(L, "invalid arguments to ctor method: ResManager.Asset.New");
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int CreateSprite(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
@@ -93,610 +86,549 @@ public class ResManager_AssetWrap
 			UnityEngine.Vector2 vector = ToLua.ToVector2(L, 2);
 			UnityEngine.Sprite o = asset.CreateSprite(vector);
 			ToLua.PushSealed<UnityEngine.Sprite>(L, o);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int Dispose(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
 			ResManager.Asset asset = (ResManager.Asset)ToLua.CheckObject<ResManager.Asset>(L, 1);
 			asset.Dispose();
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_url(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ResManager.Asset asset = (ResManager.Asset)obj;
 			string s = asset.url;
 			LuaDLL.lua_pushstring(L, s);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index url on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index url on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_type(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ResManager.Asset asset = (ResManager.Asset)obj;
 			ResManager.AssetType type = asset.type;
 			ToLua.Push(L, type);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index type on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index type on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_path(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ResManager.Asset asset = (ResManager.Asset)obj;
 			ResManager.AssetPath path = asset.path;
 			ToLua.Push(L, path);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index path on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index path on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_sprites(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ResManager.Asset asset = (ResManager.Asset)obj;
 			System.Collections.Generic.Dictionary<string, UnityEngine.Sprite> sprites = asset.sprites;
 			ToLua.PushSealed<System.Collections.Generic.Dictionary<string, UnityEngine.Sprite>>(L, sprites);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index sprites on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index sprites on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_texture(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ResManager.Asset asset = (ResManager.Asset)obj;
 			UnityEngine.Texture2D texture = asset.texture;
 			ToLua.PushSealed<UnityEngine.Texture2D>(L, texture);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index texture on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index texture on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_audioClip(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ResManager.Asset asset = (ResManager.Asset)obj;
 			UnityEngine.AudioClip audioClip = asset.audioClip;
 			ToLua.PushSealed<UnityEngine.AudioClip>(L, audioClip);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index audioClip on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index audioClip on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_text(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ResManager.Asset asset = (ResManager.Asset)obj;
 			string text = asset.text;
 			LuaDLL.lua_pushstring(L, text);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index text on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index text on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_bytes(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ResManager.Asset asset = (ResManager.Asset)obj;
 			byte[] bytes = asset.bytes;
 			ToLua.Push(L, bytes);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index bytes on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index bytes on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_meshType(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ResManager.Asset asset = (ResManager.Asset)obj;
 			UnityEngine.SpriteMeshType meshType = asset.meshType;
 			ToLua.Push(L, meshType);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index meshType on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index meshType on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_textureReadonly(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ResManager.Asset asset = (ResManager.Asset)obj;
 			bool textureReadonly = asset.textureReadonly;
 			LuaDLL.lua_pushboolean(L, textureReadonly);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index textureReadonly on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index textureReadonly on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_warpMode(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ResManager.Asset asset = (ResManager.Asset)obj;
 			UnityEngine.TextureWrapMode warpMode = asset.warpMode;
 			ToLua.Push(L, warpMode);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index warpMode on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index warpMode on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_useSearchPath(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ResManager.Asset asset = (ResManager.Asset)obj;
 			bool useSearchPath = asset.useSearchPath;
 			LuaDLL.lua_pushboolean(L, useSearchPath);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index useSearchPath on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index useSearchPath on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_cached(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ResManager.Asset asset = (ResManager.Asset)obj;
 			bool cached = asset.cached;
 			LuaDLL.lua_pushboolean(L, cached);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index cached on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index cached on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_sprite(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ResManager.Asset asset = (ResManager.Asset)obj;
 			UnityEngine.Sprite sprite = asset.sprite;
 			ToLua.PushSealed<UnityEngine.Sprite>(L, sprite);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index sprite on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index sprite on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_pathName(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ResManager.Asset asset = (ResManager.Asset)obj;
 			string pathName = asset.pathName;
 			LuaDLL.lua_pushstring(L, pathName);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index pathName on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index pathName on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_url(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ResManager.Asset asset = (ResManager.Asset)obj;
 			string url = ToLua.CheckString(L, 2);
 			asset.url = url;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index url on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index url on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_type(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ResManager.Asset asset = (ResManager.Asset)obj;
 			ResManager.AssetType assetType = (ResManager.AssetType)ToLua.CheckObject(L, 2, typeof(ResManager.AssetType));
 			asset.type = assetType;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index type on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index type on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_path(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ResManager.Asset asset = (ResManager.Asset)obj;
 			ResManager.AssetPath path = (ResManager.AssetPath)ToLua.CheckObject(L, 2, typeof(ResManager.AssetPath));
 			asset.path = path;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index path on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index path on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_sprites(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ResManager.Asset asset = (ResManager.Asset)obj;
 			System.Collections.Generic.Dictionary<string, UnityEngine.Sprite> sprites = (System.Collections.Generic.Dictionary<string, UnityEngine.Sprite>)ToLua.CheckObject(L, 2, typeof(System.Collections.Generic.Dictionary<string, UnityEngine.Sprite>));
 			asset.sprites = sprites;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index sprites on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index sprites on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_texture(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ResManager.Asset asset = (ResManager.Asset)obj;
 			UnityEngine.Texture2D texture = (UnityEngine.Texture2D)ToLua.CheckObject(L, 2, typeof(UnityEngine.Texture2D));
 			asset.texture = texture;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index texture on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index texture on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_audioClip(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ResManager.Asset asset = (ResManager.Asset)obj;
 			UnityEngine.AudioClip audioClip = (UnityEngine.AudioClip)ToLua.CheckObject(L, 2, typeof(UnityEngine.AudioClip));
 			asset.audioClip = audioClip;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index audioClip on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index audioClip on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_text(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ResManager.Asset asset = (ResManager.Asset)obj;
 			string text = ToLua.CheckString(L, 2);
 			asset.text = text;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index text on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index text on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_bytes(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ResManager.Asset asset = (ResManager.Asset)obj;
 			byte[] bytes = ToLua.CheckByteBuffer(L, 2);
 			asset.bytes = bytes;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index bytes on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index bytes on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_meshType(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ResManager.Asset asset = (ResManager.Asset)obj;
 			UnityEngine.SpriteMeshType meshType = (UnityEngine.SpriteMeshType)ToLua.CheckObject(L, 2, typeof(UnityEngine.SpriteMeshType));
 			asset.meshType = meshType;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index meshType on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index meshType on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_textureReadonly(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ResManager.Asset asset = (ResManager.Asset)obj;
 			bool textureReadonly = LuaDLL.luaL_checkboolean(L, 2);
 			asset.textureReadonly = textureReadonly;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index textureReadonly on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index textureReadonly on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_warpMode(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ResManager.Asset asset = (ResManager.Asset)obj;
 			UnityEngine.TextureWrapMode warpMode = (UnityEngine.TextureWrapMode)ToLua.CheckObject(L, 2, typeof(UnityEngine.TextureWrapMode));
 			asset.warpMode = warpMode;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index warpMode on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index warpMode on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_useSearchPath(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ResManager.Asset asset = (ResManager.Asset)obj;
 			bool useSearchPath = LuaDLL.luaL_checkboolean(L, 2);
 			asset.useSearchPath = useSearchPath;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index useSearchPath on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index useSearchPath on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_cached(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ResManager.Asset asset = (ResManager.Asset)obj;
 			bool cached = LuaDLL.luaL_checkboolean(L, 2);
 			asset.cached = cached;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index cached on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index cached on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_sprite(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			ResManager.Asset asset = (ResManager.Asset)obj;
 			UnityEngine.Sprite sprite = (UnityEngine.Sprite)ToLua.CheckObject(L, 2, typeof(UnityEngine.Sprite));
 			asset.sprite = sprite;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index sprite on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index sprite on a nil value");
 		}
-		return result;
 	}
 }
