@@ -36,687 +36,617 @@ public class Bones2D_UIMeshWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int Rebuild(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
 			Bones2D.UIMesh uIMesh = (Bones2D.UIMesh)ToLua.CheckObject<Bones2D.UIMesh>(L, 1);
 			UnityEngine.UI.CanvasUpdate canvasUpdate = (UnityEngine.UI.CanvasUpdate)ToLua.CheckObject(L, 2, typeof(UnityEngine.UI.CanvasUpdate));
 			uIMesh.Rebuild(canvasUpdate);
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int CreateMesh(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
 			Bones2D.UIMesh uIMesh = (Bones2D.UIMesh)ToLua.CheckObject<Bones2D.UIMesh>(L, 1);
 			uIMesh.CreateMesh();
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int UpdateUV(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
 			Bones2D.UIMesh uIMesh = (Bones2D.UIMesh)ToLua.CheckObject<Bones2D.UIMesh>(L, 1);
 			uIMesh.UpdateUV();
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int UpdateVertexColor(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
 			Bones2D.UIMesh uIMesh = (Bones2D.UIMesh)ToLua.CheckObject<Bones2D.UIMesh>(L, 1);
 			uIMesh.UpdateVertexColor();
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int UpdateMesh(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
 			Bones2D.UIMesh uIMesh = (Bones2D.UIMesh)ToLua.CheckObject<Bones2D.UIMesh>(L, 1);
 			uIMesh.UpdateMesh();
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int UpdateSkinnedMesh(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
 			Bones2D.UIMesh uIMesh = (Bones2D.UIMesh)ToLua.CheckObject<Bones2D.UIMesh>(L, 1);
 			uIMesh.UpdateSkinnedMesh();
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int UpdateEdges(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
 			Bones2D.UIMesh uIMesh = (Bones2D.UIMesh)ToLua.CheckObject<Bones2D.UIMesh>(L, 1);
 			uIMesh.UpdateEdges();
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int op_Equality(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
-			UnityEngine.Object @object = (UnityEngine.Object)ToLua.ToObject(L, 1);
-			UnityEngine.Object object2 = (UnityEngine.Object)ToLua.ToObject(L, 2);
-			bool value = @object == object2;
-			LuaDLL.lua_pushboolean(L, value);
-			result = 1;
+			UnityEngine.Object obj = (UnityEngine.Object)ToLua.ToObject(L, 1);
+			UnityEngine.Object obj2 = (UnityEngine.Object)ToLua.ToObject(L, 2);
+			bool b = obj == obj2;
+			LuaDLL.lua_pushboolean(L, b);
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_vertices(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Bones2D.UIMesh uIMesh = (Bones2D.UIMesh)obj;
-			UnityEngine.Vector3[] array = uIMesh.vertices;
-			ToLua.Push(L, array);
-			result = 1;
+			UnityEngine.Vector3[] vertices = uIMesh.vertices;
+			ToLua.Push(L, vertices);
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index vertices on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index vertices on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_uvs(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Bones2D.UIMesh uIMesh = (Bones2D.UIMesh)obj;
-			UnityEngine.Vector2[] array = uIMesh.uvs;
-			ToLua.Push(L, array);
-			result = 1;
+			UnityEngine.Vector2[] uvs = uIMesh.uvs;
+			ToLua.Push(L, uvs);
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index uvs on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index uvs on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_colors(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Bones2D.UIMesh uIMesh = (Bones2D.UIMesh)obj;
-			UnityEngine.Color32[] array = uIMesh.colors;
-			ToLua.Push(L, array);
-			result = 1;
+			UnityEngine.Color32[] colors = uIMesh.colors;
+			ToLua.Push(L, colors);
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index colors on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index colors on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_triangles(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Bones2D.UIMesh uIMesh = (Bones2D.UIMesh)obj;
-			int[] array = uIMesh.triangles;
-			ToLua.Push(L, array);
-			result = 1;
+			int[] triangles = uIMesh.triangles;
+			ToLua.Push(L, triangles);
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index triangles on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index triangles on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_edges(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Bones2D.UIMesh uIMesh = (Bones2D.UIMesh)obj;
-			int[] array = uIMesh.edges;
-			ToLua.Push(L, array);
-			result = 1;
+			int[] edges = uIMesh.edges;
+			ToLua.Push(L, edges);
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index edges on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index edges on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_bones(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Bones2D.UIMesh uIMesh = (Bones2D.UIMesh)obj;
-			UnityEngine.Transform[] array = uIMesh.bones;
-			ToLua.Push(L, array);
-			result = 1;
+			UnityEngine.Transform[] bones = uIMesh.bones;
+			ToLua.Push(L, bones);
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index bones on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index bones on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_weights(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Bones2D.UIMesh uIMesh = (Bones2D.UIMesh)obj;
-			Bones2D.Armature.BoneWeightClass[] array = uIMesh.weights;
-			ToLua.Push(L, array);
-			result = 1;
+			Bones2D.Armature.BoneWeightClass[] weights = uIMesh.weights;
+			ToLua.Push(L, weights);
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index weights on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index weights on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_bindposes(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Bones2D.UIMesh uIMesh = (Bones2D.UIMesh)obj;
-			UnityEngine.Matrix4x4[] array = uIMesh.bindposes;
-			ToLua.Push(L, array);
-			result = 1;
+			UnityEngine.Matrix4x4[] bindposes = uIMesh.bindposes;
+			ToLua.Push(L, bindposes);
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index bindposes on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index bindposes on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_vertControlTrans(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Bones2D.UIMesh uIMesh = (Bones2D.UIMesh)obj;
-			UnityEngine.Transform[] array = uIMesh.vertControlTrans;
-			ToLua.Push(L, array);
-			result = 1;
+			UnityEngine.Transform[] vertControlTrans = uIMesh.vertControlTrans;
+			ToLua.Push(L, vertControlTrans);
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index vertControlTrans on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index vertControlTrans on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_frame(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Bones2D.UIMesh uIMesh = (Bones2D.UIMesh)obj;
 			Bones2D.TextureFrame o = uIMesh.frame;
 			ToLua.PushObject(L, o);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index frame on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index frame on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_brightness(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Bones2D.UIMesh uIMesh = (Bones2D.UIMesh)obj;
 			float brightness = uIMesh.brightness;
 			LuaDLL.lua_pushnumber(L, (double)brightness);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index brightness on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index brightness on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_mainTexture(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Bones2D.UIMesh uIMesh = (Bones2D.UIMesh)obj;
 			UnityEngine.Texture mainTexture = uIMesh.mainTexture;
 			ToLua.Push(L, mainTexture);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index mainTexture on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index mainTexture on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_texture(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Bones2D.UIMesh uIMesh = (Bones2D.UIMesh)obj;
 			UnityEngine.Texture texture = uIMesh.texture;
 			ToLua.Push(L, texture);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index texture on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index texture on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_isCreatedMesh(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Bones2D.UIMesh uIMesh = (Bones2D.UIMesh)obj;
 			bool isCreatedMesh = uIMesh.isCreatedMesh;
 			LuaDLL.lua_pushboolean(L, isCreatedMesh);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index isCreatedMesh on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index isCreatedMesh on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_mesh(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Bones2D.UIMesh uIMesh = (Bones2D.UIMesh)obj;
 			UnityEngine.Mesh mesh = uIMesh.mesh;
 			ToLua.PushSealed<UnityEngine.Mesh>(L, mesh);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index mesh on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index mesh on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_vertices(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Bones2D.UIMesh uIMesh = (Bones2D.UIMesh)obj;
 			UnityEngine.Vector3[] vertices = ToLua.CheckStructArray<UnityEngine.Vector3>(L, 2);
 			uIMesh.vertices = vertices;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index vertices on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index vertices on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_uvs(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Bones2D.UIMesh uIMesh = (Bones2D.UIMesh)obj;
 			UnityEngine.Vector2[] uvs = ToLua.CheckStructArray<UnityEngine.Vector2>(L, 2);
 			uIMesh.uvs = uvs;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index uvs on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index uvs on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_colors(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Bones2D.UIMesh uIMesh = (Bones2D.UIMesh)obj;
 			UnityEngine.Color32[] colors = ToLua.CheckStructArray<UnityEngine.Color32>(L, 2);
 			uIMesh.colors = colors;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index colors on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index colors on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_triangles(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Bones2D.UIMesh uIMesh = (Bones2D.UIMesh)obj;
 			int[] triangles = ToLua.CheckNumberArray<int>(L, 2);
 			uIMesh.triangles = triangles;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index triangles on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index triangles on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_edges(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Bones2D.UIMesh uIMesh = (Bones2D.UIMesh)obj;
 			int[] edges = ToLua.CheckNumberArray<int>(L, 2);
 			uIMesh.edges = edges;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index edges on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index edges on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_bones(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Bones2D.UIMesh uIMesh = (Bones2D.UIMesh)obj;
 			UnityEngine.Transform[] bones = ToLua.CheckObjectArray<UnityEngine.Transform>(L, 2);
 			uIMesh.bones = bones;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index bones on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index bones on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_weights(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Bones2D.UIMesh uIMesh = (Bones2D.UIMesh)obj;
 			Bones2D.Armature.BoneWeightClass[] weights = (Bones2D.Armature.BoneWeightClass[])ToLua.CheckObjectArray<Bones2D.Armature.BoneWeightClass>(L, 2);
 			uIMesh.weights = weights;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index weights on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index weights on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_bindposes(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Bones2D.UIMesh uIMesh = (Bones2D.UIMesh)obj;
 			UnityEngine.Matrix4x4[] bindposes = ToLua.CheckStructArray<UnityEngine.Matrix4x4>(L, 2);
 			uIMesh.bindposes = bindposes;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index bindposes on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index bindposes on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_vertControlTrans(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Bones2D.UIMesh uIMesh = (Bones2D.UIMesh)obj;
 			UnityEngine.Transform[] vertControlTrans = ToLua.CheckObjectArray<UnityEngine.Transform>(L, 2);
 			uIMesh.vertControlTrans = vertControlTrans;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index vertControlTrans on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index vertControlTrans on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_frame(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Bones2D.UIMesh uIMesh = (Bones2D.UIMesh)obj;
 			Bones2D.TextureFrame frame = (Bones2D.TextureFrame)ToLua.CheckObject<Bones2D.TextureFrame>(L, 2);
 			uIMesh.frame = frame;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index frame on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index frame on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_brightness(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Bones2D.UIMesh uIMesh = (Bones2D.UIMesh)obj;
 			float brightness = (float)LuaDLL.luaL_checknumber(L, 2);
 			uIMesh.brightness = brightness;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index brightness on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index brightness on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_texture(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Bones2D.UIMesh uIMesh = (Bones2D.UIMesh)obj;
 			UnityEngine.Texture texture = (UnityEngine.Texture)ToLua.CheckObject<UnityEngine.Texture>(L, 2);
 			uIMesh.texture = texture;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index texture on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index texture on a nil value");
 		}
-		return result;
 	}
 }
