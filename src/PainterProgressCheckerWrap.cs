@@ -24,207 +24,194 @@ public class PainterProgressCheckerWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int SetDataByTexture(IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
-			if (num == 4)
+			int count = LuaDLL.lua_gettop(L);
+			if (count == 4)
 			{
 				PainterProgressChecker painterProgressChecker = (PainterProgressChecker)ToLua.CheckObject<PainterProgressChecker>(L, 1);
 				UnityEngine.Texture2D sourceTex = (UnityEngine.Texture2D)ToLua.CheckObject(L, 2, typeof(UnityEngine.Texture2D));
 				UnityEngine.Texture markTex = (UnityEngine.Texture)ToLua.CheckObject<UnityEngine.Texture>(L, 3);
-				float param = (float)LuaDLL.luaL_checknumber(L, 4);
-				painterProgressChecker.SetDataByTexture(sourceTex, markTex, param, 10);
-				result = 0;
+				float alphaThreshold = (float)LuaDLL.luaL_checknumber(L, 4);
+				painterProgressChecker.SetDataByTexture(sourceTex, markTex, alphaThreshold, 10);
+				return 0;
 			}
 			else
 			{
-				if (num != 5)
+				if (count != 5)
 				{
-					result = LuaDLL.luaL_throw(L, "invalid arguments to method: PainterProgressChecker.SetDataByTexture");
+					return LuaDLL.luaL_throw(L, "invalid arguments to method: PainterProgressChecker.SetDataByTexture");
 				}
 				else
 				{
-					PainterProgressChecker painterProgressChecker2 = (PainterProgressChecker)ToLua.CheckObject<PainterProgressChecker>(L, 1);
-					UnityEngine.Texture2D sourceTex2 = (UnityEngine.Texture2D)ToLua.CheckObject(L, 2, typeof(UnityEngine.Texture2D));
-					UnityEngine.Texture markTex2 = (UnityEngine.Texture)ToLua.CheckObject<UnityEngine.Texture>(L, 3);
-					float param2 = (float)LuaDLL.luaL_checknumber(L, 4);
-					byte param3 = (byte)LuaDLL.luaL_checknumber(L, 5);
-					painterProgressChecker2.SetDataByTexture(sourceTex2, markTex2, param2, param3);
-					result = 0;
+					PainterProgressChecker painterProgressChecker = (PainterProgressChecker)ToLua.CheckObject<PainterProgressChecker>(L, 1);
+					UnityEngine.Texture2D sourceTex = (UnityEngine.Texture2D)ToLua.CheckObject(L, 2, typeof(UnityEngine.Texture2D));
+					UnityEngine.Texture markTex = (UnityEngine.Texture)ToLua.CheckObject<UnityEngine.Texture>(L, 3);
+					float alphaThreshold = (float)LuaDLL.luaL_checknumber(L, 4);
+					byte containMaskValue = (byte)LuaDLL.luaL_checknumber(L, 5);
+					painterProgressChecker.SetDataByTexture(sourceTex, markTex, alphaThreshold, containMaskValue);
+					return 0;
 				}
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int Reset(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
 			PainterProgressChecker painterProgressChecker = (PainterProgressChecker)ToLua.CheckObject<PainterProgressChecker>(L, 1);
 			painterProgressChecker.Reset();
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int ClickDraw(IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
-			if (num == 2)
+			int count = LuaDLL.lua_gettop(L);
+			if (count == 2)
 			{
 				PainterProgressChecker painterProgressChecker = (PainterProgressChecker)ToLua.CheckObject<PainterProgressChecker>(L, 1);
 				UnityEngine.Vector3 mousePos = ToLua.ToVector3(L, 2);
 				painterProgressChecker.ClickDraw(mousePos, null, false);
-				result = 0;
+				return 0;
 			}
-			else if (num == 3)
+			else if (count == 3)
 			{
-				PainterProgressChecker painterProgressChecker2 = (PainterProgressChecker)ToLua.CheckObject<PainterProgressChecker>(L, 1);
-				UnityEngine.Vector3 mousePos2 = ToLua.ToVector3(L, 2);
+				PainterProgressChecker painterProgressChecker = (PainterProgressChecker)ToLua.CheckObject<PainterProgressChecker>(L, 1);
+				UnityEngine.Vector3 mousePos = ToLua.ToVector3(L, 2);
 				UnityEngine.Camera camera = (UnityEngine.Camera)ToLua.CheckObject(L, 3, typeof(UnityEngine.Camera));
-				painterProgressChecker2.ClickDraw(mousePos2, camera, false);
-				result = 0;
+				painterProgressChecker.ClickDraw(mousePos, camera, false);
+				return 0;
 			}
-			else if (num == 4)
+			else if (count == 4)
 			{
-				PainterProgressChecker painterProgressChecker3 = (PainterProgressChecker)ToLua.CheckObject<PainterProgressChecker>(L, 1);
-				UnityEngine.Vector3 mousePos3 = ToLua.ToVector3(L, 2);
-				UnityEngine.Camera camera2 = (UnityEngine.Camera)ToLua.CheckObject(L, 3, typeof(UnityEngine.Camera));
+				PainterProgressChecker painterProgressChecker = (PainterProgressChecker)ToLua.CheckObject<PainterProgressChecker>(L, 1);
+				UnityEngine.Vector3 mousePos = ToLua.ToVector3(L, 2);
+				UnityEngine.Camera camera = (UnityEngine.Camera)ToLua.CheckObject(L, 3, typeof(UnityEngine.Camera));
 				bool toTriangle = LuaDLL.luaL_checkboolean(L, 4);
-				painterProgressChecker3.ClickDraw(mousePos3, camera2, toTriangle);
-				result = 0;
+				painterProgressChecker.ClickDraw(mousePos, camera, toTriangle);
+				return 0;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: PainterProgressChecker.ClickDraw");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: PainterProgressChecker.ClickDraw");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int CheckPosValid(IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
-			if (num == 2)
+			int count = LuaDLL.lua_gettop(L);
+			if (count == 2)
 			{
 				PainterProgressChecker painterProgressChecker = (PainterProgressChecker)ToLua.CheckObject<PainterProgressChecker>(L, 1);
 				UnityEngine.Vector3 mousePos = ToLua.ToVector3(L, 2);
 				bool o = painterProgressChecker.CheckPosValid(mousePos, null, false);
 				LuaDLL.lua_pushboolean(L, o);
-				result = 1;
+				return 1;
 			}
-			else if (num == 3)
+			else if (count == 3)
 			{
-				PainterProgressChecker painterProgressChecker2 = (PainterProgressChecker)ToLua.CheckObject<PainterProgressChecker>(L, 1);
-				UnityEngine.Vector3 mousePos2 = ToLua.ToVector3(L, 2);
+				PainterProgressChecker painterProgressChecker = (PainterProgressChecker)ToLua.CheckObject<PainterProgressChecker>(L, 1);
+				UnityEngine.Vector3 mousePos = ToLua.ToVector3(L, 2);
 				UnityEngine.Camera camera = (UnityEngine.Camera)ToLua.CheckObject(L, 3, typeof(UnityEngine.Camera));
-				bool o2 = painterProgressChecker2.CheckPosValid(mousePos2, camera, false);
-				LuaDLL.lua_pushboolean(L, o2);
-				result = 1;
+				bool o = painterProgressChecker.CheckPosValid(mousePos, camera, false);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
 			}
-			else if (num == 4)
+			else if (count == 4)
 			{
-				PainterProgressChecker painterProgressChecker3 = (PainterProgressChecker)ToLua.CheckObject<PainterProgressChecker>(L, 1);
-				UnityEngine.Vector3 mousePos3 = ToLua.ToVector3(L, 2);
-				UnityEngine.Camera camera2 = (UnityEngine.Camera)ToLua.CheckObject(L, 3, typeof(UnityEngine.Camera));
+				PainterProgressChecker painterProgressChecker = (PainterProgressChecker)ToLua.CheckObject<PainterProgressChecker>(L, 1);
+				UnityEngine.Vector3 mousePos = ToLua.ToVector3(L, 2);
+				UnityEngine.Camera camera = (UnityEngine.Camera)ToLua.CheckObject(L, 3, typeof(UnityEngine.Camera));
 				bool flag = LuaDLL.luaL_checkboolean(L, 4);
-				bool o3 = painterProgressChecker3.CheckPosValid(mousePos3, camera2, flag);
-				LuaDLL.lua_pushboolean(L, o3);
-				result = 1;
+				bool o = painterProgressChecker.CheckPosValid(mousePos, camera, flag);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: PainterProgressChecker.CheckPosValid");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: PainterProgressChecker.CheckPosValid");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int Drawing(IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
-			if (num == 2)
+			int count = LuaDLL.lua_gettop(L);
+			if (count == 2)
 			{
 				PainterProgressChecker painterProgressChecker = (PainterProgressChecker)ToLua.CheckObject<PainterProgressChecker>(L, 1);
 				UnityEngine.Vector3 mousePos = ToLua.ToVector3(L, 2);
 				painterProgressChecker.Drawing(mousePos, null);
-				result = 0;
+				return 0;
 			}
-			else if (num == 3)
+			else if (count == 3)
 			{
-				PainterProgressChecker painterProgressChecker2 = (PainterProgressChecker)ToLua.CheckObject<PainterProgressChecker>(L, 1);
-				UnityEngine.Vector3 mousePos2 = ToLua.ToVector3(L, 2);
+				PainterProgressChecker painterProgressChecker = (PainterProgressChecker)ToLua.CheckObject<PainterProgressChecker>(L, 1);
+				UnityEngine.Vector3 mousePos = ToLua.ToVector3(L, 2);
 				UnityEngine.Camera camera = (UnityEngine.Camera)ToLua.CheckObject(L, 3, typeof(UnityEngine.Camera));
-				painterProgressChecker2.Drawing(mousePos2, camera);
-				result = 0;
+				painterProgressChecker.Drawing(mousePos, camera);
+				return 0;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: PainterProgressChecker.Drawing");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: PainterProgressChecker.Drawing");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int EndDraw(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
 			PainterProgressChecker painterProgressChecker = (PainterProgressChecker)ToLua.CheckObject<PainterProgressChecker>(L, 1);
 			painterProgressChecker.EndDraw();
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int op_Equality(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
@@ -232,132 +219,119 @@ public class PainterProgressCheckerWrap
 			UnityEngine.Object lhs = (UnityEngine.Object)ToLua.ToObject(L, 2);
 			bool o = lhs == obj;
 			LuaDLL.lua_pushboolean(L, o);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_checkData(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			PainterProgressChecker painterProgressChecker = (PainterProgressChecker)obj;
 			PainterCheckData o = painterProgressChecker.checkData;
 			ToLua.Push(L, (UnityEngine.Object)o);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index checkData on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index checkData on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_canResetData(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			PainterProgressChecker painterProgressChecker = (PainterProgressChecker)obj;
 			bool o = painterProgressChecker.canResetData;
 			LuaDLL.lua_pushboolean(L, o);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index canResetData on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index canResetData on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_painter(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			PainterProgressChecker painterProgressChecker = (PainterProgressChecker)obj;
 			Painter o = painterProgressChecker.painter;
 			ToLua.Push(L, (UnityEngine.Object)o);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index painter on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index painter on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_Progress(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			PainterProgressChecker painterProgressChecker = (PainterProgressChecker)obj;
 			float f = painterProgressChecker.Progress;
 			LuaDLL.lua_pushnumber(L, (double)f);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index Progress on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index Progress on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_checkData(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			PainterProgressChecker painterProgressChecker = (PainterProgressChecker)obj;
 			PainterCheckData checkData = (PainterCheckData)ToLua.CheckObject<PainterCheckData>(L, 2);
 			painterProgressChecker.checkData = checkData;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index checkData on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index checkData on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_canResetData(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			PainterProgressChecker painterProgressChecker = (PainterProgressChecker)obj;
 			bool canResetData = LuaDLL.luaL_checkboolean(L, 2);
 			painterProgressChecker.canResetData = canResetData;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index canResetData on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index canResetData on a nil value");
 		}
-		return result;
 	}
 }
