@@ -17,31 +17,28 @@ public class PainterCheckDataWrap
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int _CreatePainterCheckData(System.IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaInterface.LuaDLL.lua_gettop(L);
-			if (num == 0)
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
+			if (count == 0)
 			{
 				PainterCheckData obj = new PainterCheckData();
 				LuaInterface.ToLua.Push(L, obj);
-				result = 1;
+				return 1;
 			}
 			else
 			{
-				result = LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to ctor method: PainterCheckData.New");
+				return LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to ctor method: PainterCheckData.New");
 			}
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int op_Equality(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
@@ -49,126 +46,113 @@ public class PainterCheckDataWrap
 			UnityEngine.Object obj2 = (UnityEngine.Object)LuaInterface.ToLua.ToObject(L, 2);
 			bool b = obj == obj2;
 			LuaInterface.LuaDLL.lua_pushboolean(L, b);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_twoDOrThreeD(System.IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = LuaInterface.ToLua.ToObject(L, 1);
 			PainterCheckData painterCheckData = (PainterCheckData)o;
 			bool twoDOrThreeD = painterCheckData.twoDOrThreeD;
 			LuaInterface.LuaDLL.lua_pushboolean(L, twoDOrThreeD);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, o, "attempt to index twoDOrThreeD on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, o, "attempt to index twoDOrThreeD on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_gridSize(System.IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = LuaInterface.ToLua.ToObject(L, 1);
 			PainterCheckData painterCheckData = (PainterCheckData)o;
 			UnityEngine.Vector2 gridSize = painterCheckData.gridSize;
 			LuaInterface.ToLua.Push(L, gridSize);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, o, "attempt to index gridSize on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, o, "attempt to index gridSize on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_checkPoints(System.IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = LuaInterface.ToLua.ToObject(L, 1);
 			PainterCheckData painterCheckData = (PainterCheckData)o;
 			System.Collections.Generic.List<UnityEngine.Vector2> checkPoints = painterCheckData.checkPoints;
 			LuaInterface.ToLua.PushSealed<System.Collections.Generic.List<UnityEngine.Vector2>>(L, checkPoints);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, o, "attempt to index checkPoints on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, o, "attempt to index checkPoints on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int set_twoDOrThreeD(System.IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = LuaInterface.ToLua.ToObject(L, 1);
 			PainterCheckData painterCheckData = (PainterCheckData)o;
 			bool twoDOrThreeD = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
 			painterCheckData.twoDOrThreeD = twoDOrThreeD;
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, o, "attempt to index twoDOrThreeD on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, o, "attempt to index twoDOrThreeD on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int set_gridSize(System.IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = LuaInterface.ToLua.ToObject(L, 1);
 			PainterCheckData painterCheckData = (PainterCheckData)o;
 			UnityEngine.Vector2 gridSize = LuaInterface.ToLua.ToVector2(L, 2);
 			painterCheckData.gridSize = gridSize;
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, o, "attempt to index gridSize on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, o, "attempt to index gridSize on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int set_checkPoints(System.IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = LuaInterface.ToLua.ToObject(L, 1);
 			PainterCheckData painterCheckData = (PainterCheckData)o;
 			System.Collections.Generic.List<UnityEngine.Vector2> checkPoints = (System.Collections.Generic.List<UnityEngine.Vector2>)LuaInterface.ToLua.CheckObject(L, 2, typeof(System.Collections.Generic.List<UnityEngine.Vector2>));
 			painterCheckData.checkPoints = checkPoints;
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, o, "attempt to index checkPoints on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, o, "attempt to index checkPoints on a nil value");
 		}
-		return result;
 	}
 }
