@@ -23,392 +23,344 @@ public class LuaFramework_AssetsRefWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int _CreateLuaFramework_AssetsRef(IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
-			if (num == 0)
+			int count = LuaDLL.lua_gettop(L);
+			if (count == 0)
 			{
 				LuaFramework.AssetsRef o = new LuaFramework.AssetsRef();
 				ToLua.PushObject(L, o);
-				result = 1;
-				return result;
+				return 1;
 			}
-			result = LuaDLL.luaL_throw(L, "invalid arguments to ctor method: LuaFramework.AssetsRef.New");
+			return LuaDLL.luaL_throw(L, "invalid arguments to ctor method: LuaFramework.AssetsRef.New");
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, null);
+			return LuaDLL.toluaL_exception(L, ex, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_luaComps(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			LuaFramework.AssetsRef assetsRef = (LuaFramework.AssetsRef)obj;
 			LuaFramework.LuaComponent[] luaComps = assetsRef.luaComps;
 			ToLua.Push(L, luaComps);
-			result = 1;
-			return result;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index luaComps on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index luaComps on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_gameObjects(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			LuaFramework.AssetsRef assetsRef = (LuaFramework.AssetsRef)obj;
 			UnityEngine.GameObject[] gameObjects = assetsRef.gameObjects;
 			ToLua.Push(L, gameObjects);
-			result = 1;
-			return result;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index gameObjects on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index gameObjects on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_textures(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			LuaFramework.AssetsRef assetsRef = (LuaFramework.AssetsRef)obj;
 			UnityEngine.Texture[] textures = assetsRef.textures;
 			ToLua.Push(L, textures);
-			result = 1;
-			return result;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index textures on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index textures on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_materials(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			LuaFramework.AssetsRef assetsRef = (LuaFramework.AssetsRef)obj;
 			UnityEngine.Material[] materials = assetsRef.materials;
 			ToLua.Push(L, materials);
-			result = 1;
-			return result;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index materials on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index materials on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_sprites(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			LuaFramework.AssetsRef assetsRef = (LuaFramework.AssetsRef)obj;
 			UnityEngine.Sprite[] sprites = assetsRef.sprites;
 			ToLua.Push(L, sprites);
-			result = 1;
-			return result;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index sprites on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index sprites on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_audioClips(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			LuaFramework.AssetsRef assetsRef = (LuaFramework.AssetsRef)obj;
 			UnityEngine.AudioClip[] audioClips = assetsRef.audioClips;
 			ToLua.Push(L, audioClips);
-			result = 1;
-			return result;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index audioClips on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index audioClips on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_textAssets(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			LuaFramework.AssetsRef assetsRef = (LuaFramework.AssetsRef)obj;
 			UnityEngine.TextAsset[] textAssets = assetsRef.textAssets;
 			ToLua.Push(L, textAssets);
-			result = 1;
-			return result;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index textAssets on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index textAssets on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_values(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			LuaFramework.AssetsRef assetsRef = (LuaFramework.AssetsRef)obj;
 			string[] values = assetsRef.values;
 			ToLua.Push(L, values);
-			result = 1;
-			return result;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index values on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index values on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_uobjects(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			LuaFramework.AssetsRef assetsRef = (LuaFramework.AssetsRef)obj;
 			UnityEngine.Object[] uobjects = assetsRef.uobjects;
 			ToLua.Push(L, uobjects);
-			result = 1;
-			return result;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index uobjects on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index uobjects on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_luaComps(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			LuaFramework.AssetsRef assetsRef = (LuaFramework.AssetsRef)obj;
 			LuaFramework.LuaComponent[] luaComps = ToLua.CheckObjectArray<LuaFramework.LuaComponent>(L, 2);
 			assetsRef.luaComps = luaComps;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index luaComps on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index luaComps on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_gameObjects(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			LuaFramework.AssetsRef assetsRef = (LuaFramework.AssetsRef)obj;
 			UnityEngine.GameObject[] gameObjects = ToLua.CheckObjectArray<UnityEngine.GameObject>(L, 2);
 			assetsRef.gameObjects = gameObjects;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index gameObjects on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index gameObjects on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_textures(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			LuaFramework.AssetsRef assetsRef = (LuaFramework.AssetsRef)obj;
 			UnityEngine.Texture[] textures = ToLua.CheckObjectArray<UnityEngine.Texture>(L, 2);
 			assetsRef.textures = textures;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index textures on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index textures on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_materials(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			LuaFramework.AssetsRef assetsRef = (LuaFramework.AssetsRef)obj;
 			UnityEngine.Material[] materials = ToLua.CheckObjectArray<UnityEngine.Material>(L, 2);
 			assetsRef.materials = materials;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index materials on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index materials on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_sprites(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			LuaFramework.AssetsRef assetsRef = (LuaFramework.AssetsRef)obj;
 			UnityEngine.Sprite[] sprites = ToLua.CheckObjectArray<UnityEngine.Sprite>(L, 2);
 			assetsRef.sprites = sprites;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index sprites on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index sprites on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_audioClips(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			LuaFramework.AssetsRef assetsRef = (LuaFramework.AssetsRef)obj;
 			UnityEngine.AudioClip[] audioClips = ToLua.CheckObjectArray<UnityEngine.AudioClip>(L, 2);
 			assetsRef.audioClips = audioClips;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index audioClips on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index audioClips on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_textAssets(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			LuaFramework.AssetsRef assetsRef = (LuaFramework.AssetsRef)obj;
 			UnityEngine.TextAsset[] textAssets = ToLua.CheckObjectArray<UnityEngine.TextAsset>(L, 2);
 			assetsRef.textAssets = textAssets;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index textAssets on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index textAssets on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_values(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			LuaFramework.AssetsRef assetsRef = (LuaFramework.AssetsRef)obj;
 			string[] values = ToLua.CheckStringArray(L, 2);
 			assetsRef.values = values;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index values on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index values on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_uobjects(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			LuaFramework.AssetsRef assetsRef = (LuaFramework.AssetsRef)obj;
 			UnityEngine.Object[] uobjects = ToLua.CheckObjectArray<UnityEngine.Object>(L, 2);
 			assetsRef.uobjects = uobjects;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index uobjects on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index uobjects on a nil value");
 		}
-		return result;
 	}
 }
