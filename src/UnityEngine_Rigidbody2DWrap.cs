@@ -85,144 +85,129 @@ public class UnityEngine_Rigidbody2DWrap
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int _CreateUnityEngine_Rigidbody2D(IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
-			if (num == 0)
+			int count = LuaDLL.lua_gettop(L);
+			if (count == 0)
 			{
 				Rigidbody2D o = new Rigidbody2D();
 				ToLua.PushSealed<Rigidbody2D>(L, o);
-				result = 1;
+				return 1;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to ctor method: UnityEngine.Rigidbody2D.New");
+				return LuaDLL.luaL_throw(L, "invalid arguments to ctor method: UnityEngine.Rigidbody2D.New");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int MovePosition(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
 			Vector2 position = ToLua.ToVector2(L, 2);
 			rigidbody2D.MovePosition(position);
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int MoveRotation(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
 			float angle = (float)LuaDLL.luaL_checknumber(L, 2);
 			rigidbody2D.MoveRotation(angle);
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int IsSleeping(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
 			bool b = rigidbody2D.IsSleeping();
 			LuaDLL.lua_pushboolean(L, b);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int IsAwake(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
 			bool b = rigidbody2D.IsAwake();
 			LuaDLL.lua_pushboolean(L, b);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int Sleep(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
 			rigidbody2D.Sleep();
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int WakeUp(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
 			rigidbody2D.WakeUp();
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int GetAttachedColliders(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
@@ -230,97 +215,91 @@ public class UnityEngine_Rigidbody2DWrap
 			Collider2D[] results = ToLua.CheckObjectArray<Collider2D>(L, 2);
 			int value = rigidbody2D.GetAttachedColliders(results);
 			LuaDLL.lua_pushinteger(L, value);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int IsTouching(IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
-			if (num == 2 && TypeChecker.CheckTypes<ContactFilter2D>(L, 2))
+			int count = LuaDLL.lua_gettop(L);
+			if (count == 2 && TypeChecker.CheckTypes<ContactFilter2D>(L, 2))
 			{
 				Rigidbody2D rigidbody2D = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
 				ContactFilter2D contactFilter = StackTraits<ContactFilter2D>.To.Invoke(L, 2);
 				bool b = rigidbody2D.IsTouching(contactFilter);
 				LuaDLL.lua_pushboolean(L, b);
-				result = 1;
+				return 1;
 			}
-			else if (num == 2 && TypeChecker.CheckTypes<Collider2D>(L, 2))
+			else if (count == 2 && TypeChecker.CheckTypes<Collider2D>(L, 2))
 			{
-				Rigidbody2D rigidbody2D2 = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
+				Rigidbody2D rigidbody2D = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
 				Collider2D collider = (Collider2D)ToLua.ToObject(L, 2);
-				bool b2 = rigidbody2D2.IsTouching(collider);
-				LuaDLL.lua_pushboolean(L, b2);
-				result = 1;
+				bool b = rigidbody2D.IsTouching(collider);
+				LuaDLL.lua_pushboolean(L, b);
+				return 1;
 			}
-			else if (num == 3)
+			else if (count == 3)
 			{
-				Rigidbody2D rigidbody2D3 = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
-				Collider2D collider2 = (Collider2D)ToLua.CheckObject<Collider2D>(L, 2);
-				ContactFilter2D contactFilter2 = StackTraits<ContactFilter2D>.Check.Invoke(L, 3);
-				bool b3 = rigidbody2D3.IsTouching(collider2, contactFilter2);
-				LuaDLL.lua_pushboolean(L, b3);
-				result = 1;
+				Rigidbody2D rigidbody2D = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
+				Collider2D collider = (Collider2D)ToLua.CheckObject<Collider2D>(L, 2);
+				ContactFilter2D contactFilter = StackTraits<ContactFilter2D>.Check.Invoke(L, 3);
+				bool b = rigidbody2D.IsTouching(collider, contactFilter);
+				LuaDLL.lua_pushboolean(L, b);
+				return 1;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Rigidbody2D.IsTouching");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Rigidbody2D.IsTouching");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int IsTouchingLayers(IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
-			if (num == 1)
+			int count = LuaDLL.lua_gettop(L);
+			if (count == 1)
 			{
 				Rigidbody2D rigidbody2D = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
 				bool b = rigidbody2D.IsTouchingLayers();
 				LuaDLL.lua_pushboolean(L, b);
-				result = 1;
+				return 1;
 			}
-			else if (num == 2)
+			else if (count == 2)
 			{
-				Rigidbody2D rigidbody2D2 = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
+				Rigidbody2D rigidbody2D = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
 				int layerMask = (int)LuaDLL.luaL_checknumber(L, 2);
-				bool b2 = rigidbody2D2.IsTouchingLayers(layerMask);
-				LuaDLL.lua_pushboolean(L, b2);
-				result = 1;
+				bool b = rigidbody2D.IsTouchingLayers(layerMask);
+				LuaDLL.lua_pushboolean(L, b);
+				return 1;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Rigidbody2D.IsTouchingLayers");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Rigidbody2D.IsTouchingLayers");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int OverlapPoint(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
@@ -328,19 +307,17 @@ public class UnityEngine_Rigidbody2DWrap
 			Vector2 point = ToLua.ToVector2(L, 2);
 			bool b = rigidbody2D.OverlapPoint(point);
 			LuaDLL.lua_pushboolean(L, b);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int OverlapCollider(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 3);
@@ -349,78 +326,74 @@ public class UnityEngine_Rigidbody2DWrap
 			Collider2D[] results = ToLua.CheckObjectArray<Collider2D>(L, 3);
 			int value = rigidbody2D.OverlapCollider(contactFilter, results);
 			LuaDLL.lua_pushinteger(L, value);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int Cast(IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
-			if (num == 3)
+			int count = LuaDLL.lua_gettop(L);
+			if (count == 3)
 			{
 				Rigidbody2D rigidbody2D = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
 				Vector2 direction = ToLua.ToVector2(L, 2);
 				RaycastHit2D[] results = ToLua.CheckStructArray<RaycastHit2D>(L, 3);
 				int value = rigidbody2D.Cast(direction, results);
 				LuaDLL.lua_pushinteger(L, value);
-				result = 1;
+				return 1;
 			}
-			else if (num == 4 && TypeChecker.CheckTypes<ContactFilter2D, RaycastHit2D[]>(L, 3))
+			else if (count == 4 && TypeChecker.CheckTypes<ContactFilter2D, RaycastHit2D[]>(L, 3))
 			{
-				Rigidbody2D rigidbody2D2 = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
-				Vector2 direction2 = ToLua.ToVector2(L, 2);
+				Rigidbody2D rigidbody2D = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
+				Vector2 direction = ToLua.ToVector2(L, 2);
 				ContactFilter2D contactFilter = StackTraits<ContactFilter2D>.To.Invoke(L, 3);
-				RaycastHit2D[] results2 = ToLua.ToStructArray<RaycastHit2D>(L, 4);
-				int value2 = rigidbody2D2.Cast(direction2, contactFilter, results2);
-				LuaDLL.lua_pushinteger(L, value2);
-				result = 1;
+				RaycastHit2D[] results = ToLua.ToStructArray<RaycastHit2D>(L, 4);
+				int value = rigidbody2D.Cast(direction, contactFilter, results);
+				LuaDLL.lua_pushinteger(L, value);
+				return 1;
 			}
-			else if (num == 4 && TypeChecker.CheckTypes<RaycastHit2D[], float>(L, 3))
+			else if (count == 4 && TypeChecker.CheckTypes<RaycastHit2D[], float>(L, 3))
 			{
-				Rigidbody2D rigidbody2D3 = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
-				Vector2 direction3 = ToLua.ToVector2(L, 2);
-				RaycastHit2D[] results3 = ToLua.ToStructArray<RaycastHit2D>(L, 3);
+				Rigidbody2D rigidbody2D = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
+				Vector2 direction = ToLua.ToVector2(L, 2);
+				RaycastHit2D[] results = ToLua.ToStructArray<RaycastHit2D>(L, 3);
 				float distance = (float)LuaDLL.lua_tonumber(L, 4);
-				int value3 = rigidbody2D3.Cast(direction3, results3, distance);
-				LuaDLL.lua_pushinteger(L, value3);
-				result = 1;
+				int value = rigidbody2D.Cast(direction, results, distance);
+				LuaDLL.lua_pushinteger(L, value);
+				return 1;
 			}
-			else if (num == 5)
+			else if (count == 5)
 			{
-				Rigidbody2D rigidbody2D4 = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
-				Vector2 direction4 = ToLua.ToVector2(L, 2);
-				ContactFilter2D contactFilter2 = StackTraits<ContactFilter2D>.Check.Invoke(L, 3);
-				RaycastHit2D[] results4 = ToLua.CheckStructArray<RaycastHit2D>(L, 4);
-				float distance2 = (float)LuaDLL.luaL_checknumber(L, 5);
-				int value4 = rigidbody2D4.Cast(direction4, contactFilter2, results4, distance2);
-				LuaDLL.lua_pushinteger(L, value4);
-				result = 1;
+				Rigidbody2D rigidbody2D = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
+				Vector2 direction = ToLua.ToVector2(L, 2);
+				ContactFilter2D contactFilter = StackTraits<ContactFilter2D>.Check.Invoke(L, 3);
+				RaycastHit2D[] results = ToLua.CheckStructArray<RaycastHit2D>(L, 4);
+				float distance = (float)LuaDLL.luaL_checknumber(L, 5);
+				int value = rigidbody2D.Cast(direction, contactFilter, results, distance);
+				LuaDLL.lua_pushinteger(L, value);
+				return 1;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Rigidbody2D.Cast");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Rigidbody2D.Cast");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int Distance(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
@@ -428,157 +401,147 @@ public class UnityEngine_Rigidbody2DWrap
 			Collider2D collider = (Collider2D)ToLua.CheckObject<Collider2D>(L, 2);
 			ColliderDistance2D value = rigidbody2D.Distance(collider);
 			ToLua.PushValue<ColliderDistance2D>(L, value);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int AddForce(IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
-			if (num == 2)
+			int count = LuaDLL.lua_gettop(L);
+			if (count == 2)
 			{
 				Rigidbody2D rigidbody2D = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
 				Vector2 force = ToLua.ToVector2(L, 2);
 				rigidbody2D.AddForce(force);
-				result = 0;
+				return 0;
 			}
-			else if (num == 3)
+			else if (count == 3)
 			{
-				Rigidbody2D rigidbody2D2 = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
-				Vector2 force2 = ToLua.ToVector2(L, 2);
+				Rigidbody2D rigidbody2D = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
+				Vector2 force = ToLua.ToVector2(L, 2);
 				ForceMode2D mode = (ForceMode2D)ToLua.CheckObject(L, 3, typeof(ForceMode2D));
-				rigidbody2D2.AddForce(force2, mode);
-				result = 0;
+				rigidbody2D.AddForce(force, mode);
+				return 0;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Rigidbody2D.AddForce");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Rigidbody2D.AddForce");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int AddRelativeForce(IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
-			if (num == 2)
+			int count = LuaDLL.lua_gettop(L);
+			if (count == 2)
 			{
 				Rigidbody2D rigidbody2D = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
 				Vector2 force = ToLua.ToVector2(L, 2);
 				rigidbody2D.AddRelativeForce(force);
-				result = 0;
+				return 0;
 			}
-			else if (num == 3)
+			else if (count == 3)
 			{
-				Rigidbody2D rigidbody2D2 = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
+				Rigidbody2D rigidbody2D = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
 				Vector2 relativeForce = ToLua.ToVector2(L, 2);
 				ForceMode2D mode = (ForceMode2D)ToLua.CheckObject(L, 3, typeof(ForceMode2D));
-				rigidbody2D2.AddRelativeForce(relativeForce, mode);
-				result = 0;
+				rigidbody2D.AddRelativeForce(relativeForce, mode);
+				return 0;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Rigidbody2D.AddRelativeForce");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Rigidbody2D.AddRelativeForce");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int AddForceAtPosition(IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
-			if (num == 3)
+			int count = LuaDLL.lua_gettop(L);
+			if (count == 3)
 			{
 				Rigidbody2D rigidbody2D = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
 				Vector2 force = ToLua.ToVector2(L, 2);
 				Vector2 position = ToLua.ToVector2(L, 3);
 				rigidbody2D.AddForceAtPosition(force, position);
-				result = 0;
+				return 0;
 			}
-			else if (num == 4)
+			else if (count == 4)
 			{
-				Rigidbody2D rigidbody2D2 = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
-				Vector2 force2 = ToLua.ToVector2(L, 2);
-				Vector2 position2 = ToLua.ToVector2(L, 3);
+				Rigidbody2D rigidbody2D = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
+				Vector2 force = ToLua.ToVector2(L, 2);
+				Vector2 position = ToLua.ToVector2(L, 3);
 				ForceMode2D mode = (ForceMode2D)ToLua.CheckObject(L, 4, typeof(ForceMode2D));
-				rigidbody2D2.AddForceAtPosition(force2, position2, mode);
-				result = 0;
+				rigidbody2D.AddForceAtPosition(force, position, mode);
+				return 0;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Rigidbody2D.AddForceAtPosition");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Rigidbody2D.AddForceAtPosition");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int AddTorque(IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
-			if (num == 2)
+			int count = LuaDLL.lua_gettop(L);
+			if (count == 2)
 			{
 				Rigidbody2D rigidbody2D = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
 				float torque = (float)LuaDLL.luaL_checknumber(L, 2);
 				rigidbody2D.AddTorque(torque);
-				result = 0;
+				return 0;
 			}
-			else if (num == 3)
+			else if (count == 3)
 			{
-				Rigidbody2D rigidbody2D2 = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
-				float torque2 = (float)LuaDLL.luaL_checknumber(L, 2);
+				Rigidbody2D rigidbody2D = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
+				float torque = (float)LuaDLL.luaL_checknumber(L, 2);
 				ForceMode2D mode = (ForceMode2D)ToLua.CheckObject(L, 3, typeof(ForceMode2D));
-				rigidbody2D2.AddTorque(torque2, mode);
-				result = 0;
+				rigidbody2D.AddTorque(torque, mode);
+				return 0;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Rigidbody2D.AddTorque");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Rigidbody2D.AddTorque");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int GetPoint(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
@@ -586,19 +549,17 @@ public class UnityEngine_Rigidbody2DWrap
 			Vector2 point = ToLua.ToVector2(L, 2);
 			Vector2 v = rigidbody2D.GetPoint(point);
 			ToLua.Push(L, v);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int GetRelativePoint(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
@@ -606,19 +567,17 @@ public class UnityEngine_Rigidbody2DWrap
 			Vector2 relativePoint = ToLua.ToVector2(L, 2);
 			Vector2 v = rigidbody2D.GetRelativePoint(relativePoint);
 			ToLua.Push(L, v);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int GetVector(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
@@ -626,19 +585,17 @@ public class UnityEngine_Rigidbody2DWrap
 			Vector2 vector = ToLua.ToVector2(L, 2);
 			Vector2 v = rigidbody2D.GetVector(vector);
 			ToLua.Push(L, v);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int GetRelativeVector(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
@@ -646,19 +603,17 @@ public class UnityEngine_Rigidbody2DWrap
 			Vector2 relativeVector = ToLua.ToVector2(L, 2);
 			Vector2 v = rigidbody2D.GetRelativeVector(relativeVector);
 			ToLua.Push(L, v);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int GetPointVelocity(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
@@ -666,19 +621,17 @@ public class UnityEngine_Rigidbody2DWrap
 			Vector2 point = ToLua.ToVector2(L, 2);
 			Vector2 v = rigidbody2D.GetPointVelocity(point);
 			ToLua.Push(L, v);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int GetRelativePointVelocity(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
@@ -686,381 +639,353 @@ public class UnityEngine_Rigidbody2DWrap
 			Vector2 relativePoint = ToLua.ToVector2(L, 2);
 			Vector2 v = rigidbody2D.GetRelativePointVelocity(relativePoint);
 			ToLua.Push(L, v);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int GetContacts(IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
-			if (num == 2 && TypeChecker.CheckTypes<Collider2D[]>(L, 2))
+			int count = LuaDLL.lua_gettop(L);
+			if (count == 2 && TypeChecker.CheckTypes<Collider2D[]>(L, 2))
 			{
 				Rigidbody2D rigidbody2D = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
 				Collider2D[] results = ToLua.ToObjectArray<Collider2D>(L, 2);
 				int value = rigidbody2D.GetContacts(results);
 				LuaDLL.lua_pushinteger(L, value);
-				result = 1;
+				return 1;
 			}
-			else if (num == 2 && TypeChecker.CheckTypes<ContactPoint2D[]>(L, 2))
+			else if (count == 2 && TypeChecker.CheckTypes<ContactPoint2D[]>(L, 2))
 			{
-				Rigidbody2D rigidbody2D2 = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
-				ContactPoint2D[] results2 = ToLua.ToStructArray<ContactPoint2D>(L, 2);
-				int value2 = rigidbody2D2.GetContacts(results2);
-				LuaDLL.lua_pushinteger(L, value2);
-				result = 1;
+				Rigidbody2D rigidbody2D = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
+				ContactPoint2D[] results = ToLua.ToStructArray<ContactPoint2D>(L, 2);
+				int value = rigidbody2D.GetContacts(results);
+				LuaDLL.lua_pushinteger(L, value);
+				return 1;
 			}
-			else if (num == 3 && TypeChecker.CheckTypes<Collider2D[]>(L, 3))
+			else if (count == 3 && TypeChecker.CheckTypes<Collider2D[]>(L, 3))
 			{
-				Rigidbody2D rigidbody2D3 = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
+				Rigidbody2D rigidbody2D = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
 				ContactFilter2D contactFilter = StackTraits<ContactFilter2D>.Check.Invoke(L, 2);
-				Collider2D[] results3 = ToLua.ToObjectArray<Collider2D>(L, 3);
-				int value3 = rigidbody2D3.GetContacts(contactFilter, results3);
-				LuaDLL.lua_pushinteger(L, value3);
-				result = 1;
+				Collider2D[] results = ToLua.ToObjectArray<Collider2D>(L, 3);
+				int value = rigidbody2D.GetContacts(contactFilter, results);
+				LuaDLL.lua_pushinteger(L, value);
+				return 1;
 			}
-			else if (num == 3 && TypeChecker.CheckTypes<ContactPoint2D[]>(L, 3))
+			else if (count == 3 && TypeChecker.CheckTypes<ContactPoint2D[]>(L, 3))
 			{
-				Rigidbody2D rigidbody2D4 = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
-				ContactFilter2D contactFilter2 = StackTraits<ContactFilter2D>.Check.Invoke(L, 2);
-				ContactPoint2D[] results4 = ToLua.ToStructArray<ContactPoint2D>(L, 3);
-				int value4 = rigidbody2D4.GetContacts(contactFilter2, results4);
-				LuaDLL.lua_pushinteger(L, value4);
-				result = 1;
+				Rigidbody2D rigidbody2D = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
+				ContactFilter2D contactFilter = StackTraits<ContactFilter2D>.Check.Invoke(L, 2);
+				ContactPoint2D[] results = ToLua.ToStructArray<ContactPoint2D>(L, 3);
+				int value = rigidbody2D.GetContacts(contactFilter, results);
+				LuaDLL.lua_pushinteger(L, value);
+				return 1;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Rigidbody2D.GetContacts");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Rigidbody2D.GetContacts");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int DOTogglePause(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
 			Rigidbody2D target = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
 			int value = target.DOTogglePause();
 			LuaDLL.lua_pushinteger(L, value);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int DOSmoothRewind(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
 			Rigidbody2D target = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
 			int value = target.DOSmoothRewind();
 			LuaDLL.lua_pushinteger(L, value);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int DORewind(IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
-			if (num == 1)
+			int count = LuaDLL.lua_gettop(L);
+			if (count == 1)
 			{
 				Rigidbody2D target = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
 				int value = target.DORewind(true);
 				LuaDLL.lua_pushinteger(L, value);
-				result = 1;
+				return 1;
 			}
-			else if (num == 2)
+			else if (count == 2)
 			{
-				Rigidbody2D target2 = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
+				Rigidbody2D target = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
 				bool includeDelay = LuaDLL.luaL_checkboolean(L, 2);
-				int value2 = target2.DORewind(includeDelay);
-				LuaDLL.lua_pushinteger(L, value2);
-				result = 1;
+				int value = target.DORewind(includeDelay);
+				LuaDLL.lua_pushinteger(L, value);
+				return 1;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Rigidbody2D.DORewind");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Rigidbody2D.DORewind");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int DORestart(IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
-			if (num == 1)
+			int count = LuaDLL.lua_gettop(L);
+			if (count == 1)
 			{
 				Rigidbody2D target = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
 				int value = target.DORestart(true);
 				LuaDLL.lua_pushinteger(L, value);
-				result = 1;
+				return 1;
 			}
-			else if (num == 2)
+			else if (count == 2)
 			{
-				Rigidbody2D target2 = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
+				Rigidbody2D target = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
 				bool includeDelay = LuaDLL.luaL_checkboolean(L, 2);
-				int value2 = target2.DORestart(includeDelay);
-				LuaDLL.lua_pushinteger(L, value2);
-				result = 1;
+				int value = target.DORestart(includeDelay);
+				LuaDLL.lua_pushinteger(L, value);
+				return 1;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Rigidbody2D.DORestart");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Rigidbody2D.DORestart");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int DOPlayForward(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
 			Rigidbody2D target = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
 			int value = target.DOPlayForward();
 			LuaDLL.lua_pushinteger(L, value);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int DOPlayBackwards(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
 			Rigidbody2D target = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
 			int value = target.DOPlayBackwards();
 			LuaDLL.lua_pushinteger(L, value);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int DOPlay(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
 			Rigidbody2D target = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
 			int value = target.DOPlay();
 			LuaDLL.lua_pushinteger(L, value);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int DOPause(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
 			Rigidbody2D target = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
 			int value = target.DOPause();
 			LuaDLL.lua_pushinteger(L, value);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int DOGoto(IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
-			if (num == 2)
+			int count = LuaDLL.lua_gettop(L);
+			if (count == 2)
 			{
 				Rigidbody2D target = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
 				float to = (float)LuaDLL.luaL_checknumber(L, 2);
 				int value = target.DOGoto(to, false);
 				LuaDLL.lua_pushinteger(L, value);
-				result = 1;
+				return 1;
 			}
-			else if (num == 3)
+			else if (count == 3)
 			{
-				Rigidbody2D target2 = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
-				float to2 = (float)LuaDLL.luaL_checknumber(L, 2);
+				Rigidbody2D target = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
+				float to = (float)LuaDLL.luaL_checknumber(L, 2);
 				bool andPlay = LuaDLL.luaL_checkboolean(L, 3);
-				int value2 = target2.DOGoto(to2, andPlay);
-				LuaDLL.lua_pushinteger(L, value2);
-				result = 1;
+				int value = target.DOGoto(to, andPlay);
+				LuaDLL.lua_pushinteger(L, value);
+				return 1;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Rigidbody2D.DOGoto");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Rigidbody2D.DOGoto");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int DOFlip(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
 			Rigidbody2D target = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
 			int value = target.DOFlip();
 			LuaDLL.lua_pushinteger(L, value);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int DOKill(IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
-			if (num == 1)
+			int count = LuaDLL.lua_gettop(L);
+			if (count == 1)
 			{
 				Rigidbody2D target = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
 				int value = target.DOKill(false);
 				LuaDLL.lua_pushinteger(L, value);
-				result = 1;
+				return 1;
 			}
-			else if (num == 2)
+			else if (count == 2)
 			{
-				Rigidbody2D target2 = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
+				Rigidbody2D target = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
 				bool complete = LuaDLL.luaL_checkboolean(L, 2);
-				int value2 = target2.DOKill(complete);
-				LuaDLL.lua_pushinteger(L, value2);
-				result = 1;
+				int value = target.DOKill(complete);
+				LuaDLL.lua_pushinteger(L, value);
+				return 1;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Rigidbody2D.DOKill");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Rigidbody2D.DOKill");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int DOComplete(IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
-			if (num == 1)
+			int count = LuaDLL.lua_gettop(L);
+			if (count == 1)
 			{
 				Rigidbody2D target = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
 				int value = target.DOComplete(false);
 				LuaDLL.lua_pushinteger(L, value);
-				result = 1;
+				return 1;
 			}
-			else if (num == 2)
+			else if (count == 2)
 			{
-				Rigidbody2D target2 = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
+				Rigidbody2D target = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
 				bool withCallbacks = LuaDLL.luaL_checkboolean(L, 2);
-				int value2 = target2.DOComplete(withCallbacks);
-				LuaDLL.lua_pushinteger(L, value2);
-				result = 1;
+				int value = target.DOComplete(withCallbacks);
+				LuaDLL.lua_pushinteger(L, value);
+				return 1;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Rigidbody2D.DOComplete");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Rigidbody2D.DOComplete");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int DOJump(IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
-			if (num == 5)
+			int count = LuaDLL.lua_gettop(L);
+			if (count == 5)
 			{
 				Rigidbody2D target = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
 				Vector2 endValue = ToLua.ToVector2(L, 2);
@@ -1069,36 +994,34 @@ public class UnityEngine_Rigidbody2DWrap
 				float duration = (float)LuaDLL.luaL_checknumber(L, 5);
 				Sequence o = target.DOJump(endValue, jumpHeight, numJumps, duration, false);
 				ToLua.PushSealed<Sequence>(L, o);
-				result = 1;
+				return 1;
 			}
-			else if (num == 6)
+			else if (count == 6)
 			{
-				Rigidbody2D target2 = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
-				Vector2 endValue2 = ToLua.ToVector2(L, 2);
-				float jumpHeight2 = (float)LuaDLL.luaL_checknumber(L, 3);
-				int numJumps2 = (int)LuaDLL.luaL_checknumber(L, 4);
-				float duration2 = (float)LuaDLL.luaL_checknumber(L, 5);
+				Rigidbody2D target = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
+				Vector2 endValue = ToLua.ToVector2(L, 2);
+				float jumpHeight = (float)LuaDLL.luaL_checknumber(L, 3);
+				int numJumps = (int)LuaDLL.luaL_checknumber(L, 4);
+				float duration = (float)LuaDLL.luaL_checknumber(L, 5);
 				bool snapping = LuaDLL.luaL_checkboolean(L, 6);
-				Sequence o2 = target2.DOJump(endValue2, jumpHeight2, numJumps2, duration2, snapping);
-				ToLua.PushSealed<Sequence>(L, o2);
-				result = 1;
+				Sequence o = target.DOJump(endValue, jumpHeight, numJumps, duration, snapping);
+				ToLua.PushSealed<Sequence>(L, o);
+				return 1;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Rigidbody2D.DOJump");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Rigidbody2D.DOJump");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int DORotate(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 3);
@@ -1107,133 +1030,125 @@ public class UnityEngine_Rigidbody2DWrap
 			float duration = (float)LuaDLL.luaL_checknumber(L, 3);
 			Tweener o = target.DORotate(endValue, duration);
 			ToLua.PushObject(L, o);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int DOMoveY(IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
-			if (num == 3)
+			int count = LuaDLL.lua_gettop(L);
+			if (count == 3)
 			{
 				Rigidbody2D target = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
 				float endValue = (float)LuaDLL.luaL_checknumber(L, 2);
 				float duration = (float)LuaDLL.luaL_checknumber(L, 3);
 				Tweener o = target.DOMoveY(endValue, duration, false);
 				ToLua.PushObject(L, o);
-				result = 1;
+				return 1;
 			}
-			else if (num == 4)
+			else if (count == 4)
 			{
-				Rigidbody2D target2 = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
-				float endValue2 = (float)LuaDLL.luaL_checknumber(L, 2);
-				float duration2 = (float)LuaDLL.luaL_checknumber(L, 3);
+				Rigidbody2D target = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
+				float endValue = (float)LuaDLL.luaL_checknumber(L, 2);
+				float duration = (float)LuaDLL.luaL_checknumber(L, 3);
 				bool snapping = LuaDLL.luaL_checkboolean(L, 4);
-				Tweener o2 = target2.DOMoveY(endValue2, duration2, snapping);
-				ToLua.PushObject(L, o2);
-				result = 1;
+				Tweener o = target.DOMoveY(endValue, duration, snapping);
+				ToLua.PushObject(L, o);
+				return 1;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Rigidbody2D.DOMoveY");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Rigidbody2D.DOMoveY");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int DOMoveX(IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
-			if (num == 3)
+			int count = LuaDLL.lua_gettop(L);
+			if (count == 3)
 			{
 				Rigidbody2D target = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
 				float endValue = (float)LuaDLL.luaL_checknumber(L, 2);
 				float duration = (float)LuaDLL.luaL_checknumber(L, 3);
 				Tweener o = target.DOMoveX(endValue, duration, false);
 				ToLua.PushObject(L, o);
-				result = 1;
+				return 1;
 			}
-			else if (num == 4)
+			else if (count == 4)
 			{
-				Rigidbody2D target2 = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
-				float endValue2 = (float)LuaDLL.luaL_checknumber(L, 2);
-				float duration2 = (float)LuaDLL.luaL_checknumber(L, 3);
+				Rigidbody2D target = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
+				float endValue = (float)LuaDLL.luaL_checknumber(L, 2);
+				float duration = (float)LuaDLL.luaL_checknumber(L, 3);
 				bool snapping = LuaDLL.luaL_checkboolean(L, 4);
-				Tweener o2 = target2.DOMoveX(endValue2, duration2, snapping);
-				ToLua.PushObject(L, o2);
-				result = 1;
+				Tweener o = target.DOMoveX(endValue, duration, snapping);
+				ToLua.PushObject(L, o);
+				return 1;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Rigidbody2D.DOMoveX");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Rigidbody2D.DOMoveX");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int DOMove(IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
-			if (num == 3)
+			int count = LuaDLL.lua_gettop(L);
+			if (count == 3)
 			{
 				Rigidbody2D target = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
 				Vector2 endValue = ToLua.ToVector2(L, 2);
 				float duration = (float)LuaDLL.luaL_checknumber(L, 3);
 				Tweener o = target.DOMove(endValue, duration, false);
 				ToLua.PushObject(L, o);
-				result = 1;
+				return 1;
 			}
-			else if (num == 4)
+			else if (count == 4)
 			{
-				Rigidbody2D target2 = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
-				Vector2 endValue2 = ToLua.ToVector2(L, 2);
-				float duration2 = (float)LuaDLL.luaL_checknumber(L, 3);
+				Rigidbody2D target = (Rigidbody2D)ToLua.CheckObject(L, 1, typeof(Rigidbody2D));
+				Vector2 endValue = ToLua.ToVector2(L, 2);
+				float duration = (float)LuaDLL.luaL_checknumber(L, 3);
 				bool snapping = LuaDLL.luaL_checkboolean(L, 4);
-				Tweener o2 = target2.DOMove(endValue2, duration2, snapping);
-				ToLua.PushObject(L, o2);
-				result = 1;
+				Tweener o = target.DOMove(endValue, duration, snapping);
+				ToLua.PushObject(L, o);
+				return 1;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Rigidbody2D.DOMove");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Rigidbody2D.DOMove");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int op_Equality(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
@@ -1241,892 +1156,803 @@ public class UnityEngine_Rigidbody2DWrap
 			UnityEngine.Object rhs = (UnityEngine.Object)ToLua.ToObject(L, 2);
 			bool b = lhs == rhs;
 			LuaDLL.lua_pushboolean(L, b);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int get_position(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			Vector2 v = rigidbody2D.position;
 			ToLua.Push(L, v);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index position on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index position on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int get_rotation(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			float value = rigidbody2D.rotation;
 			LuaDLL.lua_pushnumber(L, value);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index rotation on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index rotation on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int get_velocity(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			Vector2 v = rigidbody2D.velocity;
 			ToLua.Push(L, v);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index velocity on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index velocity on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int get_angularVelocity(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			float value = rigidbody2D.angularVelocity;
 			LuaDLL.lua_pushnumber(L, value);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index angularVelocity on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index angularVelocity on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int get_useAutoMass(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			bool value = rigidbody2D.useAutoMass;
 			LuaDLL.lua_pushboolean(L, value);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index useAutoMass on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index useAutoMass on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int get_mass(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			float value = rigidbody2D.mass;
 			LuaDLL.lua_pushnumber(L, value);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index mass on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index mass on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int get_sharedMaterial(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			PhysicsMaterial2D physicsMat = rigidbody2D.sharedMaterial;
 			ToLua.PushSealed<PhysicsMaterial2D>(L, physicsMat);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index sharedMaterial on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index sharedMaterial on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int get_centerOfMass(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			Vector2 v = rigidbody2D.centerOfMass;
 			ToLua.Push(L, v);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index centerOfMass on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index centerOfMass on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int get_worldCenterOfMass(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			Vector2 v = rigidbody2D.worldCenterOfMass;
 			ToLua.Push(L, v);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index worldCenterOfMass on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index worldCenterOfMass on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int get_inertia(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			float value = rigidbody2D.inertia;
 			LuaDLL.lua_pushnumber(L, value);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index inertia on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index inertia on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int get_drag(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			float value = rigidbody2D.drag;
 			LuaDLL.lua_pushnumber(L, value);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index drag on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index drag on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int get_angularDrag(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			float value = rigidbody2D.angularDrag;
 			LuaDLL.lua_pushnumber(L, value);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index angularDrag on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index angularDrag on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int get_gravityScale(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			float value = rigidbody2D.gravityScale;
 			LuaDLL.lua_pushnumber(L, value);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index gravityScale on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index gravityScale on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int get_bodyType(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			RigidbodyType2D rigidbodyType = rigidbody2D.bodyType;
 			ToLua.Push(L, rigidbodyType);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index bodyType on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index bodyType on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int get_useFullKinematicContacts(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			bool value = rigidbody2D.useFullKinematicContacts;
 			LuaDLL.lua_pushboolean(L, value);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index useFullKinematicContacts on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index useFullKinematicContacts on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int get_isKinematic(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			bool value = rigidbody2D.isKinematic;
 			LuaDLL.lua_pushboolean(L, value);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index isKinematic on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index isKinematic on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int get_freezeRotation(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			bool value = rigidbody2D.freezeRotation;
 			LuaDLL.lua_pushboolean(L, value);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index freezeRotation on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index freezeRotation on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int get_constraints(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			RigidbodyConstraints2D rigidbodyConstraints = rigidbody2D.constraints;
 			ToLua.Push(L, rigidbodyConstraints);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index constraints on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index constraints on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int get_simulated(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			bool value = rigidbody2D.simulated;
 			LuaDLL.lua_pushboolean(L, value);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index simulated on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index simulated on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int get_interpolation(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			RigidbodyInterpolation2D rigidbodyInterpolation = rigidbody2D.interpolation;
 			ToLua.Push(L, rigidbodyInterpolation);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index interpolation on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index interpolation on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int get_sleepMode(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			RigidbodySleepMode2D rigidbodySleepMode = rigidbody2D.sleepMode;
 			ToLua.Push(L, rigidbodySleepMode);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index sleepMode on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index sleepMode on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int get_collisionDetectionMode(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			CollisionDetectionMode2D collisionDetectionMode = rigidbody2D.collisionDetectionMode;
 			ToLua.Push(L, collisionDetectionMode);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index collisionDetectionMode on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index collisionDetectionMode on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int get_attachedColliderCount(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			int value = rigidbody2D.attachedColliderCount;
 			LuaDLL.lua_pushinteger(L, value);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index attachedColliderCount on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index attachedColliderCount on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int set_position(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			Vector2 position = ToLua.ToVector2(L, 2);
 			rigidbody2D.position = position;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index position on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index position on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int set_rotation(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			float rotation = (float)LuaDLL.luaL_checknumber(L, 2);
 			rigidbody2D.rotation = rotation;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index rotation on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index rotation on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int set_velocity(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			Vector2 velocity = ToLua.ToVector2(L, 2);
 			rigidbody2D.velocity = velocity;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index velocity on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index velocity on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int set_angularVelocity(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			float angularVelocity = (float)LuaDLL.luaL_checknumber(L, 2);
 			rigidbody2D.angularVelocity = angularVelocity;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index angularVelocity on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index angularVelocity on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int set_useAutoMass(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			bool useAutoMass = LuaDLL.luaL_checkboolean(L, 2);
 			rigidbody2D.useAutoMass = useAutoMass;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index useAutoMass on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index useAutoMass on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int set_mass(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			float mass = (float)LuaDLL.luaL_checknumber(L, 2);
 			rigidbody2D.mass = mass;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index mass on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index mass on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int set_sharedMaterial(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			PhysicsMaterial2D sharedMaterial = (PhysicsMaterial2D)ToLua.CheckObject(L, 2, typeof(PhysicsMaterial2D));
 			rigidbody2D.sharedMaterial = sharedMaterial;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index sharedMaterial on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index sharedMaterial on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int set_centerOfMass(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			Vector2 centerOfMass = ToLua.ToVector2(L, 2);
 			rigidbody2D.centerOfMass = centerOfMass;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index centerOfMass on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index centerOfMass on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int set_inertia(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			float inertia = (float)LuaDLL.luaL_checknumber(L, 2);
 			rigidbody2D.inertia = inertia;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index inertia on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index inertia on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int set_drag(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			float drag = (float)LuaDLL.luaL_checknumber(L, 2);
 			rigidbody2D.drag = drag;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index drag on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index drag on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int set_angularDrag(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			float angularDrag = (float)LuaDLL.luaL_checknumber(L, 2);
 			rigidbody2D.angularDrag = angularDrag;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index angularDrag on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index angularDrag on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int set_gravityScale(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			float gravityScale = (float)LuaDLL.luaL_checknumber(L, 2);
 			rigidbody2D.gravityScale = gravityScale;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index gravityScale on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index gravityScale on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int set_bodyType(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			RigidbodyType2D bodyType = (RigidbodyType2D)ToLua.CheckObject(L, 2, typeof(RigidbodyType2D));
 			rigidbody2D.bodyType = bodyType;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index bodyType on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index bodyType on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int set_useFullKinematicContacts(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			bool useFullKinematicContacts = LuaDLL.luaL_checkboolean(L, 2);
 			rigidbody2D.useFullKinematicContacts = useFullKinematicContacts;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index useFullKinematicContacts on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index useFullKinematicContacts on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int set_isKinematic(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
-			bool flag = LuaDLL.luaL_checkboolean(L, 2);
-			rigidbody2D.isKinematic = flag;
-			result = 0;
+			bool isKinematic = LuaDLL.luaL_checkboolean(L, 2);
+			rigidbody2D.isKinematic = isKinematic;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index isKinematic on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index isKinematic on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int set_freezeRotation(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			bool freezeRotation = LuaDLL.luaL_checkboolean(L, 2);
 			rigidbody2D.freezeRotation = freezeRotation;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index freezeRotation on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index freezeRotation on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int set_constraints(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			RigidbodyConstraints2D constraints = (RigidbodyConstraints2D)ToLua.CheckObject(L, 2, typeof(RigidbodyConstraints2D));
 			rigidbody2D.constraints = constraints;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index constraints on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index constraints on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int set_simulated(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			bool simulated = LuaDLL.luaL_checkboolean(L, 2);
 			rigidbody2D.simulated = simulated;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index simulated on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index simulated on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int set_interpolation(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			RigidbodyInterpolation2D interpolation = (RigidbodyInterpolation2D)ToLua.CheckObject(L, 2, typeof(RigidbodyInterpolation2D));
 			rigidbody2D.interpolation = interpolation;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index interpolation on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index interpolation on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int set_sleepMode(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			RigidbodySleepMode2D sleepMode = (RigidbodySleepMode2D)ToLua.CheckObject(L, 2, typeof(RigidbodySleepMode2D));
 			rigidbody2D.sleepMode = sleepMode;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index sleepMode on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index sleepMode on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	private static int set_collisionDetectionMode(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			Rigidbody2D rigidbody2D = (Rigidbody2D)obj;
 			CollisionDetectionMode2D collisionDetectionMode = (CollisionDetectionMode2D)ToLua.CheckObject(L, 2, typeof(CollisionDetectionMode2D));
 			rigidbody2D.collisionDetectionMode = collisionDetectionMode;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index collisionDetectionMode on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index collisionDetectionMode on a nil value");
 		}
-		return result;
 	}
 }
