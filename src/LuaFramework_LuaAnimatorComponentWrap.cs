@@ -14,7 +14,6 @@ public class LuaFramework_LuaAnimatorComponentWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int op_Equality(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
@@ -22,12 +21,11 @@ public class LuaFramework_LuaAnimatorComponentWrap
 			UnityEngine.Object obj2 = (UnityEngine.Object)ToLua.ToObject(L, 2);
 			bool b = obj == obj2;
 			LuaDLL.lua_pushboolean(L, b);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, null);
+			return LuaDLL.toluaL_exception(L, ex, null);
 		}
-		return result;
 	}
 }
