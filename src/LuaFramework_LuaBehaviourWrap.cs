@@ -19,45 +19,40 @@ public class LuaFramework_LuaBehaviourWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int CallLuaFun(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
 			LuaFramework.LuaBehaviour luaBehaviour = (LuaFramework.LuaBehaviour)ToLua.CheckObject<LuaFramework.LuaBehaviour>(L, 1);
 			string name = ToLua.CheckString(L, 2);
 			luaBehaviour.CallLuaFun(name);
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, null);
+			return LuaDLL.toluaL_exception(L, ex, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int CSCallLuaFun(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
 			LuaFramework.LuaBehaviour luaBehaviour = (LuaFramework.LuaBehaviour)ToLua.CheckObject<LuaFramework.LuaBehaviour>(L, 1);
 			string name = ToLua.CheckString(L, 2);
 			luaBehaviour.CSCallLuaFun(name);
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, null);
+			return LuaDLL.toluaL_exception(L, ex, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int op_Equality(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
@@ -65,132 +60,119 @@ public class LuaFramework_LuaBehaviourWrap
 			UnityEngine.Object obj2 = (UnityEngine.Object)ToLua.ToObject(L, 2);
 			bool b = obj == obj2;
 			LuaDLL.lua_pushboolean(L, b);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, null);
+			return LuaDLL.toluaL_exception(L, ex, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_assetsRef(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			LuaFramework.LuaBehaviour luaBehaviour = (LuaFramework.LuaBehaviour)obj;
 			LuaFramework.AssetsRef assetsRef = luaBehaviour.assetsRef;
 			ToLua.PushObject(L, assetsRef);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index assetsRef on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index assetsRef on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_useRequireLua(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			LuaFramework.LuaBehaviour luaBehaviour = (LuaFramework.LuaBehaviour)obj;
 			bool useRequireLua = luaBehaviour.useRequireLua;
 			LuaDLL.lua_pushboolean(L, useRequireLua);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index useRequireLua on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index useRequireLua on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_luaPath(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			LuaFramework.LuaBehaviour luaBehaviour = (LuaFramework.LuaBehaviour)obj;
 			string luaPath = luaBehaviour.luaPath;
 			LuaDLL.lua_pushstring(L, luaPath);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index luaPath on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index luaPath on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_assetsRef(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			LuaFramework.LuaBehaviour luaBehaviour = (LuaFramework.LuaBehaviour)obj;
 			LuaFramework.AssetsRef assetsRef = (LuaFramework.AssetsRef)ToLua.CheckObject<LuaFramework.AssetsRef>(L, 2);
 			luaBehaviour.assetsRef = assetsRef;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index assetsRef on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index assetsRef on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_useRequireLua(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			LuaFramework.LuaBehaviour luaBehaviour = (LuaFramework.LuaBehaviour)obj;
 			bool useRequireLua = LuaDLL.luaL_checkboolean(L, 2);
 			luaBehaviour.useRequireLua = useRequireLua;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index useRequireLua on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index useRequireLua on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_luaPath(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			LuaFramework.LuaBehaviour luaBehaviour = (LuaFramework.LuaBehaviour)obj;
 			string luaPath = ToLua.CheckString(L, 2);
 			luaBehaviour.luaPath = luaPath;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index luaPath on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index luaPath on a nil value");
 		}
-		return result;
 	}
 }
