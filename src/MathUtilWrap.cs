@@ -22,13 +22,13 @@ public class MathUtilWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int _CreateMathUtil(IntPtr L)
 	{
-		int num = default(int);
+		int count = default(int);
 		try
 		{
 			// New takes no arguments, and any other argument count raises a Lua error instead of
 			// constructing.
-			num = LuaDLL.lua_gettop(L);
-			if (num == 0)
+			count = LuaDLL.lua_gettop(L);
+			if (count == 0)
 			{
 				MathUtil o = new MathUtil();
 				ToLua.PushObject(L, o);
@@ -45,31 +45,28 @@ public class MathUtilWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int Intersect(IntPtr L)
 	{
-		int result = default(int);
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
-			UnityEngine.Rect rect = StackTraits<UnityEngine.Rect>.Check(L, 1);
-			UnityEngine.Rect rect2 = StackTraits<UnityEngine.Rect>.Check(L, 2);
+			UnityEngine.Rect a = StackTraits<UnityEngine.Rect>.Check(L, 1);
+			UnityEngine.Rect b = StackTraits<UnityEngine.Rect>.Check(L, 2);
 			// Both rects go by ref and may be changed, so both are pushed back after the boolean,
 			// which gives Lua three return values.
-			bool b2 = MathUtil.Intersect(ref rect, ref rect2);
-			LuaDLL.lua_pushboolean(L, b2);
-			ToLua.PushValue(L, rect);
-			ToLua.PushValue(L, rect2);
-			result = 3;
+			bool o = MathUtil.Intersect(ref a, ref b);
+			LuaDLL.lua_pushboolean(L, o);
+			ToLua.PushValue(L, a);
+			ToLua.PushValue(L, b);
+			return 3;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int FlipNegative(IntPtr L)
 	{
-		int result = default(int);
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
@@ -78,12 +75,11 @@ public class MathUtilWrap
 			// MathUtil.FlipNegative has run.
 			MathUtil.FlipNegative(ref rect);
 			ToLua.PushValue(L, rect);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 }
