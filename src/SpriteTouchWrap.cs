@@ -20,7 +20,6 @@ public class SpriteTouchWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int op_Equality(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
@@ -28,192 +27,173 @@ public class SpriteTouchWrap
 			UnityEngine.Object rhs = (UnityEngine.Object)ToLua.ToObject(L, 2);
 			bool b = lhs == rhs;
 			LuaDLL.lua_pushboolean(L, b);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_layerMask(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			SpriteTouch spriteTouch = (SpriteTouch)obj;
 			UnityEngine.LayerMask layerMask = spriteTouch.layerMask;
 			ToLua.PushLayerMask(L, layerMask);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index layerMask on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index layerMask on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_checkOnUGUI(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			SpriteTouch spriteTouch = (SpriteTouch)obj;
 			bool b = spriteTouch.checkOnUGUI;
 			LuaDLL.lua_pushboolean(L, b);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index checkOnUGUI on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index checkOnUGUI on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_supportMultiTouch(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			SpriteTouch spriteTouch = (SpriteTouch)obj;
 			bool b = spriteTouch.supportMultiTouch;
 			LuaDLL.lua_pushboolean(L, b);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index supportMultiTouch on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index supportMultiTouch on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_onClick(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			SpriteTouch spriteTouch = (SpriteTouch)obj;
 			UnityEngine.Events.UnityEvent onClick = spriteTouch.onClick;
 			ToLua.PushObject(L, onClick);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index onClick on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index onClick on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_onDown(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			SpriteTouch spriteTouch = (SpriteTouch)obj;
 			UnityEngine.Events.UnityEvent onDown = spriteTouch.onDown;
 			ToLua.PushObject(L, onDown);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index onDown on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index onDown on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_onUp(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			SpriteTouch spriteTouch = (SpriteTouch)obj;
 			UnityEngine.Events.UnityEvent onUp = spriteTouch.onUp;
 			ToLua.PushObject(L, onUp);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index onUp on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index onUp on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_layerMask(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			SpriteTouch spriteTouch = (SpriteTouch)obj;
 			UnityEngine.LayerMask layerMask = ToLua.ToLayerMask(L, 2);
 			spriteTouch.layerMask = layerMask;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index layerMask on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index layerMask on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_checkOnUGUI(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			SpriteTouch spriteTouch = (SpriteTouch)obj;
 			bool checkOnUGUI = LuaDLL.luaL_checkboolean(L, 2);
 			spriteTouch.checkOnUGUI = checkOnUGUI;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index checkOnUGUI on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index checkOnUGUI on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_supportMultiTouch(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			SpriteTouch spriteTouch = (SpriteTouch)obj;
 			bool supportMultiTouch = LuaDLL.luaL_checkboolean(L, 2);
 			spriteTouch.supportMultiTouch = supportMultiTouch;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index supportMultiTouch on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index supportMultiTouch on a nil value");
 		}
-		return result;
 	}
 }
