@@ -21,99 +21,89 @@ public class UnityEngine_UI_CenterViewItemWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int OnPointerClick(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
 			UnityEngine.UI.CenterViewItem centerViewItem = (UnityEngine.UI.CenterViewItem)ToLua.CheckObject<UnityEngine.UI.CenterViewItem>(L, 1);
 			UnityEngine.EventSystems.PointerEventData eventData = (UnityEngine.EventSystems.PointerEventData)ToLua.CheckObject<UnityEngine.EventSystems.PointerEventData>(L, 2);
 			centerViewItem.OnPointerClick(eventData);
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, null);
+			return LuaDLL.toluaL_exception(L, ex, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int CompareTo(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
-			UnityEngine.UI.CenterViewItem gameObject = (UnityEngine.UI.CenterViewItem)ToLua.CheckObject<UnityEngine.UI.CenterViewItem>(L, 1);
+			UnityEngine.UI.CenterViewItem centerViewItem = (UnityEngine.UI.CenterViewItem)ToLua.CheckObject<UnityEngine.UI.CenterViewItem>(L, 1);
 			object obj = ToLua.ToVarObject(L, 2);
-			int i = gameObject.CompareTo(obj);
+			int i = centerViewItem.CompareTo(obj);
 			LuaDLL.lua_pushinteger(L, i);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, null);
+			return LuaDLL.toluaL_exception(L, ex, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int op_Equality(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
 			UnityEngine.Object obj = (UnityEngine.Object)ToLua.ToObject(L, 1);
 			UnityEngine.Object obj2 = (UnityEngine.Object)ToLua.ToObject(L, 2);
-			bool flag = obj == obj2;
-			LuaDLL.lua_pushboolean(L, flag);
-			result = 1;
+			bool b = obj == obj2;
+			LuaDLL.lua_pushboolean(L, b);
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, null);
+			return LuaDLL.toluaL_exception(L, ex, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_clickToCenter(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			UnityEngine.UI.CenterViewItem centerViewItem = (UnityEngine.UI.CenterViewItem)obj;
 			bool clickToCenter = centerViewItem.clickToCenter;
 			LuaDLL.lua_pushboolean(L, clickToCenter);
-			result = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index clickToCenter on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index clickToCenter on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_clickToCenter(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			UnityEngine.UI.CenterViewItem centerViewItem = (UnityEngine.UI.CenterViewItem)obj;
 			bool clickToCenter = LuaDLL.luaL_checkboolean(L, 2);
 			centerViewItem.clickToCenter = clickToCenter;
-			result = 0;
+			return 0;
 		}
 		catch (Exception ex)
 		{
-			result = LuaDLL.toluaL_exception(L, ex, obj, "attempt to index clickToCenter on a nil value");
+			return LuaDLL.toluaL_exception(L, ex, obj, "attempt to index clickToCenter on a nil value");
 		}
-		return result;
 	}
 }
