@@ -34,100 +34,95 @@ public class DragonBones_BaseFactoryWrap
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int ParseDragonBonesData(System.IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaInterface.LuaDLL.lua_gettop(L);
-			if (num == 2)
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
+			if (count == 2)
 			{
 				DragonBones.BaseFactory baseFactory = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
 				object rawData = LuaInterface.ToLua.ToVarObject(L, 2);
 				DragonBones.DragonBonesData dragonBonesData = baseFactory.ParseDragonBonesData(rawData, null, 1f);
 				LuaInterface.ToLua.PushObject(L, dragonBonesData);
-				result = 1;
+				return 1;
 			}
-			else if (num == 3)
+			else if (count == 3)
 			{
-				DragonBones.BaseFactory baseFactory2 = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
-				object rawData2 = LuaInterface.ToLua.ToVarObject(L, 2);
+				DragonBones.BaseFactory baseFactory = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
+				object rawData = LuaInterface.ToLua.ToVarObject(L, 2);
 				string name = LuaInterface.ToLua.CheckString(L, 3);
-				DragonBones.DragonBonesData dragonBonesData2 = baseFactory2.ParseDragonBonesData(rawData2, name, 1f);
-				LuaInterface.ToLua.PushObject(L, dragonBonesData2);
-				result = 1;
+				DragonBones.DragonBonesData dragonBonesData = baseFactory.ParseDragonBonesData(rawData, name, 1f);
+				LuaInterface.ToLua.PushObject(L, dragonBonesData);
+				return 1;
 			}
-			else if (num == 4)
+			else if (count == 4)
 			{
-				DragonBones.BaseFactory baseFactory3 = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
-				object rawData3 = LuaInterface.ToLua.ToVarObject(L, 2);
-				string name2 = LuaInterface.ToLua.CheckString(L, 3);
+				DragonBones.BaseFactory baseFactory = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
+				object rawData = LuaInterface.ToLua.ToVarObject(L, 2);
+				string name = LuaInterface.ToLua.CheckString(L, 3);
 				float scale = (float)LuaInterface.LuaDLL.luaL_checknumber(L, 4);
-				DragonBones.DragonBonesData dragonBonesData3 = baseFactory3.ParseDragonBonesData(rawData3, name2, scale);
-				LuaInterface.ToLua.PushObject(L, dragonBonesData3);
-				result = 1;
+				DragonBones.DragonBonesData dragonBonesData = baseFactory.ParseDragonBonesData(rawData, name, scale);
+				LuaInterface.ToLua.PushObject(L, dragonBonesData);
+				return 1;
 			}
 			else
 			{
-				result = LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: DragonBones.BaseFactory.ParseDragonBonesData");
+				return LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: DragonBones.BaseFactory.ParseDragonBonesData");
 			}
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int ParseTextureAtlasData(System.IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaInterface.LuaDLL.lua_gettop(L);
-			if (num == 3)
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
+			if (count == 3)
 			{
 				DragonBones.BaseFactory baseFactory = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
 				System.Collections.Generic.Dictionary<string, object> rawData = (System.Collections.Generic.Dictionary<string, object>)LuaInterface.ToLua.CheckObject(L, 2, typeof(System.Collections.Generic.Dictionary<string, object>));
 				object textureAtlas = LuaInterface.ToLua.ToVarObject(L, 3);
 				DragonBones.TextureAtlasData textureAtlasData = baseFactory.ParseTextureAtlasData(rawData, textureAtlas, null, 1f);
 				LuaInterface.ToLua.PushObject(L, textureAtlasData);
-				result = 1;
+				return 1;
 			}
-			else if (num == 4)
+			else if (count == 4)
 			{
-				DragonBones.BaseFactory baseFactory2 = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
-				System.Collections.Generic.Dictionary<string, object> rawData2 = (System.Collections.Generic.Dictionary<string, object>)LuaInterface.ToLua.CheckObject(L, 2, typeof(System.Collections.Generic.Dictionary<string, object>));
-				object textureAtlas2 = LuaInterface.ToLua.ToVarObject(L, 3);
+				DragonBones.BaseFactory baseFactory = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
+				System.Collections.Generic.Dictionary<string, object> rawData = (System.Collections.Generic.Dictionary<string, object>)LuaInterface.ToLua.CheckObject(L, 2, typeof(System.Collections.Generic.Dictionary<string, object>));
+				object textureAtlas = LuaInterface.ToLua.ToVarObject(L, 3);
 				string name = LuaInterface.ToLua.CheckString(L, 4);
-				DragonBones.TextureAtlasData textureAtlasData2 = baseFactory2.ParseTextureAtlasData(rawData2, textureAtlas2, name, 1f);
-				LuaInterface.ToLua.PushObject(L, textureAtlasData2);
-				result = 1;
+				DragonBones.TextureAtlasData textureAtlasData = baseFactory.ParseTextureAtlasData(rawData, textureAtlas, name, 1f);
+				LuaInterface.ToLua.PushObject(L, textureAtlasData);
+				return 1;
 			}
-			else if (num == 5)
+			else if (count == 5)
 			{
-				DragonBones.BaseFactory baseFactory3 = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
-				System.Collections.Generic.Dictionary<string, object> rawData3 = (System.Collections.Generic.Dictionary<string, object>)LuaInterface.ToLua.CheckObject(L, 2, typeof(System.Collections.Generic.Dictionary<string, object>));
-				object textureAtlas3 = LuaInterface.ToLua.ToVarObject(L, 3);
-				string name2 = LuaInterface.ToLua.CheckString(L, 4);
+				DragonBones.BaseFactory baseFactory = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
+				System.Collections.Generic.Dictionary<string, object> rawData = (System.Collections.Generic.Dictionary<string, object>)LuaInterface.ToLua.CheckObject(L, 2, typeof(System.Collections.Generic.Dictionary<string, object>));
+				object textureAtlas = LuaInterface.ToLua.ToVarObject(L, 3);
+				string name = LuaInterface.ToLua.CheckString(L, 4);
 				float scale = (float)LuaInterface.LuaDLL.luaL_checknumber(L, 5);
-				DragonBones.TextureAtlasData textureAtlasData3 = baseFactory3.ParseTextureAtlasData(rawData3, textureAtlas3, name2, scale);
-				LuaInterface.ToLua.PushObject(L, textureAtlasData3);
-				result = 1;
+				DragonBones.TextureAtlasData textureAtlasData = baseFactory.ParseTextureAtlasData(rawData, textureAtlas, name, scale);
+				LuaInterface.ToLua.PushObject(L, textureAtlasData);
+				return 1;
 			}
 			else
 			{
-				result = LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: DragonBones.BaseFactory.ParseTextureAtlasData");
+				return LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: DragonBones.BaseFactory.ParseTextureAtlasData");
 			}
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int UpdateTextureAtlasData(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 3);
@@ -135,18 +130,16 @@ public class DragonBones_BaseFactoryWrap
 			string name = LuaInterface.ToLua.CheckString(L, 2);
 			System.Collections.Generic.List<object> textureAtlas = (System.Collections.Generic.List<object>)LuaInterface.ToLua.CheckObject(L, 3, typeof(System.Collections.Generic.List<object>));
 			baseFactory.UpdateTextureAtlasData(name, textureAtlas);
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int GetDragonBonesData(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
@@ -154,84 +147,78 @@ public class DragonBones_BaseFactoryWrap
 			string name = LuaInterface.ToLua.CheckString(L, 2);
 			DragonBones.DragonBonesData dragonBonesData = baseFactory.GetDragonBonesData(name);
 			LuaInterface.ToLua.PushObject(L, dragonBonesData);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int AddDragonBonesData(System.IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaInterface.LuaDLL.lua_gettop(L);
-			if (num == 2)
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
+			if (count == 2)
 			{
 				DragonBones.BaseFactory baseFactory = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
 				DragonBones.DragonBonesData data = (DragonBones.DragonBonesData)LuaInterface.ToLua.CheckObject<DragonBones.DragonBonesData>(L, 2);
 				baseFactory.AddDragonBonesData(data, null);
-				result = 0;
+				return 0;
 			}
-			else if (num == 3)
+			else if (count == 3)
 			{
-				DragonBones.BaseFactory baseFactory2 = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
-				DragonBones.DragonBonesData data2 = (DragonBones.DragonBonesData)LuaInterface.ToLua.CheckObject<DragonBones.DragonBonesData>(L, 2);
+				DragonBones.BaseFactory baseFactory = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
+				DragonBones.DragonBonesData data = (DragonBones.DragonBonesData)LuaInterface.ToLua.CheckObject<DragonBones.DragonBonesData>(L, 2);
 				string name = LuaInterface.ToLua.CheckString(L, 3);
-				baseFactory2.AddDragonBonesData(data2, name);
-				result = 0;
+				baseFactory.AddDragonBonesData(data, name);
+				return 0;
 			}
 			else
 			{
-				result = LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: DragonBones.BaseFactory.AddDragonBonesData");
+				return LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: DragonBones.BaseFactory.AddDragonBonesData");
 			}
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int RemoveDragonBonesData(System.IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaInterface.LuaDLL.lua_gettop(L);
-			if (num == 2)
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
+			if (count == 2)
 			{
 				DragonBones.BaseFactory baseFactory = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
 				string name = LuaInterface.ToLua.CheckString(L, 2);
 				baseFactory.RemoveDragonBonesData(name, true);
-				result = 0;
+				return 0;
 			}
-			else if (num == 3)
+			else if (count == 3)
 			{
-				DragonBones.BaseFactory baseFactory2 = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
-				string name2 = LuaInterface.ToLua.CheckString(L, 2);
+				DragonBones.BaseFactory baseFactory = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
+				string name = LuaInterface.ToLua.CheckString(L, 2);
 				bool disposeData = LuaInterface.LuaDLL.luaL_checkboolean(L, 3);
-				baseFactory2.RemoveDragonBonesData(name2, disposeData);
-				result = 0;
+				baseFactory.RemoveDragonBonesData(name, disposeData);
+				return 0;
 			}
 			else
 			{
-				result = LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: DragonBones.BaseFactory.RemoveDragonBonesData");
+				return LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: DragonBones.BaseFactory.RemoveDragonBonesData");
 			}
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int GetTextureAtlasData(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
@@ -239,245 +226,231 @@ public class DragonBones_BaseFactoryWrap
 			string name = LuaInterface.ToLua.CheckString(L, 2);
 			System.Collections.Generic.List<DragonBones.TextureAtlasData> textureAtlasData = baseFactory.GetTextureAtlasData(name);
 			LuaInterface.ToLua.PushSealed<System.Collections.Generic.List<DragonBones.TextureAtlasData>>(L, textureAtlasData);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int AddTextureAtlasData(System.IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaInterface.LuaDLL.lua_gettop(L);
-			if (num == 2)
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
+			if (count == 2)
 			{
 				DragonBones.BaseFactory baseFactory = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
 				DragonBones.TextureAtlasData data = (DragonBones.TextureAtlasData)LuaInterface.ToLua.CheckObject<DragonBones.TextureAtlasData>(L, 2);
 				baseFactory.AddTextureAtlasData(data, null);
-				result = 0;
+				return 0;
 			}
-			else if (num == 3)
+			else if (count == 3)
 			{
-				DragonBones.BaseFactory baseFactory2 = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
-				DragonBones.TextureAtlasData data2 = (DragonBones.TextureAtlasData)LuaInterface.ToLua.CheckObject<DragonBones.TextureAtlasData>(L, 2);
+				DragonBones.BaseFactory baseFactory = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
+				DragonBones.TextureAtlasData data = (DragonBones.TextureAtlasData)LuaInterface.ToLua.CheckObject<DragonBones.TextureAtlasData>(L, 2);
 				string name = LuaInterface.ToLua.CheckString(L, 3);
-				baseFactory2.AddTextureAtlasData(data2, name);
-				result = 0;
+				baseFactory.AddTextureAtlasData(data, name);
+				return 0;
 			}
 			else
 			{
-				result = LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: DragonBones.BaseFactory.AddTextureAtlasData");
+				return LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: DragonBones.BaseFactory.AddTextureAtlasData");
 			}
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int RemoveTextureAtlasData(System.IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaInterface.LuaDLL.lua_gettop(L);
-			if (num == 2)
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
+			if (count == 2)
 			{
 				DragonBones.BaseFactory baseFactory = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
 				string name = LuaInterface.ToLua.CheckString(L, 2);
 				baseFactory.RemoveTextureAtlasData(name, true);
-				result = 0;
+				return 0;
 			}
-			else if (num == 3)
+			else if (count == 3)
 			{
-				DragonBones.BaseFactory baseFactory2 = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
-				string name2 = LuaInterface.ToLua.CheckString(L, 2);
+				DragonBones.BaseFactory baseFactory = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
+				string name = LuaInterface.ToLua.CheckString(L, 2);
 				bool disposeData = LuaInterface.LuaDLL.luaL_checkboolean(L, 3);
-				baseFactory2.RemoveTextureAtlasData(name2, disposeData);
-				result = 0;
+				baseFactory.RemoveTextureAtlasData(name, disposeData);
+				return 0;
 			}
 			else
 			{
-				result = LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: DragonBones.BaseFactory.RemoveTextureAtlasData");
+				return LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: DragonBones.BaseFactory.RemoveTextureAtlasData");
 			}
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int GetArmatureData(System.IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaInterface.LuaDLL.lua_gettop(L);
-			if (num == 2)
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
+			if (count == 2)
 			{
 				DragonBones.BaseFactory baseFactory = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
 				string armatureName = LuaInterface.ToLua.CheckString(L, 2);
 				DragonBones.ArmatureData armatureData = baseFactory.GetArmatureData(armatureName, string.Empty);
 				LuaInterface.ToLua.PushObject(L, armatureData);
-				result = 1;
+				return 1;
 			}
-			else if (num == 3)
+			else if (count == 3)
 			{
-				DragonBones.BaseFactory baseFactory2 = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
-				string armatureName2 = LuaInterface.ToLua.CheckString(L, 2);
+				DragonBones.BaseFactory baseFactory = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
+				string armatureName = LuaInterface.ToLua.CheckString(L, 2);
 				string dragonBonesName = LuaInterface.ToLua.CheckString(L, 3);
-				DragonBones.ArmatureData armatureData2 = baseFactory2.GetArmatureData(armatureName2, dragonBonesName);
-				LuaInterface.ToLua.PushObject(L, armatureData2);
-				result = 1;
+				DragonBones.ArmatureData armatureData = baseFactory.GetArmatureData(armatureName, dragonBonesName);
+				LuaInterface.ToLua.PushObject(L, armatureData);
+				return 1;
 			}
 			else
 			{
-				result = LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: DragonBones.BaseFactory.GetArmatureData");
+				return LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: DragonBones.BaseFactory.GetArmatureData");
 			}
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int Clear(System.IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaInterface.LuaDLL.lua_gettop(L);
-			if (num == 1)
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
+			if (count == 1)
 			{
 				DragonBones.BaseFactory baseFactory = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
 				baseFactory.Clear(true);
-				result = 0;
+				return 0;
 			}
-			else if (num == 2)
+			else if (count == 2)
 			{
-				DragonBones.BaseFactory baseFactory2 = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
+				DragonBones.BaseFactory baseFactory = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
 				bool disposeData = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
-				baseFactory2.Clear(disposeData);
-				result = 0;
+				baseFactory.Clear(disposeData);
+				return 0;
 			}
 			else
 			{
-				result = LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: DragonBones.BaseFactory.Clear");
+				return LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: DragonBones.BaseFactory.Clear");
 			}
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int BuildArmature(System.IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaInterface.LuaDLL.lua_gettop(L);
-			if (num == 2)
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
+			if (count == 2)
 			{
 				DragonBones.BaseFactory baseFactory = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
 				string armatureName = LuaInterface.ToLua.CheckString(L, 2);
 				DragonBones.Armature armature = baseFactory.BuildArmature(armatureName, string.Empty, null, null);
 				LuaInterface.ToLua.PushObject(L, armature);
-				result = 1;
+				return 1;
 			}
-			else if (num == 3)
+			else if (count == 3)
 			{
-				DragonBones.BaseFactory baseFactory2 = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
-				string armatureName2 = LuaInterface.ToLua.CheckString(L, 2);
+				DragonBones.BaseFactory baseFactory = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
+				string armatureName = LuaInterface.ToLua.CheckString(L, 2);
 				string dragonBonesName = LuaInterface.ToLua.CheckString(L, 3);
-				DragonBones.Armature armature2 = baseFactory2.BuildArmature(armatureName2, dragonBonesName, null, null);
-				LuaInterface.ToLua.PushObject(L, armature2);
-				result = 1;
+				DragonBones.Armature armature = baseFactory.BuildArmature(armatureName, dragonBonesName, null, null);
+				LuaInterface.ToLua.PushObject(L, armature);
+				return 1;
 			}
-			else if (num == 4)
+			else if (count == 4)
 			{
-				DragonBones.BaseFactory baseFactory3 = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
-				string armatureName3 = LuaInterface.ToLua.CheckString(L, 2);
-				string dragonBonesName2 = LuaInterface.ToLua.CheckString(L, 3);
+				DragonBones.BaseFactory baseFactory = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
+				string armatureName = LuaInterface.ToLua.CheckString(L, 2);
+				string dragonBonesName = LuaInterface.ToLua.CheckString(L, 3);
 				string skinName = LuaInterface.ToLua.CheckString(L, 4);
-				DragonBones.Armature armature3 = baseFactory3.BuildArmature(armatureName3, dragonBonesName2, skinName, null);
-				LuaInterface.ToLua.PushObject(L, armature3);
-				result = 1;
+				DragonBones.Armature armature = baseFactory.BuildArmature(armatureName, dragonBonesName, skinName, null);
+				LuaInterface.ToLua.PushObject(L, armature);
+				return 1;
 			}
-			else if (num == 5)
+			else if (count == 5)
 			{
-				DragonBones.BaseFactory baseFactory4 = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
-				string armatureName4 = LuaInterface.ToLua.CheckString(L, 2);
-				string dragonBonesName3 = LuaInterface.ToLua.CheckString(L, 3);
-				string skinName2 = LuaInterface.ToLua.CheckString(L, 4);
+				DragonBones.BaseFactory baseFactory = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
+				string armatureName = LuaInterface.ToLua.CheckString(L, 2);
+				string dragonBonesName = LuaInterface.ToLua.CheckString(L, 3);
+				string skinName = LuaInterface.ToLua.CheckString(L, 4);
 				string textureAtlasName = LuaInterface.ToLua.CheckString(L, 5);
-				DragonBones.Armature armature4 = baseFactory4.BuildArmature(armatureName4, dragonBonesName3, skinName2, textureAtlasName);
-				LuaInterface.ToLua.PushObject(L, armature4);
-				result = 1;
+				DragonBones.Armature armature = baseFactory.BuildArmature(armatureName, dragonBonesName, skinName, textureAtlasName);
+				LuaInterface.ToLua.PushObject(L, armature);
+				return 1;
 			}
 			else
 			{
-				result = LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: DragonBones.BaseFactory.BuildArmature");
+				return LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: DragonBones.BaseFactory.BuildArmature");
 			}
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int ReplaceDisplay(System.IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaInterface.LuaDLL.lua_gettop(L);
-			if (num == 3)
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
+			if (count == 3)
 			{
 				DragonBones.BaseFactory baseFactory = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
 				DragonBones.Slot slot = (DragonBones.Slot)LuaInterface.ToLua.CheckObject<DragonBones.Slot>(L, 2);
 				DragonBones.DisplayData displayData = (DragonBones.DisplayData)LuaInterface.ToLua.CheckObject<DragonBones.DisplayData>(L, 3);
 				baseFactory.ReplaceDisplay(slot, displayData, -1);
-				result = 0;
+				return 0;
 			}
-			else if (num == 4)
+			else if (count == 4)
 			{
-				DragonBones.BaseFactory baseFactory2 = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
-				DragonBones.Slot slot2 = (DragonBones.Slot)LuaInterface.ToLua.CheckObject<DragonBones.Slot>(L, 2);
-				DragonBones.DisplayData displayData2 = (DragonBones.DisplayData)LuaInterface.ToLua.CheckObject<DragonBones.DisplayData>(L, 3);
+				DragonBones.BaseFactory baseFactory = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
+				DragonBones.Slot slot = (DragonBones.Slot)LuaInterface.ToLua.CheckObject<DragonBones.Slot>(L, 2);
+				DragonBones.DisplayData displayData = (DragonBones.DisplayData)LuaInterface.ToLua.CheckObject<DragonBones.DisplayData>(L, 3);
 				int index = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 4);
-				baseFactory2.ReplaceDisplay(slot2, displayData2, index);
-				result = 0;
+				baseFactory.ReplaceDisplay(slot, displayData, index);
+				return 0;
 			}
 			else
 			{
-				result = LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: DragonBones.BaseFactory.ReplaceDisplay");
+				return LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: DragonBones.BaseFactory.ReplaceDisplay");
 			}
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int ReplaceSlotDisplay(System.IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaInterface.LuaDLL.lua_gettop(L);
-			if (num == 6)
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
+			if (count == 6)
 			{
 				DragonBones.BaseFactory baseFactory = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
 				string dragonBonesName = LuaInterface.ToLua.CheckString(L, 2);
@@ -487,36 +460,34 @@ public class DragonBones_BaseFactoryWrap
 				DragonBones.Slot slot = (DragonBones.Slot)LuaInterface.ToLua.CheckObject<DragonBones.Slot>(L, 6);
 				bool b = baseFactory.ReplaceSlotDisplay(dragonBonesName, armatureName, slotName, displayName, slot, -1);
 				LuaInterface.LuaDLL.lua_pushboolean(L, b);
-				result = 1;
+				return 1;
 			}
-			else if (num == 7)
+			else if (count == 7)
 			{
-				DragonBones.BaseFactory baseFactory2 = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
-				string dragonBonesName2 = LuaInterface.ToLua.CheckString(L, 2);
-				string armatureName2 = LuaInterface.ToLua.CheckString(L, 3);
-				string slotName2 = LuaInterface.ToLua.CheckString(L, 4);
-				string displayName2 = LuaInterface.ToLua.CheckString(L, 5);
-				DragonBones.Slot slot2 = (DragonBones.Slot)LuaInterface.ToLua.CheckObject<DragonBones.Slot>(L, 6);
+				DragonBones.BaseFactory baseFactory = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
+				string dragonBonesName = LuaInterface.ToLua.CheckString(L, 2);
+				string armatureName = LuaInterface.ToLua.CheckString(L, 3);
+				string slotName = LuaInterface.ToLua.CheckString(L, 4);
+				string displayName = LuaInterface.ToLua.CheckString(L, 5);
+				DragonBones.Slot slot = (DragonBones.Slot)LuaInterface.ToLua.CheckObject<DragonBones.Slot>(L, 6);
 				int displayIndex = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 7);
-				bool b2 = baseFactory2.ReplaceSlotDisplay(dragonBonesName2, armatureName2, slotName2, displayName2, slot2, displayIndex);
-				LuaInterface.LuaDLL.lua_pushboolean(L, b2);
-				result = 1;
+				bool b = baseFactory.ReplaceSlotDisplay(dragonBonesName, armatureName, slotName, displayName, slot, displayIndex);
+				LuaInterface.LuaDLL.lua_pushboolean(L, b);
+				return 1;
 			}
 			else
 			{
-				result = LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: DragonBones.BaseFactory.ReplaceSlotDisplay");
+				return LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: DragonBones.BaseFactory.ReplaceSlotDisplay");
 			}
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int ReplaceSlotDisplayList(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 5);
@@ -527,228 +498,209 @@ public class DragonBones_BaseFactoryWrap
 			DragonBones.Slot slot = (DragonBones.Slot)LuaInterface.ToLua.CheckObject<DragonBones.Slot>(L, 5);
 			bool b = baseFactory.ReplaceSlotDisplayList(dragonBonesName, armatureName, slotName, slot);
 			LuaInterface.LuaDLL.lua_pushboolean(L, b);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int ReplaceSkin(System.IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaInterface.LuaDLL.lua_gettop(L);
-			if (num == 3)
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
+			if (count == 3)
 			{
 				DragonBones.BaseFactory baseFactory = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
 				DragonBones.Armature armature = (DragonBones.Armature)LuaInterface.ToLua.CheckObject<DragonBones.Armature>(L, 2);
 				DragonBones.SkinData skinData = (DragonBones.SkinData)LuaInterface.ToLua.CheckObject<DragonBones.SkinData>(L, 3);
 				bool b = baseFactory.ReplaceSkin(armature, skinData, false, null);
 				LuaInterface.LuaDLL.lua_pushboolean(L, b);
-				result = 1;
+				return 1;
 			}
-			else if (num == 4)
+			else if (count == 4)
 			{
-				DragonBones.BaseFactory baseFactory2 = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
-				DragonBones.Armature armature2 = (DragonBones.Armature)LuaInterface.ToLua.CheckObject<DragonBones.Armature>(L, 2);
-				DragonBones.SkinData skinData2 = (DragonBones.SkinData)LuaInterface.ToLua.CheckObject<DragonBones.SkinData>(L, 3);
+				DragonBones.BaseFactory baseFactory = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
+				DragonBones.Armature armature = (DragonBones.Armature)LuaInterface.ToLua.CheckObject<DragonBones.Armature>(L, 2);
+				DragonBones.SkinData skinData = (DragonBones.SkinData)LuaInterface.ToLua.CheckObject<DragonBones.SkinData>(L, 3);
 				bool isOverride = LuaInterface.LuaDLL.luaL_checkboolean(L, 4);
-				bool b2 = baseFactory2.ReplaceSkin(armature2, skinData2, isOverride, null);
-				LuaInterface.LuaDLL.lua_pushboolean(L, b2);
-				result = 1;
+				bool b = baseFactory.ReplaceSkin(armature, skinData, isOverride, null);
+				LuaInterface.LuaDLL.lua_pushboolean(L, b);
+				return 1;
 			}
-			else if (num == 5)
+			else if (count == 5)
 			{
-				DragonBones.BaseFactory baseFactory3 = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
-				DragonBones.Armature armature3 = (DragonBones.Armature)LuaInterface.ToLua.CheckObject<DragonBones.Armature>(L, 2);
-				DragonBones.SkinData skinData3 = (DragonBones.SkinData)LuaInterface.ToLua.CheckObject<DragonBones.SkinData>(L, 3);
-				bool isOverride2 = LuaInterface.LuaDLL.luaL_checkboolean(L, 4);
+				DragonBones.BaseFactory baseFactory = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
+				DragonBones.Armature armature = (DragonBones.Armature)LuaInterface.ToLua.CheckObject<DragonBones.Armature>(L, 2);
+				DragonBones.SkinData skinData = (DragonBones.SkinData)LuaInterface.ToLua.CheckObject<DragonBones.SkinData>(L, 3);
+				bool isOverride = LuaInterface.LuaDLL.luaL_checkboolean(L, 4);
 				System.Collections.Generic.List<string> exclude = (System.Collections.Generic.List<string>)LuaInterface.ToLua.CheckObject(L, 5, typeof(System.Collections.Generic.List<string>));
-				bool b3 = baseFactory3.ReplaceSkin(armature3, skinData3, isOverride2, exclude);
-				LuaInterface.LuaDLL.lua_pushboolean(L, b3);
-				result = 1;
+				bool b = baseFactory.ReplaceSkin(armature, skinData, isOverride, exclude);
+				LuaInterface.LuaDLL.lua_pushboolean(L, b);
+				return 1;
 			}
 			else
 			{
-				result = LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: DragonBones.BaseFactory.ReplaceSkin");
+				return LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: DragonBones.BaseFactory.ReplaceSkin");
 			}
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int ReplaceAnimation(System.IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaInterface.LuaDLL.lua_gettop(L);
-			if (num == 3)
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
+			if (count == 3)
 			{
 				DragonBones.BaseFactory baseFactory = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
 				DragonBones.Armature armature = (DragonBones.Armature)LuaInterface.ToLua.CheckObject<DragonBones.Armature>(L, 2);
 				DragonBones.ArmatureData animations = (DragonBones.ArmatureData)LuaInterface.ToLua.CheckObject<DragonBones.ArmatureData>(L, 3);
 				bool b = baseFactory.ReplaceAnimation(armature, animations, true);
 				LuaInterface.LuaDLL.lua_pushboolean(L, b);
-				result = 1;
+				return 1;
 			}
-			else if (num == 4)
+			else if (count == 4)
 			{
-				DragonBones.BaseFactory baseFactory2 = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
-				DragonBones.Armature armature2 = (DragonBones.Armature)LuaInterface.ToLua.CheckObject<DragonBones.Armature>(L, 2);
-				DragonBones.ArmatureData animations2 = (DragonBones.ArmatureData)LuaInterface.ToLua.CheckObject<DragonBones.ArmatureData>(L, 3);
+				DragonBones.BaseFactory baseFactory = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
+				DragonBones.Armature armature = (DragonBones.Armature)LuaInterface.ToLua.CheckObject<DragonBones.Armature>(L, 2);
+				DragonBones.ArmatureData animations = (DragonBones.ArmatureData)LuaInterface.ToLua.CheckObject<DragonBones.ArmatureData>(L, 3);
 				bool isOverride = LuaInterface.LuaDLL.luaL_checkboolean(L, 4);
-				bool b2 = baseFactory2.ReplaceAnimation(armature2, animations2, isOverride);
-				LuaInterface.LuaDLL.lua_pushboolean(L, b2);
-				result = 1;
+				bool b = baseFactory.ReplaceAnimation(armature, animations, isOverride);
+				LuaInterface.LuaDLL.lua_pushboolean(L, b);
+				return 1;
 			}
 			else
 			{
-				result = LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: DragonBones.BaseFactory.ReplaceAnimation");
+				return LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: DragonBones.BaseFactory.ReplaceAnimation");
 			}
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int GetAllDragonBonesData(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 1);
 			DragonBones.BaseFactory baseFactory = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
 			System.Collections.Generic.Dictionary<string, DragonBones.DragonBonesData> allDragonBonesData = baseFactory.GetAllDragonBonesData();
 			LuaInterface.ToLua.PushSealed<System.Collections.Generic.Dictionary<string, DragonBones.DragonBonesData>>(L, allDragonBonesData);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int GetAllTextureAtlasData(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 1);
 			DragonBones.BaseFactory baseFactory = (DragonBones.BaseFactory)LuaInterface.ToLua.CheckObject<DragonBones.BaseFactory>(L, 1);
 			System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<DragonBones.TextureAtlasData>> allTextureAtlasData = baseFactory.GetAllTextureAtlasData();
 			LuaInterface.ToLua.PushSealed<System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<DragonBones.TextureAtlasData>>>(L, allTextureAtlasData);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_autoSearch(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.BaseFactory baseFactory = (DragonBones.BaseFactory)obj;
 			bool autoSearch = baseFactory.autoSearch;
 			LuaInterface.LuaDLL.lua_pushboolean(L, autoSearch);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index autoSearch on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index autoSearch on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int get__dragonBones(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.BaseFactory baseFactory = (DragonBones.BaseFactory)obj;
 			DragonBones.DragonBones _dragonBones = baseFactory._dragonBones;
 			LuaInterface.ToLua.PushObject(L, _dragonBones);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index _dragonBones on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index _dragonBones on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_clock(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.BaseFactory baseFactory = (DragonBones.BaseFactory)obj;
 			DragonBones.WorldClock clock = baseFactory.clock;
 			LuaInterface.ToLua.PushObject(L, clock);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index clock on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index clock on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int set_autoSearch(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.BaseFactory baseFactory = (DragonBones.BaseFactory)obj;
 			bool autoSearch = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
 			baseFactory.autoSearch = autoSearch;
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index autoSearch on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index autoSearch on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int set__dragonBones(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.BaseFactory baseFactory = (DragonBones.BaseFactory)obj;
 			DragonBones.DragonBones _dragonBones = (DragonBones.DragonBones)LuaInterface.ToLua.CheckObject<DragonBones.DragonBones>(L, 2);
 			baseFactory._dragonBones = _dragonBones;
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index _dragonBones on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index _dragonBones on a nil value");
 		}
-		return result;
 	}
 }
