@@ -39,98 +39,89 @@ public class DragonBones_AnimationStateWrap
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int _CreateDragonBones_AnimationState(System.IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaInterface.LuaDLL.lua_gettop(L);
-			if (num == 0)
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
+			if (count == 0)
 			{
 				DragonBones.AnimationState o = new DragonBones.AnimationState();
 				LuaInterface.ToLua.PushObject(L, o);
-				result = 1;
+				return 1;
 			}
 			else
 			{
-				result = LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to ctor method: DragonBones.AnimationState.New");
+				return LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to ctor method: DragonBones.AnimationState.New");
 			}
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int Play(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)LuaInterface.ToLua.CheckObject<DragonBones.AnimationState>(L, 1);
 			animationState.Play();
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int Stop(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)LuaInterface.ToLua.CheckObject<DragonBones.AnimationState>(L, 1);
 			animationState.Stop();
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int FadeOut(System.IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaInterface.LuaDLL.lua_gettop(L);
-			if (num == 2)
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
+			if (count == 2)
 			{
 				DragonBones.AnimationState animationState = (DragonBones.AnimationState)LuaInterface.ToLua.CheckObject<DragonBones.AnimationState>(L, 1);
 				float fadeOutTime = (float)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
 				animationState.FadeOut(fadeOutTime, true);
-				result = 0;
+				return 0;
 			}
-			else if (num == 3)
+			else if (count == 3)
 			{
-				DragonBones.AnimationState animationState2 = (DragonBones.AnimationState)LuaInterface.ToLua.CheckObject<DragonBones.AnimationState>(L, 1);
-				float fadeOutTime2 = (float)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+				DragonBones.AnimationState animationState = (DragonBones.AnimationState)LuaInterface.ToLua.CheckObject<DragonBones.AnimationState>(L, 1);
+				float fadeOutTime = (float)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
 				bool pause = LuaInterface.LuaDLL.luaL_checkboolean(L, 3);
-				animationState2.FadeOut(fadeOutTime2, pause);
-				result = 0;
+				animationState.FadeOut(fadeOutTime, pause);
+				return 0;
 			}
 			else
 			{
-				result = LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: DragonBones.AnimationState.FadeOut");
+				return LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: DragonBones.AnimationState.FadeOut");
 			}
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int ContainsBoneMask(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
@@ -138,798 +129,717 @@ public class DragonBones_AnimationStateWrap
 			string boneName = LuaInterface.ToLua.CheckString(L, 2);
 			bool b = animationState.ContainsBoneMask(boneName);
 			LuaInterface.LuaDLL.lua_pushboolean(L, b);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int AddBoneMask(System.IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaInterface.LuaDLL.lua_gettop(L);
-			if (num == 2)
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
+			if (count == 2)
 			{
 				DragonBones.AnimationState animationState = (DragonBones.AnimationState)LuaInterface.ToLua.CheckObject<DragonBones.AnimationState>(L, 1);
 				string boneName = LuaInterface.ToLua.CheckString(L, 2);
 				animationState.AddBoneMask(boneName, true);
-				result = 0;
+				return 0;
 			}
-			else if (num == 3)
+			else if (count == 3)
 			{
-				DragonBones.AnimationState animationState2 = (DragonBones.AnimationState)LuaInterface.ToLua.CheckObject<DragonBones.AnimationState>(L, 1);
-				string boneName2 = LuaInterface.ToLua.CheckString(L, 2);
+				DragonBones.AnimationState animationState = (DragonBones.AnimationState)LuaInterface.ToLua.CheckObject<DragonBones.AnimationState>(L, 1);
+				string boneName = LuaInterface.ToLua.CheckString(L, 2);
 				bool recursive = LuaInterface.LuaDLL.luaL_checkboolean(L, 3);
-				animationState2.AddBoneMask(boneName2, recursive);
-				result = 0;
+				animationState.AddBoneMask(boneName, recursive);
+				return 0;
 			}
 			else
 			{
-				result = LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: DragonBones.AnimationState.AddBoneMask");
+				return LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: DragonBones.AnimationState.AddBoneMask");
 			}
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int RemoveBoneMask(System.IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaInterface.LuaDLL.lua_gettop(L);
-			if (num == 2)
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
+			if (count == 2)
 			{
 				DragonBones.AnimationState animationState = (DragonBones.AnimationState)LuaInterface.ToLua.CheckObject<DragonBones.AnimationState>(L, 1);
 				string boneName = LuaInterface.ToLua.CheckString(L, 2);
 				animationState.RemoveBoneMask(boneName, true);
-				result = 0;
+				return 0;
 			}
-			else if (num == 3)
+			else if (count == 3)
 			{
-				DragonBones.AnimationState animationState2 = (DragonBones.AnimationState)LuaInterface.ToLua.CheckObject<DragonBones.AnimationState>(L, 1);
-				string boneName2 = LuaInterface.ToLua.CheckString(L, 2);
+				DragonBones.AnimationState animationState = (DragonBones.AnimationState)LuaInterface.ToLua.CheckObject<DragonBones.AnimationState>(L, 1);
+				string boneName = LuaInterface.ToLua.CheckString(L, 2);
 				bool recursive = LuaInterface.LuaDLL.luaL_checkboolean(L, 3);
-				animationState2.RemoveBoneMask(boneName2, recursive);
-				result = 0;
+				animationState.RemoveBoneMask(boneName, recursive);
+				return 0;
 			}
 			else
 			{
-				result = LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: DragonBones.AnimationState.RemoveBoneMask");
+				return LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: DragonBones.AnimationState.RemoveBoneMask");
 			}
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int RemoveAllBoneMask(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)LuaInterface.ToLua.CheckObject<DragonBones.AnimationState>(L, 1);
 			animationState.RemoveAllBoneMask();
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_actionEnabled(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)obj;
 			bool actionEnabled = animationState.actionEnabled;
 			LuaInterface.LuaDLL.lua_pushboolean(L, actionEnabled);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index actionEnabled on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index actionEnabled on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_additiveBlending(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)obj;
 			bool additiveBlending = animationState.additiveBlending;
 			LuaInterface.LuaDLL.lua_pushboolean(L, additiveBlending);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index additiveBlending on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index additiveBlending on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_displayControl(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)obj;
 			bool displayControl = animationState.displayControl;
 			LuaInterface.LuaDLL.lua_pushboolean(L, displayControl);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index displayControl on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index displayControl on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_resetToPose(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)obj;
 			bool resetToPose = animationState.resetToPose;
 			LuaInterface.LuaDLL.lua_pushboolean(L, resetToPose);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index resetToPose on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index resetToPose on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_playTimes(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)obj;
 			int playTimes = animationState.playTimes;
 			LuaInterface.LuaDLL.lua_pushinteger(L, playTimes);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index playTimes on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index playTimes on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_layer(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)obj;
 			int layer = animationState.layer;
 			LuaInterface.LuaDLL.lua_pushinteger(L, layer);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index layer on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index layer on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_timeScale(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)obj;
 			float timeScale = animationState.timeScale;
 			LuaInterface.LuaDLL.lua_pushnumber(L, timeScale);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index timeScale on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index timeScale on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_weight(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)obj;
 			float weight = animationState.weight;
 			LuaInterface.LuaDLL.lua_pushnumber(L, weight);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index weight on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index weight on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_autoFadeOutTime(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)obj;
 			float autoFadeOutTime = animationState.autoFadeOutTime;
 			LuaInterface.LuaDLL.lua_pushnumber(L, autoFadeOutTime);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index autoFadeOutTime on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index autoFadeOutTime on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_fadeTotalTime(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)obj;
 			float fadeTotalTime = animationState.fadeTotalTime;
 			LuaInterface.LuaDLL.lua_pushnumber(L, fadeTotalTime);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index fadeTotalTime on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index fadeTotalTime on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_name(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)obj;
 			string name = animationState.name;
 			LuaInterface.LuaDLL.lua_pushstring(L, name);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index name on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index name on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_group(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)obj;
 			string group = animationState.group;
 			LuaInterface.LuaDLL.lua_pushstring(L, group);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index group on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index group on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get__animationData(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)obj;
 			DragonBones.AnimationData _animationData = animationState._animationData;
 			LuaInterface.ToLua.PushObject(L, _animationData);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index _animationData on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index _animationData on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get__parent(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)obj;
 			DragonBones.AnimationState _parent = animationState._parent;
 			LuaInterface.ToLua.PushObject(L, _parent);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index _parent on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index _parent on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_isFadeIn(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)obj;
 			bool isFadeIn = animationState.isFadeIn;
 			LuaInterface.LuaDLL.lua_pushboolean(L, isFadeIn);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index isFadeIn on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index isFadeIn on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_isFadeOut(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)obj;
 			bool isFadeOut = animationState.isFadeOut;
 			LuaInterface.LuaDLL.lua_pushboolean(L, isFadeOut);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index isFadeOut on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index isFadeOut on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_isFadeComplete(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)obj;
 			bool isFadeComplete = animationState.isFadeComplete;
 			LuaInterface.LuaDLL.lua_pushboolean(L, isFadeComplete);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index isFadeComplete on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index isFadeComplete on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_isPlaying(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)obj;
 			bool isPlaying = animationState.isPlaying;
 			LuaInterface.LuaDLL.lua_pushboolean(L, isPlaying);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index isPlaying on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index isPlaying on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_isCompleted(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)obj;
 			bool isCompleted = animationState.isCompleted;
 			LuaInterface.LuaDLL.lua_pushboolean(L, isCompleted);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index isCompleted on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index isCompleted on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_currentPlayTimes(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)obj;
 			int currentPlayTimes = animationState.currentPlayTimes;
 			LuaInterface.LuaDLL.lua_pushinteger(L, currentPlayTimes);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index currentPlayTimes on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index currentPlayTimes on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_totalTime(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)obj;
 			float totalTime = animationState.totalTime;
 			LuaInterface.LuaDLL.lua_pushnumber(L, totalTime);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index totalTime on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index totalTime on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_currentTime(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)obj;
 			float currentTime = animationState.currentTime;
 			LuaInterface.LuaDLL.lua_pushnumber(L, currentTime);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index currentTime on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index currentTime on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int set_actionEnabled(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)obj;
 			bool actionEnabled = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
 			animationState.actionEnabled = actionEnabled;
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index actionEnabled on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index actionEnabled on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int set_additiveBlending(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)obj;
 			bool additiveBlending = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
 			animationState.additiveBlending = additiveBlending;
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index additiveBlending on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index additiveBlending on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int set_displayControl(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)obj;
 			bool displayControl = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
 			animationState.displayControl = displayControl;
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index displayControl on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index displayControl on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int set_resetToPose(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)obj;
 			bool resetToPose = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
 			animationState.resetToPose = resetToPose;
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index resetToPose on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index resetToPose on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int set_playTimes(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)obj;
 			int playTimes = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
 			animationState.playTimes = playTimes;
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index playTimes on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index playTimes on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int set_layer(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)obj;
 			int layer = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
 			animationState.layer = layer;
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index layer on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index layer on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int set_timeScale(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)obj;
 			float timeScale = (float)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
 			animationState.timeScale = timeScale;
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index timeScale on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index timeScale on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int set_weight(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)obj;
 			float weight = (float)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
 			animationState.weight = weight;
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index weight on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index weight on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int set_autoFadeOutTime(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)obj;
 			float autoFadeOutTime = (float)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
 			animationState.autoFadeOutTime = autoFadeOutTime;
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index autoFadeOutTime on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index autoFadeOutTime on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int set_fadeTotalTime(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)obj;
 			float fadeTotalTime = (float)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
 			animationState.fadeTotalTime = fadeTotalTime;
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index fadeTotalTime on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index fadeTotalTime on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int set_name(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)obj;
 			string name = LuaInterface.ToLua.CheckString(L, 2);
 			animationState.name = name;
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index name on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index name on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int set_group(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)obj;
 			string group = LuaInterface.ToLua.CheckString(L, 2);
 			animationState.group = group;
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index group on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index group on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int set__animationData(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)obj;
 			DragonBones.AnimationData _animationData = (DragonBones.AnimationData)LuaInterface.ToLua.CheckObject<DragonBones.AnimationData>(L, 2);
 			animationState._animationData = _animationData;
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index _animationData on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index _animationData on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int set__parent(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)obj;
 			DragonBones.AnimationState _parent = (DragonBones.AnimationState)LuaInterface.ToLua.CheckObject<DragonBones.AnimationState>(L, 2);
 			animationState._parent = _parent;
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index _parent on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index _parent on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int set_currentTime(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.AnimationState animationState = (DragonBones.AnimationState)obj;
 			float currentTime = (float)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
 			animationState.currentTime = currentTime;
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index currentTime on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index currentTime on a nil value");
 		}
-		return result;
 	}
 }
