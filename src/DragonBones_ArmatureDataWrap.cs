@@ -3,66 +3,59 @@ public class DragonBones_ArmatureDataWrap
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int _CreateDragonBones_ArmatureData(System.IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaInterface.LuaDLL.lua_gettop(L);
-			if (num == 0)
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
+			if (count == 0)
 			{
 				DragonBones.ArmatureData armatureData = new DragonBones.ArmatureData();
 				LuaInterface.ToLua.PushObject(L, armatureData);
-				result = 1;
+				return 1;
 			}
 			else
 			{
-				result = LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to ctor method: DragonBones.ArmatureData.New");
+				return LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to ctor method: DragonBones.ArmatureData.New");
 			}
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int SortBones(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 1);
 			DragonBones.ArmatureData armatureData = (DragonBones.ArmatureData)LuaInterface.ToLua.CheckObject<DragonBones.ArmatureData>(L, 1);
 			armatureData.SortBones();
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int CacheFrames(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
 			DragonBones.ArmatureData armatureData = (DragonBones.ArmatureData)LuaInterface.ToLua.CheckObject<DragonBones.ArmatureData>(L, 1);
 			uint frameRate = (uint)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
 			armatureData.CacheFrames(frameRate);
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int SetCacheFrame(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 3);
@@ -71,18 +64,16 @@ public class DragonBones_ArmatureDataWrap
 			DragonBones.Transform transform = (DragonBones.Transform)LuaInterface.ToLua.CheckObject<DragonBones.Transform>(L, 3);
 			int cacheFrame = armatureData.SetCacheFrame(globalTransformMatrix, transform);
 			LuaInterface.LuaDLL.lua_pushinteger(L, cacheFrame);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int GetCacheFrame(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 4);
@@ -91,108 +82,96 @@ public class DragonBones_ArmatureDataWrap
 			DragonBones.Transform transform = (DragonBones.Transform)LuaInterface.ToLua.CheckObject<DragonBones.Transform>(L, 3);
 			int cacheFrameIndex = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 4);
 			armatureData.GetCacheFrame(gTransformMatrix, transform, cacheFrameIndex);
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int AddBone(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
 			DragonBones.ArmatureData armatureData = (DragonBones.ArmatureData)LuaInterface.ToLua.CheckObject<DragonBones.ArmatureData>(L, 1);
 			DragonBones.BoneData value = (DragonBones.BoneData)LuaInterface.ToLua.CheckObject<DragonBones.BoneData>(L, 2);
 			armatureData.AddBone(value);
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int AddSlot(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
 			DragonBones.ArmatureData armatureData = (DragonBones.ArmatureData)LuaInterface.ToLua.CheckObject<DragonBones.ArmatureData>(L, 1);
 			DragonBones.SlotData value = (DragonBones.SlotData)LuaInterface.ToLua.CheckObject<DragonBones.SlotData>(L, 2);
 			armatureData.AddSlot(value);
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int AddConstraint(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
 			DragonBones.ArmatureData armatureData = (DragonBones.ArmatureData)LuaInterface.ToLua.CheckObject<DragonBones.ArmatureData>(L, 1);
 			DragonBones.ConstraintData value = (DragonBones.ConstraintData)LuaInterface.ToLua.CheckObject<DragonBones.ConstraintData>(L, 2);
 			armatureData.AddConstraint(value);
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int AddSkin(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
 			DragonBones.ArmatureData armatureData = (DragonBones.ArmatureData)LuaInterface.ToLua.CheckObject<DragonBones.ArmatureData>(L, 1);
 			DragonBones.SkinData value = (DragonBones.SkinData)LuaInterface.ToLua.CheckObject<DragonBones.SkinData>(L, 2);
 			armatureData.AddSkin(value);
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int AddAnimation(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
 			DragonBones.ArmatureData armatureData = (DragonBones.ArmatureData)LuaInterface.ToLua.CheckObject<DragonBones.ArmatureData>(L, 1);
 			DragonBones.AnimationData value = (DragonBones.AnimationData)LuaInterface.ToLua.CheckObject<DragonBones.AnimationData>(L, 2);
 			armatureData.AddAnimation(value);
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int GetBone(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
@@ -200,18 +179,16 @@ public class DragonBones_ArmatureDataWrap
 			string name = LuaInterface.ToLua.CheckString(L, 2);
 			DragonBones.BoneData o = armatureData.GetBone(name);
 			LuaInterface.ToLua.PushObject(L, o);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int GetSlot(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
@@ -219,18 +196,16 @@ public class DragonBones_ArmatureDataWrap
 			string name = LuaInterface.ToLua.CheckString(L, 2);
 			DragonBones.SlotData o = armatureData.GetSlot(name);
 			LuaInterface.ToLua.PushObject(L, o);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int GetConstraint(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
@@ -238,18 +213,16 @@ public class DragonBones_ArmatureDataWrap
 			string name = LuaInterface.ToLua.CheckString(L, 2);
 			DragonBones.ConstraintData o = armatureData.GetConstraint(name);
 			LuaInterface.ToLua.PushObject(L, o);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int GetSkin(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
@@ -257,18 +230,16 @@ public class DragonBones_ArmatureDataWrap
 			string name = LuaInterface.ToLua.CheckString(L, 2);
 			DragonBones.SkinData o = armatureData.GetSkin(name);
 			LuaInterface.ToLua.PushObject(L, o);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int GetMesh(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 4);
@@ -278,18 +249,16 @@ public class DragonBones_ArmatureDataWrap
 			string meshName = LuaInterface.ToLua.CheckString(L, 4);
 			DragonBones.MeshDisplayData o = armatureData.GetMesh(skinName, slotName, meshName);
 			LuaInterface.ToLua.PushObject(L, o);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int GetAnimation(System.IntPtr L)
 	{
-		int result;
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
@@ -297,602 +266,539 @@ public class DragonBones_ArmatureDataWrap
 			string name = LuaInterface.ToLua.CheckString(L, 2);
 			DragonBones.AnimationData o = armatureData.GetAnimation(name);
 			LuaInterface.ToLua.PushObject(L, o);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_type(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.ArmatureData armatureData = (DragonBones.ArmatureData)obj;
 			DragonBones.ArmatureType type = armatureData.type;
 			LuaInterface.ToLua.Push(L, type);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index type on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index type on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_frameRate(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.ArmatureData armatureData = (DragonBones.ArmatureData)obj;
 			uint frameRate = armatureData.frameRate;
 			LuaInterface.LuaDLL.lua_pushnumber(L, frameRate);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index frameRate on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index frameRate on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_cacheFrameRate(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.ArmatureData armatureData = (DragonBones.ArmatureData)obj;
 			uint cacheFrameRate = armatureData.cacheFrameRate;
 			LuaInterface.LuaDLL.lua_pushnumber(L, cacheFrameRate);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index cacheFrameRate on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index cacheFrameRate on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_scale(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.ArmatureData armatureData = (DragonBones.ArmatureData)obj;
 			float scale = armatureData.scale;
 			LuaInterface.LuaDLL.lua_pushnumber(L, (double)scale);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index scale on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index scale on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_name(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.ArmatureData armatureData = (DragonBones.ArmatureData)obj;
 			string name = armatureData.name;
 			LuaInterface.LuaDLL.lua_pushstring(L, name);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index name on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index name on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_aabb(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.ArmatureData armatureData = (DragonBones.ArmatureData)obj;
 			DragonBones.Rectangle aabb = armatureData.aabb;
 			LuaInterface.ToLua.PushObject(L, aabb);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index aabb on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index aabb on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_animationNames(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.ArmatureData armatureData = (DragonBones.ArmatureData)obj;
 			System.Collections.Generic.List<string> animationNames = armatureData.animationNames;
 			LuaInterface.ToLua.PushSealed<System.Collections.Generic.List<string>>(L, animationNames);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index animationNames on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index animationNames on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_sortedBones(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.ArmatureData armatureData = (DragonBones.ArmatureData)obj;
 			System.Collections.Generic.List<DragonBones.BoneData> sortedBones = armatureData.sortedBones;
 			LuaInterface.ToLua.PushSealed<System.Collections.Generic.List<DragonBones.BoneData>>(L, sortedBones);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index sortedBones on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index sortedBones on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_sortedSlots(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.ArmatureData armatureData = (DragonBones.ArmatureData)obj;
 			System.Collections.Generic.List<DragonBones.SlotData> sortedSlots = armatureData.sortedSlots;
 			LuaInterface.ToLua.PushSealed<System.Collections.Generic.List<DragonBones.SlotData>>(L, sortedSlots);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index sortedSlots on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index sortedSlots on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_defaultActions(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.ArmatureData armatureData = (DragonBones.ArmatureData)obj;
 			System.Collections.Generic.List<DragonBones.ActionData> defaultActions = armatureData.defaultActions;
 			LuaInterface.ToLua.PushSealed<System.Collections.Generic.List<DragonBones.ActionData>>(L, defaultActions);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index defaultActions on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index defaultActions on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_actions(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.ArmatureData armatureData = (DragonBones.ArmatureData)obj;
 			System.Collections.Generic.List<DragonBones.ActionData> actions = armatureData.actions;
 			LuaInterface.ToLua.PushSealed<System.Collections.Generic.List<DragonBones.ActionData>>(L, actions);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index actions on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index actions on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_bones(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.ArmatureData armatureData = (DragonBones.ArmatureData)obj;
 			System.Collections.Generic.Dictionary<string, DragonBones.BoneData> bones = armatureData.bones;
 			LuaInterface.ToLua.PushSealed<System.Collections.Generic.Dictionary<string, DragonBones.BoneData>>(L, bones);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index bones on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index bones on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_slots(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.ArmatureData armatureData = (DragonBones.ArmatureData)obj;
 			System.Collections.Generic.Dictionary<string, DragonBones.SlotData> slots = armatureData.slots;
 			LuaInterface.ToLua.PushSealed<System.Collections.Generic.Dictionary<string, DragonBones.SlotData>>(L, slots);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index slots on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index slots on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_constraints(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.ArmatureData armatureData = (DragonBones.ArmatureData)obj;
 			System.Collections.Generic.Dictionary<string, DragonBones.ConstraintData> constraints = armatureData.constraints;
 			LuaInterface.ToLua.PushSealed<System.Collections.Generic.Dictionary<string, DragonBones.ConstraintData>>(L, constraints);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index constraints on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index constraints on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_skins(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.ArmatureData armatureData = (DragonBones.ArmatureData)obj;
 			System.Collections.Generic.Dictionary<string, DragonBones.SkinData> skins = armatureData.skins;
 			LuaInterface.ToLua.PushSealed<System.Collections.Generic.Dictionary<string, DragonBones.SkinData>>(L, skins);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index skins on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index skins on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_animations(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.ArmatureData armatureData = (DragonBones.ArmatureData)obj;
 			System.Collections.Generic.Dictionary<string, DragonBones.AnimationData> animations = armatureData.animations;
 			LuaInterface.ToLua.PushSealed<System.Collections.Generic.Dictionary<string, DragonBones.AnimationData>>(L, animations);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index animations on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index animations on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_defaultSkin(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.ArmatureData armatureData = (DragonBones.ArmatureData)obj;
 			DragonBones.SkinData defaultSkin = armatureData.defaultSkin;
 			LuaInterface.ToLua.PushObject(L, defaultSkin);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index defaultSkin on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index defaultSkin on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_defaultAnimation(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.ArmatureData armatureData = (DragonBones.ArmatureData)obj;
 			DragonBones.AnimationData defaultAnimation = armatureData.defaultAnimation;
 			LuaInterface.ToLua.PushObject(L, defaultAnimation);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index defaultAnimation on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index defaultAnimation on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_canvas(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.ArmatureData armatureData = (DragonBones.ArmatureData)obj;
 			DragonBones.CanvasData canvas = armatureData.canvas;
 			LuaInterface.ToLua.PushObject(L, canvas);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index canvas on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index canvas on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_userData(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.ArmatureData armatureData = (DragonBones.ArmatureData)obj;
 			DragonBones.UserData userData = armatureData.userData;
 			LuaInterface.ToLua.PushObject(L, userData);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index userData on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index userData on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int get_parent(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.ArmatureData armatureData = (DragonBones.ArmatureData)obj;
 			DragonBones.DragonBonesData parent = armatureData.parent;
 			LuaInterface.ToLua.PushObject(L, parent);
-			result = 1;
+			return 1;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index parent on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index parent on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int set_type(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.ArmatureData armatureData = (DragonBones.ArmatureData)obj;
 			DragonBones.ArmatureType type = (DragonBones.ArmatureType)LuaInterface.ToLua.CheckObject(L, 2, typeof(DragonBones.ArmatureType));
 			armatureData.type = type;
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index type on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index type on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int set_frameRate(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.ArmatureData armatureData = (DragonBones.ArmatureData)obj;
 			uint frameRate = (uint)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
 			armatureData.frameRate = frameRate;
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index frameRate on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index frameRate on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int set_cacheFrameRate(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.ArmatureData armatureData = (DragonBones.ArmatureData)obj;
 			uint cacheFrameRate = (uint)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
 			armatureData.cacheFrameRate = cacheFrameRate;
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index cacheFrameRate on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index cacheFrameRate on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int set_scale(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.ArmatureData armatureData = (DragonBones.ArmatureData)obj;
 			float scale = (float)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
 			armatureData.scale = scale;
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index scale on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index scale on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int set_name(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.ArmatureData armatureData = (DragonBones.ArmatureData)obj;
 			string name = LuaInterface.ToLua.CheckString(L, 2);
 			armatureData.name = name;
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index name on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index name on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int set_defaultSkin(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.ArmatureData armatureData = (DragonBones.ArmatureData)obj;
 			DragonBones.SkinData defaultSkin = (DragonBones.SkinData)LuaInterface.ToLua.CheckObject<DragonBones.SkinData>(L, 2);
 			armatureData.defaultSkin = defaultSkin;
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index defaultSkin on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index defaultSkin on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int set_defaultAnimation(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.ArmatureData armatureData = (DragonBones.ArmatureData)obj;
 			DragonBones.AnimationData defaultAnimation = (DragonBones.AnimationData)LuaInterface.ToLua.CheckObject<DragonBones.AnimationData>(L, 2);
 			armatureData.defaultAnimation = defaultAnimation;
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index defaultAnimation on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index defaultAnimation on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int set_canvas(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.ArmatureData armatureData = (DragonBones.ArmatureData)obj;
 			DragonBones.CanvasData canvas = (DragonBones.CanvasData)LuaInterface.ToLua.CheckObject<DragonBones.CanvasData>(L, 2);
 			armatureData.canvas = canvas;
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index canvas on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index canvas on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int set_userData(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.ArmatureData armatureData = (DragonBones.ArmatureData)obj;
 			DragonBones.UserData userData = (DragonBones.UserData)LuaInterface.ToLua.CheckObject<DragonBones.UserData>(L, 2);
 			armatureData.userData = userData;
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index userData on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index userData on a nil value");
 		}
-		return result;
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	private static int set_parent(System.IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			DragonBones.ArmatureData armatureData = (DragonBones.ArmatureData)obj;
 			DragonBones.DragonBonesData parent = (DragonBones.DragonBonesData)LuaInterface.ToLua.CheckObject<DragonBones.DragonBonesData>(L, 2);
 			armatureData.parent = parent;
-			result = 0;
+			return 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index parent on a nil value");
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index parent on a nil value");
 		}
-		return result;
 	}
 	public static void Register(LuaInterface.LuaState L)
 	{
