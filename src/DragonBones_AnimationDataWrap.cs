@@ -43,51 +43,46 @@ public class DragonBones_AnimationDataWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int _CreateDragonBones_AnimationData(IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
-			if (num == 0)
+			int count = LuaDLL.lua_gettop(L);
+			if (count == 0)
 			{
 				DragonBones.AnimationData o = new DragonBones.AnimationData();
 				ToLua.PushObject(L, o);
-				result = 1;
+				return 1;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to ctor method: DragonBones.AnimationData.New");
+				return LuaDLL.luaL_throw(L, "invalid arguments to ctor method: DragonBones.AnimationData.New");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int CacheFrames(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
 			DragonBones.AnimationData animationData = (DragonBones.AnimationData)ToLua.CheckObject<DragonBones.AnimationData>(L, 1);
 			float frameRate = (float)LuaDLL.luaL_checknumber(L, 2);
 			animationData.CacheFrames(frameRate);
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int AddBoneTimeline(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 3);
@@ -95,19 +90,17 @@ public class DragonBones_AnimationDataWrap
 			DragonBones.BoneData boneData = (DragonBones.BoneData)ToLua.CheckObject<DragonBones.BoneData>(L, 2);
 			DragonBones.TimelineData timeline = (DragonBones.TimelineData)ToLua.CheckObject<DragonBones.TimelineData>(L, 3);
 			animationData.AddBoneTimeline(boneData, timeline);
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int AddSlotTimeline(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 3);
@@ -115,19 +108,17 @@ public class DragonBones_AnimationDataWrap
 			DragonBones.SlotData slotData = (DragonBones.SlotData)ToLua.CheckObject<DragonBones.SlotData>(L, 2);
 			DragonBones.TimelineData timeline = (DragonBones.TimelineData)ToLua.CheckObject<DragonBones.TimelineData>(L, 3);
 			animationData.AddSlotTimeline(slotData, timeline);
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int AddConstraintTimeline(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 3);
@@ -135,19 +126,17 @@ public class DragonBones_AnimationDataWrap
 			DragonBones.ConstraintData constraintData = (DragonBones.ConstraintData)ToLua.CheckObject<DragonBones.ConstraintData>(L, 2);
 			DragonBones.TimelineData timeline = (DragonBones.TimelineData)ToLua.CheckObject<DragonBones.TimelineData>(L, 3);
 			animationData.AddConstraintTimeline(constraintData, timeline);
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int GetBoneTimelines(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
@@ -155,19 +144,17 @@ public class DragonBones_AnimationDataWrap
 			string name = ToLua.CheckString(L, 2);
 			List<DragonBones.TimelineData> boneTimelines = animationData.GetBoneTimelines(name);
 			ToLua.PushSealed<List<DragonBones.TimelineData>>(L, boneTimelines);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int GetSlotTimelines(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
@@ -175,19 +162,17 @@ public class DragonBones_AnimationDataWrap
 			string name = ToLua.CheckString(L, 2);
 			List<DragonBones.TimelineData> slotTimelines = animationData.GetSlotTimelines(name);
 			ToLua.PushSealed<List<DragonBones.TimelineData>>(L, slotTimelines);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int GetConstraintTimelines(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
@@ -195,19 +180,17 @@ public class DragonBones_AnimationDataWrap
 			string name = ToLua.CheckString(L, 2);
 			List<DragonBones.TimelineData> constraintTimelines = animationData.GetConstraintTimelines(name);
 			ToLua.PushSealed<List<DragonBones.TimelineData>>(L, constraintTimelines);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int GetBoneCachedFrameIndices(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
@@ -215,19 +198,17 @@ public class DragonBones_AnimationDataWrap
 			string name = ToLua.CheckString(L, 2);
 			List<int> boneCachedFrameIndices = animationData.GetBoneCachedFrameIndices(name);
 			ToLua.PushSealed<List<int>>(L, boneCachedFrameIndices);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int GetSlotCachedFrameIndices(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
@@ -235,652 +216,587 @@ public class DragonBones_AnimationDataWrap
 			string name = ToLua.CheckString(L, 2);
 			List<int> slotCachedFrameIndices = animationData.GetSlotCachedFrameIndices(name);
 			ToLua.PushSealed<List<int>>(L, slotCachedFrameIndices);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e);
+			return LuaDLL.toluaL_exception(L, e);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_frameIntOffset(IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = ToLua.ToObject(L, 1);
 			DragonBones.AnimationData animationData = (DragonBones.AnimationData)o;
 			uint frameIntOffset = animationData.frameIntOffset;
 			LuaDLL.lua_pushnumber(L, frameIntOffset);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, o, "attempt to index frameIntOffset on a nil value");
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index frameIntOffset on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_frameFloatOffset(IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = ToLua.ToObject(L, 1);
 			DragonBones.AnimationData animationData = (DragonBones.AnimationData)o;
 			uint frameFloatOffset = animationData.frameFloatOffset;
 			LuaDLL.lua_pushnumber(L, frameFloatOffset);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, o, "attempt to index frameFloatOffset on a nil value");
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index frameFloatOffset on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_frameOffset(IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = ToLua.ToObject(L, 1);
 			DragonBones.AnimationData animationData = (DragonBones.AnimationData)o;
 			uint frameOffset = animationData.frameOffset;
 			LuaDLL.lua_pushnumber(L, frameOffset);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, o, "attempt to index frameOffset on a nil value");
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index frameOffset on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_frameCount(IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = ToLua.ToObject(L, 1);
 			DragonBones.AnimationData animationData = (DragonBones.AnimationData)o;
 			uint frameCount = animationData.frameCount;
 			LuaDLL.lua_pushnumber(L, frameCount);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, o, "attempt to index frameCount on a nil value");
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index frameCount on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_playTimes(IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = ToLua.ToObject(L, 1);
 			DragonBones.AnimationData animationData = (DragonBones.AnimationData)o;
 			uint playTimes = animationData.playTimes;
 			LuaDLL.lua_pushnumber(L, playTimes);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, o, "attempt to index playTimes on a nil value");
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index playTimes on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_duration(IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = ToLua.ToObject(L, 1);
 			DragonBones.AnimationData animationData = (DragonBones.AnimationData)o;
 			float duration = animationData.duration;
 			LuaDLL.lua_pushnumber(L, (double)duration);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, o, "attempt to index duration on a nil value");
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index duration on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_scale(IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = ToLua.ToObject(L, 1);
 			DragonBones.AnimationData animationData = (DragonBones.AnimationData)o;
 			float scale = animationData.scale;
 			LuaDLL.lua_pushnumber(L, (double)scale);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, o, "attempt to index scale on a nil value");
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index scale on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_fadeInTime(IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = ToLua.ToObject(L, 1);
 			DragonBones.AnimationData animationData = (DragonBones.AnimationData)o;
 			float fadeInTime = animationData.fadeInTime;
 			LuaDLL.lua_pushnumber(L, (double)fadeInTime);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, o, "attempt to index fadeInTime on a nil value");
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index fadeInTime on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_cacheFrameRate(IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = ToLua.ToObject(L, 1);
 			DragonBones.AnimationData animationData = (DragonBones.AnimationData)o;
 			float cacheFrameRate = animationData.cacheFrameRate;
 			LuaDLL.lua_pushnumber(L, (double)cacheFrameRate);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, o, "attempt to index cacheFrameRate on a nil value");
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index cacheFrameRate on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_name(IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = ToLua.ToObject(L, 1);
 			DragonBones.AnimationData animationData = (DragonBones.AnimationData)o;
 			string name = animationData.name;
 			LuaDLL.lua_pushstring(L, name);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, o, "attempt to index name on a nil value");
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index name on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_cachedFrames(IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = ToLua.ToObject(L, 1);
 			DragonBones.AnimationData animationData = (DragonBones.AnimationData)o;
 			List<bool> cachedFrames = animationData.cachedFrames;
 			ToLua.PushSealed<List<bool>>(L, cachedFrames);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, o, "attempt to index cachedFrames on a nil value");
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index cachedFrames on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_boneTimelines(IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = ToLua.ToObject(L, 1);
 			DragonBones.AnimationData animationData = (DragonBones.AnimationData)o;
 			Dictionary<string, List<DragonBones.TimelineData>> boneTimelines = animationData.boneTimelines;
 			ToLua.PushSealed<Dictionary<string, List<DragonBones.TimelineData>>>(L, boneTimelines);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, o, "attempt to index boneTimelines on a nil value");
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index boneTimelines on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_slotTimelines(IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = ToLua.ToObject(L, 1);
 			DragonBones.AnimationData animationData = (DragonBones.AnimationData)o;
 			Dictionary<string, List<DragonBones.TimelineData>> slotTimelines = animationData.slotTimelines;
 			ToLua.PushSealed<Dictionary<string, List<DragonBones.TimelineData>>>(L, slotTimelines);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, o, "attempt to index slotTimelines on a nil value");
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index slotTimelines on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_constraintTimelines(IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = ToLua.ToObject(L, 1);
 			DragonBones.AnimationData animationData = (DragonBones.AnimationData)o;
 			Dictionary<string, List<DragonBones.TimelineData>> constraintTimelines = animationData.constraintTimelines;
 			ToLua.PushSealed<Dictionary<string, List<DragonBones.TimelineData>>>(L, constraintTimelines);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, o, "attempt to index constraintTimelines on a nil value");
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index constraintTimelines on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_boneCachedFrameIndices(IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = ToLua.ToObject(L, 1);
 			DragonBones.AnimationData animationData = (DragonBones.AnimationData)o;
 			Dictionary<string, List<int>> boneCachedFrameIndices = animationData.boneCachedFrameIndices;
 			ToLua.PushSealed<Dictionary<string, List<int>>>(L, boneCachedFrameIndices);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, o, "attempt to index boneCachedFrameIndices on a nil value");
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index boneCachedFrameIndices on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_slotCachedFrameIndices(IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = ToLua.ToObject(L, 1);
 			DragonBones.AnimationData animationData = (DragonBones.AnimationData)o;
 			Dictionary<string, List<int>> slotCachedFrameIndices = animationData.slotCachedFrameIndices;
 			ToLua.PushSealed<Dictionary<string, List<int>>>(L, slotCachedFrameIndices);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, o, "attempt to index slotCachedFrameIndices on a nil value");
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index slotCachedFrameIndices on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_actionTimeline(IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = ToLua.ToObject(L, 1);
 			DragonBones.AnimationData animationData = (DragonBones.AnimationData)o;
 			DragonBones.TimelineData actionTimeline = animationData.actionTimeline;
 			ToLua.PushObject(L, actionTimeline);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, o, "attempt to index actionTimeline on a nil value");
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index actionTimeline on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_zOrderTimeline(IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = ToLua.ToObject(L, 1);
 			DragonBones.AnimationData animationData = (DragonBones.AnimationData)o;
 			DragonBones.TimelineData zOrderTimeline = animationData.zOrderTimeline;
 			ToLua.PushObject(L, zOrderTimeline);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, o, "attempt to index zOrderTimeline on a nil value");
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index zOrderTimeline on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_parent(IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = ToLua.ToObject(L, 1);
 			DragonBones.AnimationData animationData = (DragonBones.AnimationData)o;
 			DragonBones.ArmatureData parent = animationData.parent;
 			ToLua.PushObject(L, parent);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, o, "attempt to index parent on a nil value");
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index parent on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_frameIntOffset(IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = ToLua.ToObject(L, 1);
 			DragonBones.AnimationData animationData = (DragonBones.AnimationData)o;
 			uint frameIntOffset = (uint)LuaDLL.luaL_checknumber(L, 2);
 			animationData.frameIntOffset = frameIntOffset;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, o, "attempt to index frameIntOffset on a nil value");
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index frameIntOffset on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_frameFloatOffset(IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = ToLua.ToObject(L, 1);
 			DragonBones.AnimationData animationData = (DragonBones.AnimationData)o;
 			uint frameFloatOffset = (uint)LuaDLL.luaL_checknumber(L, 2);
 			animationData.frameFloatOffset = frameFloatOffset;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, o, "attempt to index frameFloatOffset on a nil value");
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index frameFloatOffset on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_frameOffset(IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = ToLua.ToObject(L, 1);
 			DragonBones.AnimationData animationData = (DragonBones.AnimationData)o;
 			uint frameOffset = (uint)LuaDLL.luaL_checknumber(L, 2);
 			animationData.frameOffset = frameOffset;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, o, "attempt to index frameOffset on a nil value");
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index frameOffset on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_frameCount(IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = ToLua.ToObject(L, 1);
 			DragonBones.AnimationData animationData = (DragonBones.AnimationData)o;
 			uint frameCount = (uint)LuaDLL.luaL_checknumber(L, 2);
 			animationData.frameCount = frameCount;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, o, "attempt to index frameCount on a nil value");
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index frameCount on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_playTimes(IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = ToLua.ToObject(L, 1);
 			DragonBones.AnimationData animationData = (DragonBones.AnimationData)o;
 			uint playTimes = (uint)LuaDLL.luaL_checknumber(L, 2);
 			animationData.playTimes = playTimes;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, o, "attempt to index playTimes on a nil value");
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index playTimes on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_duration(IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = ToLua.ToObject(L, 1);
 			DragonBones.AnimationData animationData = (DragonBones.AnimationData)o;
 			float duration = (float)LuaDLL.luaL_checknumber(L, 2);
 			animationData.duration = duration;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, o, "attempt to index duration on a nil value");
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index duration on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_scale(IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = ToLua.ToObject(L, 1);
 			DragonBones.AnimationData animationData = (DragonBones.AnimationData)o;
 			float scale = (float)LuaDLL.luaL_checknumber(L, 2);
 			animationData.scale = scale;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, o, "attempt to index scale on a nil value");
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index scale on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_fadeInTime(IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = ToLua.ToObject(L, 1);
 			DragonBones.AnimationData animationData = (DragonBones.AnimationData)o;
 			float fadeInTime = (float)LuaDLL.luaL_checknumber(L, 2);
 			animationData.fadeInTime = fadeInTime;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, o, "attempt to index fadeInTime on a nil value");
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index fadeInTime on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_cacheFrameRate(IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = ToLua.ToObject(L, 1);
 			DragonBones.AnimationData animationData = (DragonBones.AnimationData)o;
 			float cacheFrameRate = (float)LuaDLL.luaL_checknumber(L, 2);
 			animationData.cacheFrameRate = cacheFrameRate;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, o, "attempt to index cacheFrameRate on a nil value");
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index cacheFrameRate on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_name(IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = ToLua.ToObject(L, 1);
 			DragonBones.AnimationData animationData = (DragonBones.AnimationData)o;
 			string name = ToLua.CheckString(L, 2);
 			animationData.name = name;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, o, "attempt to index name on a nil value");
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index name on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_actionTimeline(IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = ToLua.ToObject(L, 1);
 			DragonBones.AnimationData animationData = (DragonBones.AnimationData)o;
 			DragonBones.TimelineData actionTimeline = (DragonBones.TimelineData)ToLua.CheckObject<DragonBones.TimelineData>(L, 2);
 			animationData.actionTimeline = actionTimeline;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, o, "attempt to index actionTimeline on a nil value");
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index actionTimeline on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_zOrderTimeline(IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = ToLua.ToObject(L, 1);
 			DragonBones.AnimationData animationData = (DragonBones.AnimationData)o;
 			DragonBones.TimelineData zOrderTimeline = (DragonBones.TimelineData)ToLua.CheckObject<DragonBones.TimelineData>(L, 2);
 			animationData.zOrderTimeline = zOrderTimeline;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, o, "attempt to index zOrderTimeline on a nil value");
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index zOrderTimeline on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_parent(IntPtr L)
 	{
 		object o = null;
-		int result;
 		try
 		{
 			o = ToLua.ToObject(L, 1);
 			DragonBones.AnimationData animationData = (DragonBones.AnimationData)o;
 			DragonBones.ArmatureData parent = (DragonBones.ArmatureData)ToLua.CheckObject<DragonBones.ArmatureData>(L, 2);
 			animationData.parent = parent;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, o, "attempt to index parent on a nil value");
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index parent on a nil value");
 		}
-		return result;
 	}
 }
