@@ -30,24 +30,21 @@ public class DragonBones_SlotWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int UpdateTransformAndMatrix(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
 			DragonBones.Slot slot = (DragonBones.Slot)ToLua.CheckObject<DragonBones.Slot>(L, 1);
 			slot.UpdateTransformAndMatrix();
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null, null);
+			return LuaDLL.toluaL_exception(L, e, null, null);
 		}
-		return result;
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int ContainsPoint(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 3);
@@ -56,45 +53,43 @@ public class DragonBones_SlotWrap
 			float y = (float)LuaDLL.luaL_checknumber(L, 3);
 			bool b = slot.ContainsPoint(x, y);
 			LuaDLL.lua_pushboolean(L, b);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null, null);
+			return LuaDLL.toluaL_exception(L, e, null, null);
 		}
-		return result;
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int IntersectsSegment(IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
-			if (num == 5)
+			int count = LuaDLL.lua_gettop(L);
+			if (count == 5)
 			{
 				DragonBones.Slot slot = (DragonBones.Slot)ToLua.CheckObject<DragonBones.Slot>(L, 1);
 				float xA = (float)LuaDLL.luaL_checknumber(L, 2);
 				float yA = (float)LuaDLL.luaL_checknumber(L, 3);
 				float xB = (float)LuaDLL.luaL_checknumber(L, 4);
 				float yB = (float)LuaDLL.luaL_checknumber(L, 5);
-				int i = slot.IntersectsSegment(xA, yA, xB, yB, null, null, null);
-				LuaDLL.lua_pushinteger(L, i);
-				result = 1;
+				int intersectionCount = slot.IntersectsSegment(xA, yA, xB, yB, null, null, null);
+				LuaDLL.lua_pushinteger(L, intersectionCount);
+				return 1;
 			}
-			else if (num == 6)
+			else if (count == 6)
 			{
 				DragonBones.Slot slot = (DragonBones.Slot)ToLua.CheckObject<DragonBones.Slot>(L, 1);
 				float xA = (float)LuaDLL.luaL_checknumber(L, 2);
 				float yA = (float)LuaDLL.luaL_checknumber(L, 3);
 				float xB = (float)LuaDLL.luaL_checknumber(L, 4);
 				float yB = (float)LuaDLL.luaL_checknumber(L, 5);
-				DragonBones.Point point = (DragonBones.Point)ToLua.CheckObject<DragonBones.Point>(L, 6);
-				int i = slot.IntersectsSegment(xA, yA, xB, yB, point, null, null);
-				LuaDLL.lua_pushinteger(L, i);
-				result = 1;
+				DragonBones.Point intersectionPointA = (DragonBones.Point)ToLua.CheckObject<DragonBones.Point>(L, 6);
+				int intersectionCount = slot.IntersectsSegment(xA, yA, xB, yB, intersectionPointA, null, null);
+				LuaDLL.lua_pushinteger(L, intersectionCount);
+				return 1;
 			}
-			else if (num == 7)
+			else if (count == 7)
 			{
 				DragonBones.Slot slot = (DragonBones.Slot)ToLua.CheckObject<DragonBones.Slot>(L, 1);
 				float xA = (float)LuaDLL.luaL_checknumber(L, 2);
@@ -103,11 +98,11 @@ public class DragonBones_SlotWrap
 				float yB = (float)LuaDLL.luaL_checknumber(L, 5);
 				DragonBones.Point intersectionPointA = (DragonBones.Point)ToLua.CheckObject<DragonBones.Point>(L, 6);
 				DragonBones.Point intersectionPointB = (DragonBones.Point)ToLua.CheckObject<DragonBones.Point>(L, 7);
-				int i = slot.IntersectsSegment(xA, yA, xB, yB, intersectionPointA, intersectionPointB, null);
-				LuaDLL.lua_pushinteger(L, i);
-				result = 1;
+				int intersectionCount = slot.IntersectsSegment(xA, yA, xB, yB, intersectionPointA, intersectionPointB, null);
+				LuaDLL.lua_pushinteger(L, intersectionCount);
+				return 1;
 			}
-			else if (num == 8)
+			else if (count == 8)
 			{
 				DragonBones.Slot slot = (DragonBones.Slot)ToLua.CheckObject<DragonBones.Slot>(L, 1);
 				float xA = (float)LuaDLL.luaL_checknumber(L, 2);
@@ -117,454 +112,407 @@ public class DragonBones_SlotWrap
 				DragonBones.Point intersectionPointA = (DragonBones.Point)ToLua.CheckObject<DragonBones.Point>(L, 6);
 				DragonBones.Point intersectionPointB = (DragonBones.Point)ToLua.CheckObject<DragonBones.Point>(L, 7);
 				DragonBones.Point normalRadians = (DragonBones.Point)ToLua.CheckObject<DragonBones.Point>(L, 8);
-				int i = slot.IntersectsSegment(xA, yA, xB, yB, intersectionPointA, intersectionPointB, normalRadians);
-				LuaDLL.lua_pushinteger(L, i);
-				result = 1;
+				int intersectionCount = slot.IntersectsSegment(xA, yA, xB, yB, intersectionPointA, intersectionPointB, normalRadians);
+				LuaDLL.lua_pushinteger(L, intersectionCount);
+				return 1;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: DragonBones.Slot.IntersectsSegment");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: DragonBones.Slot.IntersectsSegment");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null, null);
+			return LuaDLL.toluaL_exception(L, e, null, null);
 		}
-		return result;
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int InvalidUpdate(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
 			DragonBones.Slot slot = (DragonBones.Slot)ToLua.CheckObject<DragonBones.Slot>(L, 1);
 			slot.InvalidUpdate();
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null, null);
+			return LuaDLL.toluaL_exception(L, e, null, null);
 		}
-		return result;
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_displayController(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			DragonBones.Slot slot = (DragonBones.Slot)obj;
 			string displayController = slot.displayController;
 			LuaDLL.lua_pushstring(L, displayController);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index displayController on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index displayController on a nil value");
 		}
-		return result;
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get__deformVertices(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			DragonBones.Slot slot = (DragonBones.Slot)obj;
 			DragonBones.DeformVertices _deformVertices = slot._deformVertices;
 			ToLua.PushObject(L, _deformVertices);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index _deformVertices on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index _deformVertices on a nil value");
 		}
-		return result;
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_visible(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			DragonBones.Slot slot = (DragonBones.Slot)obj;
 			bool visible = slot.visible;
 			LuaDLL.lua_pushboolean(L, visible);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index visible on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index visible on a nil value");
 		}
-		return result;
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_displayIndex(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			DragonBones.Slot slot = (DragonBones.Slot)obj;
 			int displayIndex = slot.displayIndex;
 			LuaDLL.lua_pushinteger(L, displayIndex);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index displayIndex on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index displayIndex on a nil value");
 		}
-		return result;
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_name(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			DragonBones.Slot slot = (DragonBones.Slot)obj;
 			string name = slot.name;
 			LuaDLL.lua_pushstring(L, name);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index name on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index name on a nil value");
 		}
-		return result;
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_displayList(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			DragonBones.Slot slot = (DragonBones.Slot)obj;
 			System.Collections.Generic.List<object> displayList = slot.displayList;
 			ToLua.PushSealed<System.Collections.Generic.List<object>>(L, displayList);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index displayList on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index displayList on a nil value");
 		}
-		return result;
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_slotData(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			DragonBones.Slot slot = (DragonBones.Slot)obj;
 			DragonBones.SlotData slotData = slot.slotData;
 			ToLua.PushObject(L, slotData);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index slotData on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index slotData on a nil value");
 		}
-		return result;
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_rawDisplayDatas(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			DragonBones.Slot slot = (DragonBones.Slot)obj;
 			System.Collections.Generic.List<DragonBones.DisplayData> rawDisplayDatas = slot.rawDisplayDatas;
 			ToLua.PushSealed<System.Collections.Generic.List<DragonBones.DisplayData>>(L, rawDisplayDatas);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index rawDisplayDatas on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index rawDisplayDatas on a nil value");
 		}
-		return result;
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_boundingBoxData(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			DragonBones.Slot slot = (DragonBones.Slot)obj;
 			DragonBones.BoundingBoxData boundingBoxData = slot.boundingBoxData;
 			ToLua.PushObject(L, boundingBoxData);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index boundingBoxData on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index boundingBoxData on a nil value");
 		}
-		return result;
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_rawDisplay(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			DragonBones.Slot slot = (DragonBones.Slot)obj;
 			object rawDisplay = slot.rawDisplay;
 			ToLua.Push(L, rawDisplay);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index rawDisplay on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index rawDisplay on a nil value");
 		}
-		return result;
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_meshDisplay(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			DragonBones.Slot slot = (DragonBones.Slot)obj;
 			object meshDisplay = slot.meshDisplay;
 			ToLua.Push(L, meshDisplay);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index meshDisplay on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index meshDisplay on a nil value");
 		}
-		return result;
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_display(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			DragonBones.Slot slot = (DragonBones.Slot)obj;
 			object display = slot.display;
 			ToLua.Push(L, display);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index display on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index display on a nil value");
 		}
-		return result;
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_childArmature(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			DragonBones.Slot slot = (DragonBones.Slot)obj;
 			DragonBones.Armature childArmature = slot.childArmature;
 			ToLua.PushObject(L, childArmature);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index childArmature on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index childArmature on a nil value");
 		}
-		return result;
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_parent(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			DragonBones.Slot slot = (DragonBones.Slot)obj;
 			DragonBones.Bone parent = slot.parent;
 			ToLua.PushObject(L, parent);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index parent on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index parent on a nil value");
 		}
-		return result;
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_displayController(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			DragonBones.Slot slot = (DragonBones.Slot)obj;
 			string displayController = ToLua.CheckString(L, 2);
 			slot.displayController = displayController;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index displayController on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index displayController on a nil value");
 		}
-		return result;
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set__deformVertices(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			DragonBones.Slot slot = (DragonBones.Slot)obj;
 			DragonBones.DeformVertices _deformVertices = (DragonBones.DeformVertices)ToLua.CheckObject<DragonBones.DeformVertices>(L, 2);
 			slot._deformVertices = _deformVertices;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index _deformVertices on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index _deformVertices on a nil value");
 		}
-		return result;
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_visible(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			DragonBones.Slot slot = (DragonBones.Slot)obj;
 			bool visible = LuaDLL.luaL_checkboolean(L, 2);
 			slot.visible = visible;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index visible on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index visible on a nil value");
 		}
-		return result;
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_displayIndex(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			DragonBones.Slot slot = (DragonBones.Slot)obj;
 			int displayIndex = (int)LuaDLL.luaL_checknumber(L, 2);
 			slot.displayIndex = displayIndex;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index displayIndex on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index displayIndex on a nil value");
 		}
-		return result;
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_displayList(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			DragonBones.Slot slot = (DragonBones.Slot)obj;
 			System.Collections.Generic.List<object> displayList = (System.Collections.Generic.List<object>)ToLua.CheckObject(L, 2, typeof(System.Collections.Generic.List<object>));
 			slot.displayList = displayList;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index displayList on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index displayList on a nil value");
 		}
-		return result;
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_rawDisplayDatas(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			DragonBones.Slot slot = (DragonBones.Slot)obj;
 			System.Collections.Generic.List<DragonBones.DisplayData> rawDisplayDatas = (System.Collections.Generic.List<DragonBones.DisplayData>)ToLua.CheckObject(L, 2, typeof(System.Collections.Generic.List<DragonBones.DisplayData>));
 			slot.rawDisplayDatas = rawDisplayDatas;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index rawDisplayDatas on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index rawDisplayDatas on a nil value");
 		}
-		return result;
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_display(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			DragonBones.Slot slot = (DragonBones.Slot)obj;
 			object display = ToLua.ToVarObject(L, 2);
 			slot.display = display;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index display on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index display on a nil value");
 		}
-		return result;
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_childArmature(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			DragonBones.Slot slot = (DragonBones.Slot)obj;
 			DragonBones.Armature childArmature = (DragonBones.Armature)ToLua.CheckObject<DragonBones.Armature>(L, 2);
 			slot.childArmature = childArmature;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index childArmature on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index childArmature on a nil value");
 		}
-		return result;
 	}
 }
