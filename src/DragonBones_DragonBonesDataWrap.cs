@@ -26,51 +26,46 @@ public class DragonBones_DragonBonesDataWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int _CreateDragonBones_DragonBonesData(IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
-			if (num == 0)
+			int count = LuaDLL.lua_gettop(L);
+			if (count == 0)
 			{
 				DragonBonesData o = new DragonBonesData();
 				ToLua.PushObject(L, o);
-				result = 1;
+				return 1;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to ctor method: DragonBones.DragonBonesData.New");
+				return LuaDLL.luaL_throw(L, "invalid arguments to ctor method: DragonBones.DragonBonesData.New");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int AddArmature(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
 			DragonBonesData dragonBonesData = (DragonBonesData)ToLua.CheckObject<DragonBonesData>(L, 1);
-			ArmatureData @object = (ArmatureData)ToLua.CheckObject<ArmatureData>(L, 2);
-			dragonBonesData.AddArmature(@object);
-			result = 0;
+			ArmatureData value = (ArmatureData)ToLua.CheckObject<ArmatureData>(L, 2);
+			dragonBonesData.AddArmature(value);
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int GetArmature(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
@@ -78,292 +73,263 @@ public class DragonBones_DragonBonesDataWrap
 			string name = ToLua.CheckString(L, 2);
 			ArmatureData armature = dragonBonesData.GetArmature(name);
 			ToLua.PushObject(L, armature);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_autoSearch(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			DragonBonesData dragonBonesData = (DragonBonesData)obj;
 			bool autoSearch = dragonBonesData.autoSearch;
 			LuaDLL.lua_pushboolean(L, autoSearch);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index autoSearch on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index autoSearch on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_frameRate(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			DragonBonesData dragonBonesData = (DragonBonesData)obj;
-			uint i = dragonBonesData.frameRate;
-			LuaDLL.lua_pushnumber(L, (double)i);
-			result = 1;
+			uint frameRate = dragonBonesData.frameRate;
+			LuaDLL.lua_pushnumber(L, (double)frameRate);
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index frameRate on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index frameRate on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_version(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			DragonBonesData dragonBonesData = (DragonBonesData)obj;
 			string version = dragonBonesData.version;
 			LuaDLL.lua_pushstring(L, version);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index version on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index version on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_name(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			DragonBonesData dragonBonesData = (DragonBonesData)obj;
 			string name = dragonBonesData.name;
 			LuaDLL.lua_pushstring(L, name);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index name on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index name on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_stage(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			DragonBonesData dragonBonesData = (DragonBonesData)obj;
 			ArmatureData stage = dragonBonesData.stage;
 			ToLua.PushObject(L, stage);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index stage on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index stage on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_frameIndices(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			DragonBonesData dragonBonesData = (DragonBonesData)obj;
 			System.Collections.Generic.List<uint> o = dragonBonesData.frameIndices;
 			ToLua.PushSealed(L, o);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index frameIndices on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index frameIndices on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_cachedFrames(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			DragonBonesData dragonBonesData = (DragonBonesData)obj;
 			System.Collections.Generic.List<float> o = dragonBonesData.cachedFrames;
 			ToLua.PushSealed(L, o);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index cachedFrames on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index cachedFrames on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_armatureNames(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			DragonBonesData dragonBonesData = (DragonBonesData)obj;
 			System.Collections.Generic.List<string> o = dragonBonesData.armatureNames;
 			ToLua.PushSealed(L, o);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index armatureNames on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index armatureNames on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_armatures(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			DragonBonesData dragonBonesData = (DragonBonesData)obj;
 			System.Collections.Generic.Dictionary<string, ArmatureData> o = dragonBonesData.armatures;
 			ToLua.PushSealed(L, o);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index armatures on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index armatures on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_autoSearch(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			DragonBonesData dragonBonesData = (DragonBonesData)obj;
 			bool autoSearch = LuaDLL.luaL_checkboolean(L, 2);
 			dragonBonesData.autoSearch = autoSearch;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index autoSearch on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index autoSearch on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_frameRate(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			DragonBonesData dragonBonesData = (DragonBonesData)obj;
 			uint frameRate = (uint)LuaDLL.luaL_checknumber(L, 2);
 			dragonBonesData.frameRate = frameRate;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index frameRate on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index frameRate on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_version(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			DragonBonesData dragonBonesData = (DragonBonesData)obj;
 			string version = ToLua.CheckString(L, 2);
 			dragonBonesData.version = version;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index version on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index version on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_name(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			DragonBonesData dragonBonesData = (DragonBonesData)obj;
 			string name = ToLua.CheckString(L, 2);
 			dragonBonesData.name = name;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index name on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index name on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_stage(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			DragonBonesData dragonBonesData = (DragonBonesData)obj;
 			ArmatureData stage = (ArmatureData)ToLua.CheckObject<ArmatureData>(L, 2);
 			dragonBonesData.stage = stage;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index stage on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index stage on a nil value");
 		}
-		return result;
 	}
 }
