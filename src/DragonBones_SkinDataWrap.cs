@@ -40,10 +40,10 @@ public class DragonBones_SkinDataWrap
     {
         try
         {
-            int num = LuaDLL.lua_gettop(pState);
+            int count = LuaDLL.lua_gettop(pState);
             // Only a call with no arguments builds an instance; New(x) with any argument raises
             // the error below instead.
-            if (num == 0)
+            if (count == 0)
             {
                 DragonBones.SkinData skinData = new DragonBones.SkinData();
                 ToLua.PushObject(pState, skinData);
