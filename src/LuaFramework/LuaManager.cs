@@ -4,7 +4,8 @@
  * engine. It then runs Comm/Main.lua and its Main function and adds a looper. The manager survives
  * scene loads and calls the global OnLevelWasLoaded with the scene name after each single-mode
  * load. Other components use it to load files and find functions. Close unhooks the scene event
- * and disposes the looper, the state and the loader, in that order.
+ * and disposes the looper, the state and the loader, in that order, then lets go of the instance so
+ * IsInited turns false.
  */
 using System;
 using UnityEngine;
